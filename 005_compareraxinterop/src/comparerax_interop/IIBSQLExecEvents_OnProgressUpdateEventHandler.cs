@@ -1,0 +1,7 @@
+namespace comparerax
+{
+    using System.Runtime.InteropServices;
+    
+    [ComVisible(false)]
+    public delegate void IIBSQLExecEvents_OnProgressUpdateEventHandler([In] [MarshalAs(UnmanagedType.I4)] int Value, [In] [MarshalAs(UnmanagedType.I4)] int MaxValue);
+}

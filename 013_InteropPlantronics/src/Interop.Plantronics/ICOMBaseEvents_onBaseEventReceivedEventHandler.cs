@@ -1,0 +1,8 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Interop.Plantronics;
+
+[TypeIdentifier("69ED1B66-6D98-4C42-858E-7D8CB2728AB7", "Interop.Plantronics.ICOMBaseEvents_onBaseEventReceivedEventHandler")]
+public delegate void ICOMBaseEvents_onBaseEventReceivedEventHandler([MarshalAs(UnmanagedType.Interface)] COMBaseEventArgs args);

@@ -1,0 +1,9 @@
+using Interop.Plantronics;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Interop.Plantronics;
+
+[TypeIdentifier("69ED1B66-6D98-4C42-858E-7D8CB2728AB7", "Interop.Plantronics.ICOMDeviceEvents_onMuteStateChangedEventHandler")]
+public delegate void ICOMDeviceEvents_onMuteStateChangedEventHandler([MarshalAs(UnmanagedType.Interface)] COMDeviceEventArgs args);
