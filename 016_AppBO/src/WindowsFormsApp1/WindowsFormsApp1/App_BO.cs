@@ -5,7 +5,6 @@ using DevExpress.Data.Filtering;
 using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.Data.Filtering.Helpers;
-using DevExpress.Xpo.Logger;
 using System.Windows.Forms;
 using DevExpress.Data.Filtering.Exceptions;
 

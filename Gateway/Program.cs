@@ -1,0 +1,7 @@
+namespace Gateway
+{
+    static class Program
+    {
+        static void Main() { }
+    }
+}
