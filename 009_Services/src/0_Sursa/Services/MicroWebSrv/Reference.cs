@@ -685,7 +685,6 @@ namespace MicroMagazin.MicroWebSrv {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="MicroWebSrv.IMicroWebSrv")]
     public interface IMicroWebSrv {
