@@ -18,7 +18,7 @@ namespace comparerax
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_OnErrorMessage(IDBComparerEvents_OnErrorMessageEventHandler handler)
+        public event IDBComparerEvents_OnErrorMessageEventHandler OnErrorMessage { add
         {
             IDBComparerEvents_SinkHelper sinkHelper;
             int dwCookie;
@@ -30,13 +30,13 @@ namespace comparerax
                 dwCookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                 sinkHelper.m_dwCookie = dwCookie;
-                sinkHelper.m_OnErrorMessageDelegate = handler;
+                sinkHelper.m_OnErrorMessageDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
                 return;
             }
         }
 
-        public void remove_OnErrorMessage(IDBComparerEvents_OnErrorMessageEventHandler handler)
+        remove
         {
             int i;
             int iMax;
@@ -51,7 +51,7 @@ namespace comparerax
                         do
                         {
                             sinkHelper = ((IDBComparerEvents_SinkHelper)m_aEventSinkHelpers[i]);
-                            if (sinkHelper.m_OnErrorMessageDelegate != null && sinkHelper.m_OnErrorMessageDelegate.Equals(handler))
+                            if (sinkHelper.m_OnErrorMessageDelegate != null && sinkHelper.m_OnErrorMessageDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -68,9 +68,9 @@ namespace comparerax
                     return;
                 }
             }
-        }
+        } }
 
-        public void add_OnProgressUpdate(IDBComparerEvents_OnProgressUpdateEventHandler handler)
+        public event IDBComparerEvents_OnProgressUpdateEventHandler OnProgressUpdate { add
         {
             IDBComparerEvents_SinkHelper sinkHelper;
             int dwCookie;
@@ -82,13 +82,13 @@ namespace comparerax
                 dwCookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                 sinkHelper.m_dwCookie = dwCookie;
-                sinkHelper.m_OnProgressUpdateDelegate = handler;
+                sinkHelper.m_OnProgressUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
                 return;
             }
         }
 
-        public void remove_OnProgressUpdate(IDBComparerEvents_OnProgressUpdateEventHandler handler)
+        remove
         {
             int i;
             int iMax;
@@ -103,7 +103,7 @@ namespace comparerax
                         do
                         {
                             sinkHelper = ((IDBComparerEvents_SinkHelper)m_aEventSinkHelpers[i]);
-                            if (sinkHelper.m_OnProgressUpdateDelegate != null && sinkHelper.m_OnProgressUpdateDelegate.Equals(handler))
+                            if (sinkHelper.m_OnProgressUpdateDelegate != null && sinkHelper.m_OnProgressUpdateDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -120,9 +120,9 @@ namespace comparerax
                     return;
                 }
             }
-        }
+        } }
 
-        public void add_OnLogNextLine(IDBComparerEvents_OnLogNextLineEventHandler handler)
+        public event IDBComparerEvents_OnLogNextLineEventHandler OnLogNextLine { add
         {
             IDBComparerEvents_SinkHelper sinkHelper;
             int dwCookie;
@@ -134,13 +134,13 @@ namespace comparerax
                 dwCookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                 sinkHelper.m_dwCookie = dwCookie;
-                sinkHelper.m_OnLogNextLineDelegate = handler;
+                sinkHelper.m_OnLogNextLineDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
                 return;
             }
         }
 
-        public void remove_OnLogNextLine(IDBComparerEvents_OnLogNextLineEventHandler handler)
+        remove
         {
             int i;
             int iMax;
@@ -155,7 +155,7 @@ namespace comparerax
                         do
                         {
                             sinkHelper = ((IDBComparerEvents_SinkHelper)m_aEventSinkHelpers[i]);
-                            if (sinkHelper.m_OnLogNextLineDelegate != null && sinkHelper.m_OnLogNextLineDelegate.Equals(handler))
+                            if (sinkHelper.m_OnLogNextLineDelegate != null && sinkHelper.m_OnLogNextLineDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -172,7 +172,7 @@ namespace comparerax
                     return;
                 }
             }
-        }
+        } }
 
         public IDBComparerEvents_EventProvider(Object container)
         {
@@ -181,7 +181,7 @@ namespace comparerax
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

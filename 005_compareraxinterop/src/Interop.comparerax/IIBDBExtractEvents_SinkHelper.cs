@@ -57,7 +57,7 @@ namespace comparerax
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_OnErrorMessage(IIBDBExtractEvents_OnErrorMessageEventHandler handler)
+        public event IIBDBExtractEvents_OnErrorMessageEventHandler OnErrorMessage { add
         {
             IIBDBExtractEvents_SinkHelper sinkHelper;
             int dwCookie;
@@ -69,13 +69,13 @@ namespace comparerax
                 dwCookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                 sinkHelper.m_dwCookie = dwCookie;
-                sinkHelper.m_OnErrorMessageDelegate = handler;
+                sinkHelper.m_OnErrorMessageDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
                 return;
             }
         }
 
-        public void remove_OnErrorMessage(IIBDBExtractEvents_OnErrorMessageEventHandler handler)
+        remove
         {
             int i;
             int iMax;
@@ -90,7 +90,7 @@ namespace comparerax
                         do
                         {
                             sinkHelper = ((IIBDBExtractEvents_SinkHelper)m_aEventSinkHelpers[i]);
-                            if (sinkHelper.m_OnErrorMessageDelegate != null && sinkHelper.m_OnErrorMessageDelegate.Equals(handler))
+                            if (sinkHelper.m_OnErrorMessageDelegate != null && sinkHelper.m_OnErrorMessageDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -107,9 +107,9 @@ namespace comparerax
                     return;
                 }
             }
-        }
+        } }
 
-        public void add_OnProgressUpdate(IIBDBExtractEvents_OnProgressUpdateEventHandler handler)
+        public event IIBDBExtractEvents_OnProgressUpdateEventHandler OnProgressUpdate { add
         {
             IIBDBExtractEvents_SinkHelper sinkHelper;
             int dwCookie;
@@ -121,13 +121,13 @@ namespace comparerax
                 dwCookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                 sinkHelper.m_dwCookie = dwCookie;
-                sinkHelper.m_OnProgressUpdateDelegate = handler;
+                sinkHelper.m_OnProgressUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
                 return;
             }
         }
 
-        public void remove_OnProgressUpdate(IIBDBExtractEvents_OnProgressUpdateEventHandler handler)
+        remove
         {
             int i;
             int iMax;
@@ -142,7 +142,7 @@ namespace comparerax
                         do
                         {
                             sinkHelper = ((IIBDBExtractEvents_SinkHelper)m_aEventSinkHelpers[i]);
-                            if (sinkHelper.m_OnProgressUpdateDelegate != null && sinkHelper.m_OnProgressUpdateDelegate.Equals(handler))
+                            if (sinkHelper.m_OnProgressUpdateDelegate != null && sinkHelper.m_OnProgressUpdateDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -159,9 +159,9 @@ namespace comparerax
                     return;
                 }
             }
-        }
+        } }
 
-        public void add_OnLogNextLine(IIBDBExtractEvents_OnLogNextLineEventHandler handler)
+        public event IIBDBExtractEvents_OnLogNextLineEventHandler OnLogNextLine { add
         {
             IIBDBExtractEvents_SinkHelper sinkHelper;
             int dwCookie;
@@ -173,13 +173,13 @@ namespace comparerax
                 dwCookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                 sinkHelper.m_dwCookie = dwCookie;
-                sinkHelper.m_OnLogNextLineDelegate = handler;
+                sinkHelper.m_OnLogNextLineDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
                 return;
             }
         }
 
-        public void remove_OnLogNextLine(IIBDBExtractEvents_OnLogNextLineEventHandler handler)
+        remove
         {
             int i;
             int iMax;
@@ -194,7 +194,7 @@ namespace comparerax
                         do
                         {
                             sinkHelper = ((IIBDBExtractEvents_SinkHelper)m_aEventSinkHelpers[i]);
-                            if (sinkHelper.m_OnLogNextLineDelegate != null && sinkHelper.m_OnLogNextLineDelegate.Equals(handler))
+                            if (sinkHelper.m_OnLogNextLineDelegate != null && sinkHelper.m_OnLogNextLineDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -211,7 +211,7 @@ namespace comparerax
                     return;
                 }
             }
-        }
+        } }
 
         public IIBDBExtractEvents_EventProvider(Object container)
         {
@@ -220,7 +220,7 @@ namespace comparerax
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -312,7 +312,7 @@ namespace comparerax
     [ComSourceInterfaces("comparerax.IDBComparerEvents\0\0")]
     [Guid("D4023F5C-19E9-44BB-8602-6B6134720362")]
     [ComImport]
-    public class DBComparerClass : IDBComparerControl, DBComparer, IDBComparerEvents_Event
+    public partial class DBComparerClass : IDBComparerControl, DBComparer, IDBComparerEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(30)]
         public virtual extern void CompareDatabases();
@@ -450,7 +450,7 @@ namespace comparerax
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("24E0CD64-A8DE-4BE4-9706-4CFC89D212C9")]
     [ComImport]
-    public class IBDBExtractClass : IIBDBExtractControl, IBDBExtract, IIBDBExtractEvents_Event
+    public partial class IBDBExtractClass : IIBDBExtractControl, IBDBExtract, IIBDBExtractEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(6)]
         public virtual extern void ExtractDatabase();
@@ -469,7 +469,7 @@ namespace comparerax
     [Guid("36D77FC4-BB3B-4BC1-B5AB-0121D924E781")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class IBSQLExecClass : IIBSQLExecControl, IBSQLExec, IIBSQLExecEvents_Event
+    public partial class IBSQLExecClass : IIBSQLExecControl, IBSQLExec, IIBSQLExecEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
         public virtual extern void ConnectToDatabase();
@@ -544,7 +544,7 @@ namespace comparerax
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("comparerax.IIBScriptExtractEvents\0\0")]
     [ComImport]
-    public class IBScriptExtractClass : IIBScriptExtractControl, IBScriptExtract, IIBScriptExtractEvents_Event
+    public partial class IBScriptExtractClass : IIBScriptExtractControl, IBScriptExtract, IIBScriptExtractEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(6)]
         public virtual extern void ExtractDatabase();

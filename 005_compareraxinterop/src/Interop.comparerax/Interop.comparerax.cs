@@ -75,7 +75,7 @@ namespace comparerax {
         }
         
         // add_OnErrorMessage method implementation.
-        public void add_OnErrorMessage(IIBScriptExtractEvents_OnErrorMessageEventHandler a) {
+        public event IIBScriptExtractEvents_OnErrorMessageEventHandler OnErrorMessage { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -84,20 +84,20 @@ namespace comparerax {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkObject, out cookie);
                 sinkObject.m_dwCookie = cookie;
-                sinkObject.m_OnErrorMessageDelegate = a;
+                sinkObject.m_OnErrorMessageDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkObject);
             }
         }
         
         // remove_OnErrorMessage method implementation.
-        public void remove_OnErrorMessage(IIBScriptExtractEvents_OnErrorMessageEventHandler a) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; (index < count); index = (index + 1)) {
                         IIBScriptExtractEvents_SinkHelper sinkObject = ((IIBScriptExtractEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkObject.m_OnErrorMessageDelegate != null) 
-                                    && sinkObject.m_OnErrorMessageDelegate.Equals(a))) {
+                                    && sinkObject.m_OnErrorMessageDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
                             if ((count > 1)) {
@@ -111,10 +111,10 @@ namespace comparerax {
                     }
                 }
             }
-        }
+        } }
         
         // add_OnProgressUpdate method implementation.
-        public void add_OnProgressUpdate(IIBScriptExtractEvents_OnProgressUpdateEventHandler a) {
+        public event IIBScriptExtractEvents_OnProgressUpdateEventHandler OnProgressUpdate { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -123,20 +123,20 @@ namespace comparerax {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkObject, out cookie);
                 sinkObject.m_dwCookie = cookie;
-                sinkObject.m_OnProgressUpdateDelegate = a;
+                sinkObject.m_OnProgressUpdateDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkObject);
             }
         }
         
         // remove_OnProgressUpdate method implementation.
-        public void remove_OnProgressUpdate(IIBScriptExtractEvents_OnProgressUpdateEventHandler a) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; (index < count); index = (index + 1)) {
                         IIBScriptExtractEvents_SinkHelper sinkObject = ((IIBScriptExtractEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkObject.m_OnProgressUpdateDelegate != null) 
-                                    && sinkObject.m_OnProgressUpdateDelegate.Equals(a))) {
+                                    && sinkObject.m_OnProgressUpdateDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
                             if ((count > 1)) {
@@ -150,10 +150,10 @@ namespace comparerax {
                     }
                 }
             }
-        }
+        } }
         
         // add_OnLogNextLine method implementation.
-        public void add_OnLogNextLine(IIBScriptExtractEvents_OnLogNextLineEventHandler a) {
+        public event IIBScriptExtractEvents_OnLogNextLineEventHandler OnLogNextLine { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -162,20 +162,20 @@ namespace comparerax {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkObject, out cookie);
                 sinkObject.m_dwCookie = cookie;
-                sinkObject.m_OnLogNextLineDelegate = a;
+                sinkObject.m_OnLogNextLineDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkObject);
             }
         }
         
         // remove_OnLogNextLine method implementation.
-        public void remove_OnLogNextLine(IIBScriptExtractEvents_OnLogNextLineEventHandler a) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; (index < count); index = (index + 1)) {
                         IIBScriptExtractEvents_SinkHelper sinkObject = ((IIBScriptExtractEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkObject.m_OnLogNextLineDelegate != null) 
-                                    && sinkObject.m_OnLogNextLineDelegate.Equals(a))) {
+                                    && sinkObject.m_OnLogNextLineDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
                             if ((count > 1)) {
@@ -189,14 +189,14 @@ namespace comparerax {
                     }
                 }
             }
-        }
+        } }
         
         public IIBScriptExtractEvents_EventProvider(object a) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -273,7 +273,7 @@ namespace comparerax {
         }
         
         // add_OnErrorMessage method implementation.
-        public void add_OnErrorMessage(IMySQLScriptExtractEvents_OnErrorMessageEventHandler a) {
+        public event IMySQLScriptExtractEvents_OnErrorMessageEventHandler OnErrorMessage { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -282,20 +282,20 @@ namespace comparerax {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkObject, out cookie);
                 sinkObject.m_dwCookie = cookie;
-                sinkObject.m_OnErrorMessageDelegate = a;
+                sinkObject.m_OnErrorMessageDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkObject);
             }
         }
         
         // remove_OnErrorMessage method implementation.
-        public void remove_OnErrorMessage(IMySQLScriptExtractEvents_OnErrorMessageEventHandler a) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; (index < count); index = (index + 1)) {
                         IMySQLScriptExtractEvents_SinkHelper sinkObject = ((IMySQLScriptExtractEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkObject.m_OnErrorMessageDelegate != null) 
-                                    && sinkObject.m_OnErrorMessageDelegate.Equals(a))) {
+                                    && sinkObject.m_OnErrorMessageDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
                             if ((count > 1)) {
@@ -309,10 +309,10 @@ namespace comparerax {
                     }
                 }
             }
-        }
+        } }
         
         // add_OnProgressUpdate method implementation.
-        public void add_OnProgressUpdate(IMySQLScriptExtractEvents_OnProgressUpdateEventHandler a) {
+        public event IMySQLScriptExtractEvents_OnProgressUpdateEventHandler OnProgressUpdate { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -321,20 +321,20 @@ namespace comparerax {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkObject, out cookie);
                 sinkObject.m_dwCookie = cookie;
-                sinkObject.m_OnProgressUpdateDelegate = a;
+                sinkObject.m_OnProgressUpdateDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkObject);
             }
         }
         
         // remove_OnProgressUpdate method implementation.
-        public void remove_OnProgressUpdate(IMySQLScriptExtractEvents_OnProgressUpdateEventHandler a) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; (index < count); index = (index + 1)) {
                         IMySQLScriptExtractEvents_SinkHelper sinkObject = ((IMySQLScriptExtractEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkObject.m_OnProgressUpdateDelegate != null) 
-                                    && sinkObject.m_OnProgressUpdateDelegate.Equals(a))) {
+                                    && sinkObject.m_OnProgressUpdateDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
                             if ((count > 1)) {
@@ -348,10 +348,10 @@ namespace comparerax {
                     }
                 }
             }
-        }
+        } }
         
         // add_OnLogNextLine method implementation.
-        public void add_OnLogNextLine(IMySQLScriptExtractEvents_OnLogNextLineEventHandler a) {
+        public event IMySQLScriptExtractEvents_OnLogNextLineEventHandler OnLogNextLine { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -360,20 +360,20 @@ namespace comparerax {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkObject, out cookie);
                 sinkObject.m_dwCookie = cookie;
-                sinkObject.m_OnLogNextLineDelegate = a;
+                sinkObject.m_OnLogNextLineDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkObject);
             }
         }
         
         // remove_OnLogNextLine method implementation.
-        public void remove_OnLogNextLine(IMySQLScriptExtractEvents_OnLogNextLineEventHandler a) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; (index < count); index = (index + 1)) {
                         IMySQLScriptExtractEvents_SinkHelper sinkObject = ((IMySQLScriptExtractEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkObject.m_OnLogNextLineDelegate != null) 
-                                    && sinkObject.m_OnLogNextLineDelegate.Equals(a))) {
+                                    && sinkObject.m_OnLogNextLineDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
                             if ((count > 1)) {
@@ -387,14 +387,14 @@ namespace comparerax {
                     }
                 }
             }
-        }
+        } }
         
         public IMySQLScriptExtractEvents_EventProvider(object a) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -471,7 +471,7 @@ namespace comparerax {
         }
         
         // add_OnErrorMessage method implementation.
-        public void add_OnErrorMessage(ISAWScriptExtractEvents_OnErrorMessageEventHandler a) {
+        public event ISAWScriptExtractEvents_OnErrorMessageEventHandler OnErrorMessage { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -480,20 +480,20 @@ namespace comparerax {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkObject, out cookie);
                 sinkObject.m_dwCookie = cookie;
-                sinkObject.m_OnErrorMessageDelegate = a;
+                sinkObject.m_OnErrorMessageDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkObject);
             }
         }
         
         // remove_OnErrorMessage method implementation.
-        public void remove_OnErrorMessage(ISAWScriptExtractEvents_OnErrorMessageEventHandler a) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; (index < count); index = (index + 1)) {
                         ISAWScriptExtractEvents_SinkHelper sinkObject = ((ISAWScriptExtractEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkObject.m_OnErrorMessageDelegate != null) 
-                                    && sinkObject.m_OnErrorMessageDelegate.Equals(a))) {
+                                    && sinkObject.m_OnErrorMessageDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
                             if ((count > 1)) {
@@ -507,10 +507,10 @@ namespace comparerax {
                     }
                 }
             }
-        }
+        } }
         
         // add_OnProgressUpdate method implementation.
-        public void add_OnProgressUpdate(ISAWScriptExtractEvents_OnProgressUpdateEventHandler a) {
+        public event ISAWScriptExtractEvents_OnProgressUpdateEventHandler OnProgressUpdate { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -519,20 +519,20 @@ namespace comparerax {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkObject, out cookie);
                 sinkObject.m_dwCookie = cookie;
-                sinkObject.m_OnProgressUpdateDelegate = a;
+                sinkObject.m_OnProgressUpdateDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkObject);
             }
         }
         
         // remove_OnProgressUpdate method implementation.
-        public void remove_OnProgressUpdate(ISAWScriptExtractEvents_OnProgressUpdateEventHandler a) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; (index < count); index = (index + 1)) {
                         ISAWScriptExtractEvents_SinkHelper sinkObject = ((ISAWScriptExtractEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkObject.m_OnProgressUpdateDelegate != null) 
-                                    && sinkObject.m_OnProgressUpdateDelegate.Equals(a))) {
+                                    && sinkObject.m_OnProgressUpdateDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
                             if ((count > 1)) {
@@ -546,10 +546,10 @@ namespace comparerax {
                     }
                 }
             }
-        }
+        } }
         
         // add_OnLogNextLine method implementation.
-        public void add_OnLogNextLine(ISAWScriptExtractEvents_OnLogNextLineEventHandler a) {
+        public event ISAWScriptExtractEvents_OnLogNextLineEventHandler OnLogNextLine { add {
             lock (this) {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -558,20 +558,20 @@ namespace comparerax {
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkObject, out cookie);
                 sinkObject.m_dwCookie = cookie;
-                sinkObject.m_OnLogNextLineDelegate = a;
+                sinkObject.m_OnLogNextLineDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkObject);
             }
         }
         
         // remove_OnLogNextLine method implementation.
-        public void remove_OnLogNextLine(ISAWScriptExtractEvents_OnLogNextLineEventHandler a) {
+        remove {
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; (index < count); index = (index + 1)) {
                         ISAWScriptExtractEvents_SinkHelper sinkObject = ((ISAWScriptExtractEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((sinkObject.m_OnLogNextLineDelegate != null) 
-                                    && sinkObject.m_OnLogNextLineDelegate.Equals(a))) {
+                                    && sinkObject.m_OnLogNextLineDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkObject.m_dwCookie);
                             if ((count > 1)) {
@@ -585,14 +585,14 @@ namespace comparerax {
                     }
                 }
             }
-        }
+        } }
         
         public ISAWScriptExtractEvents_EventProvider(object a) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
