@@ -1,7 +1,18 @@
+using System;
+using System.Windows.Forms;
+
 namespace Gateway
 {
     static class Program
     {
-        static void Main() { }
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            using (var login = new FormLogin())
+                if (login.ShowDialog() != DialogResult.OK) return;
+            Application.Run(new FormMain());
+        }
     }
 }

@@ -112,7 +112,7 @@ namespace F_Firma
                 }
 
                 LoadCombos();
-                if (!AppSettings.IsTrial)
+                if (!Gateway.AppSettings.IsTrial)
                 {
                     buttonEdit_CuiCif.Enabled = false;
                 }

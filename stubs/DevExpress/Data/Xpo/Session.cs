@@ -35,7 +35,7 @@ namespace DevExpress.Xpo
         public static IDataLayer GetDataLayer(IDbConnection connection, AutoCreateOption autoCreateOption) => new SimpleDataLayer(connection);
     }
 
-    public class Session : Component
+    public class Session : Component, ISupportInitialize
     {
         [ThreadStatic] internal static bool constructingForLoad;
         readonly Dictionary<Tuple<Type, object>, XPLiteObject> identityMap = new Dictionary<Tuple<Type, object>, XPLiteObject>();
@@ -58,6 +58,8 @@ namespace DevExpress.Xpo
         public bool TrackPropertiesModifications { get; set; }
         public bool IsObjectModifiedOnNonPersistentPropertyChange { get; set; }
         public void Connect() { }
+        public void BeginInit() { }   // designers wrap a UnitOfWork in BeginInit/EndInit
+        public void EndInit() { }
         public void Disconnect() { }
 
         internal virtual void Register(XPLiteObject obj) { }

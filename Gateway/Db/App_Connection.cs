@@ -1,0 +1,27 @@
+using System;
+using System.Data;
+using FirebirdSql.Data.FirebirdClient;
+
+namespace Gateway.Db
+{
+    /// <summary>The DBMS of a connection, as Conexiuni.xml names it.</summary>
+    public enum DBMS_Type { FireBird, MySql, MsSql }
+
+    /// <summary>A named database connection of the program.</summary>
+    public class App_Connection
+    {
+        public App_Connection(string app, DBMS_Type type, string connStr)
+        {
+            App = app;
+            DbType = type;
+            DbConnectionString = connStr;
+            if (type != DBMS_Type.FireBird) throw new NotSupportedException("Conexiunea " + app + ": doar FireBird este suportat.");
+            DbConnection = new FbConnection(connStr);
+        }
+
+        public string App { get; }
+        public DBMS_Type DbType { get; }
+        public string DbConnectionString { get; }
+        public IDbConnection DbConnection { get; set; }
+    }
+}

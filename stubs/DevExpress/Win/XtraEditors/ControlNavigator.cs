@@ -1,0 +1,36 @@
+// Stand-in for DevExpress.XtraEditors.ControlNavigator (a grid's embedded navigator): a strip of buttons
+// (first, previous, next, last, append, remove, end edit, cancel edit) and the "record {0} of {1}" text.
+using System;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class ControlNavigator : FlowLayoutPanel
+    {
+        readonly Label position = new Label { AutoSize = true, Margin = new Padding(6, 6, 0, 0) };
+        readonly ToolTip toolTip = new ToolTip();
+
+        public ControlNavigator()
+        {
+            Height = 26;
+            WrapContents = false;
+            Buttons = new NavigatorButtons(this);
+            foreach (var b in Buttons.Shown)
+            {
+                var button = new Button { Text = b.Glyph, Width = 26, Height = 22, Margin = new Padding(1, 2, 0, 0), TabStop = false, Tag = b };
+                button.Click += (s, e) => Buttons.DoClick(b);
+                button.MouseEnter += (s, e) => toolTip.SetToolTip(button, b.Hint);
+                Controls.Add(button);
+            }
+            Controls.Add(position);
+        }
+
+        public NavigatorButtons Buttons { get; }
+        public string TextStringFormat { get; set; } = "Record {0} of {1}";
+
+        /// <summary>What the buttons do: set by the grid that owns the navigator.</summary>
+        internal Action<NavigatorButton> Clicked;
+
+        internal void ShowPosition(int index, int count) => position.Text = string.Format(TextStringFormat, index + 1, count);
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for DevExpress.XtraEditors.Controls.LookUpColumnInfo: a column of a LookUpEdit's drop-down.
+using DevExpress.Data;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString,
+            bool visible, HorzAlignment alignment, ColumnSortOrder sortOrder, DefaultBoolean allowSort)
+        {
+            FieldName = fieldName;
+            Caption = caption;
+            Width = width;
+            Visible = visible;
+        }
+
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public int Width { get; set; }
+        public bool Visible { get; set; }
+    }
+}

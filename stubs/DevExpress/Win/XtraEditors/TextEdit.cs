@@ -1,0 +1,70 @@
+// Stand-in for DevExpress.XtraEditors.TextEdit: a WinForms TextBox with EditValue (bindable both ways,
+// raising EditValueChanged), Properties and EnterMoveNextControl.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class TextEdit : TextBox
+    {
+        object editValue;
+        bool settingText;
+
+        public TextEdit()
+        {
+            Properties = CreateProperties();
+            EditValueBinding.Attach(this);
+        }
+
+        protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemTextEdit Properties { get; }
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get => editValue;
+            set
+            {
+                if (Equals(editValue, value)) return;
+                editValue = value;
+                settingText = true;
+                try
+                {
+                    var text = value?.ToString() ?? "";
+                    if (Text != text) Text = text;
+                }
+                finally { settingText = false; }
+                OnEditValueChanged();
+            }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        protected virtual void OnEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            EditValueBinding.WriteBack(this, editValue);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (settingText || (editValue?.ToString() ?? "") == Text) return;
+            editValue = Text;
+            OnEditValueChanged();
+        }
+
+        public bool EnterMoveNextControl { get; set; }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (EnterMoveNextControl && keyData == Keys.Enter)
+                return Parent != null && Parent.SelectNextControl(this, true, true, true, true);
+            return base.ProcessDialogKey(keyData);
+        }
+    }
+}
