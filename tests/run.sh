@@ -14,7 +14,7 @@ if [ -z "$GATEWAY_TEST_DB" ]; then
 fi
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
-timeout 1800 xvfb-run -a mono "$runner" $(ls tests/*/bin/Debug/net48/*.Tests.dll) -noshadow -parallel none | tee /tmp/xunit.out
+timeout 900 xvfb-run -a mono "$runner" $(ls tests/*/bin/Debug/net48/*.Tests.dll) -noshadow -parallel none | tee /tmp/xunit.out
 status=${PIPESTATUS[0]}
 awk '/Total: +[0-9]+, Errors/ { gsub(",", ""); for (i = 1; i <= NF; i++) { if ($i == "Total:") t += $(i+1); if ($i == "Errors:") e += $(i+1); if ($i == "Failed:") f += $(i+1); if ($i == "Skipped:") s += $(i+1) } }
      END { print t - f - s " passed, " f + e " failed" }' /tmp/xunit.out

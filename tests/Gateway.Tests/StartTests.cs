@@ -43,8 +43,9 @@ namespace Gateway.Tests
                 {
                     var ask = Application.OpenForms.OfType<GateERP.Aplicatie.GetForms.GetSave>().FirstOrDefault();
                     if (ask != null) { timer.Stop(); ask.DialogResult = DialogResult.No; return; }   // "Salvați modificările?" – Nu
-                    opened = opened ?? Application.OpenForms.OfType<F_Firma.ConfigFirma>().FirstOrDefault();
-                    opened?.Close();
+                    if (opened != null) return;
+                    opened = Application.OpenForms.OfType<F_Firma.ConfigFirma>().FirstOrDefault();
+                    opened?.BeginInvoke(new Action(opened.Close));   // after this tick, so the timer goes on during the question
                 };
                 timer.Start();
                 entry.PerformClick();   // ConfigFirma.LoadAppForm shows it as a dialog
