@@ -28,8 +28,6 @@ namespace DevExpress.Data.Filtering
         internal abstract void ToSql(SqlContext ctx, StringBuilder sb);
         internal abstract object Evaluate(object obj);
         public abstract override string ToString();
-
-        public static string ToString(CriteriaOperator op) => op?.ToString() ?? "";
     }
 
     public class OperandProperty : CriteriaOperator

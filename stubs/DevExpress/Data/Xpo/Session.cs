@@ -43,14 +43,12 @@ namespace DevExpress.Xpo
 
         public Session() { }
         public Session(IContainer container) : this() { container?.Add(this); }
-        public Session(IDataLayer layer) : this() { DataLayer = layer; }
 
         public static Session DefaultSession => XpoDefault.Session;
 
-        public IDataLayer DataLayer { get; set; }
         public IDbConnection Connection
         {
-            get => connection ?? (DataLayer ?? XpoDefault.DataLayer)?.Connection;
+            get => connection ?? XpoDefault.DataLayer?.Connection;
             set => connection = value;
         }
         public AutoCreateOption AutoCreateOption { get; set; }
@@ -73,9 +71,7 @@ namespace DevExpress.Xpo
 
         public virtual void Delete(object obj) => Remove((XPLiteObject)obj, null);
 
-        public T GetObjectByKey<T>(object key) => (T)GetObjectByKey(typeof(T), key);
-
-        public object GetObjectByKey(Type type, object key)
+        internal object GetObjectByKey(Type type, object key)
         {
             if (key == null || key is DBNull) return null;
             var map = ClassMap.Get(type);
@@ -83,9 +79,6 @@ namespace DevExpress.Xpo
             if (identityMap.TryGetValue(Tuple.Create(type, key), out var cached)) return cached;
             return Load(map, new BinaryOperator(map.Key.Property.Name, key, BinaryOperatorType.Equal)).FirstOrDefault();
         }
-
-        public T FindObject<T>(CriteriaOperator criteria) => (T)FindObject(typeof(T), criteria);
-        public object FindObject(Type type, CriteriaOperator criteria) => Load(ClassMap.Get(type), criteria).FirstOrDefault();
 
         internal XPLiteObject Lookup(Type type, object key) =>
             identityMap.TryGetValue(Tuple.Create(type, key), out var obj) ? obj : null;
@@ -242,7 +235,6 @@ namespace DevExpress.Xpo
 
         public UnitOfWork() { }
         public UnitOfWork(IContainer container) : base(container) { }
-        public UnitOfWork(IDataLayer layer) : base(layer) { }
 
         internal override void Register(XPLiteObject obj) => tracked.Add(obj);
 
@@ -274,14 +266,6 @@ namespace DevExpress.Xpo
                 foreach (var o in toWrite) Write(o, tx);
                 tx.Commit();
             }
-            deleted.Clear();
-        }
-
-        public void RollbackTransaction()
-        {
-            foreach (var o in tracked.Where(o => o.IsChanged && !o.IsNew).ToList()) Reload(o);
-            foreach (var o in deleted) o.IsDeleted = false;
-            tracked.RemoveAll(o => o.IsNew);
             deleted.Clear();
         }
     }

@@ -52,7 +52,6 @@ namespace DevExpress.Xpo
 
         public XPCollection() { Sorting.Changed += (s, e) => Reset(); }
         public XPCollection(IContainer container) : this() { container?.Add(this); }
-        public XPCollection(Type objType) : this(null, objType) { }
         public XPCollection(Session session, Type objType) : this() { this.session = session; objectType = objType; }
         public XPCollection(Session session, Type objType, bool loadingEnabled) : this(session, objType) { LoadingEnabled = loadingEnabled; }
         public XPCollection(Session session, Type objType, CriteriaOperator criteria, params SortProperty[] sortProperties)
