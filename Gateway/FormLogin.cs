@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using App_DAL;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using FirebirdSql.Data.FirebirdClient;

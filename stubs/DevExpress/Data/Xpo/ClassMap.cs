@@ -31,7 +31,7 @@ namespace DevExpress.Xpo
                 case DateTime d when d == DateTime.MinValue: return DBNull.Value;
                 case Guid g: return g.ToString();
                 case Enum e: return Convert.ToInt32(e);
-                case XPLiteObject o: return ClassMap.Get(o.GetType()).Key.ToDb(o.GetMemberValue(ClassMap.Get(o.GetType()).Key.Property.Name));
+                case XPLiteObject o: var key = ClassMap.Get(o.GetType()).Key; return key.ToDb(key.Property.GetValue(o, null));
                 default: return value;
             }
         }
