@@ -35,8 +35,12 @@ namespace Gateway
                         module.AppPass = cs.Password;
                         module.SkinStyle = "";
                         var form = (Form)module;
-                        form.MdiParent = AppSettings.MainForm;
+                        if (!form.IsMdiContainer) form.MdiParent = AppSettings.MainForm;
                         form.Show();
+                        break;
+                    case Form plain:
+                        plain.MdiParent = AppSettings.MainForm;
+                        plain.Show();
                         break;
                     default:
                         throw new InvalidOperationException("Modulul " + modul + " nu este un formular al aplicației.");

@@ -9,6 +9,8 @@ namespace Gateway
         public static App_Connection AppConnection;
         public static string UserName = "";
         public static string UserGr = "";
+        /// <summary>The name of the connection logged in to (it names exported files).</summary>
+        public static string ServiciuName = "";
         public static Form MainForm;
 
         /// <summary>No licence exists for this copy: it runs as a trial, and nothing sets it otherwise.</summary>

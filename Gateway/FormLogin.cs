@@ -82,6 +82,7 @@ namespace Gateway
             AppSettings.AppConnection = connection;
             AppSettings.UserName = user;
             AppSettings.UserGr = grup.ToString();
+            AppSettings.ServiciuName = connection.App;
             XpoDefault.DataLayer = XpoDefault.GetDataLayer(connection.DbConnection, AutoCreateOption.None);
         }
 

@@ -17,8 +17,10 @@ fi
   <Conexiuni>
     <Conexiune>Gateway</Conexiune>
     <DBMS_Type>FireBird</DBMS_Type>
-    <ConnectionString>DataSource=localhost;Database=$db;Charset=UTF8</ConnectionString>
+    <ConnectionString>DataSource=localhost;Database=$db;Charset=UTF8;Role=RDB\$ADMIN</ConnectionString>
   </Conexiuni>
 </DS_Conexiuni>
 XML
+# the program names its files with Windows paths (\Conexiuni.xml, \Rapoarte\...): Mono maps them
+export MONO_IOMAP=all
 exec mono $bin/Gateway.exe

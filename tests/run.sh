@@ -12,6 +12,7 @@ if [ -z "$GATEWAY_TEST_DB" ]; then
   sh Gateway/Db/create-db.sh $dbdir/test.fdb
   export GATEWAY_TEST_DB="DataSource=localhost;Database=$dbdir/test.fdb;User=SYSDBA;Password=$ISC_PASSWORD;Charset=UTF8"
 fi
+export MONO_IOMAP=all   # Windows paths in the program (\Conexiuni.xml, \Rapoarte\...)
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 timeout 900 xvfb-run -a mono "$runner" $(ls tests/*/bin/Debug/net48/*.Tests.dll) -noshadow -parallel none | tee /tmp/xunit.out

@@ -166,8 +166,8 @@ namespace AppAdmin.Sql
             // 
             // bindingSource_Conexiuni
             // 
-            this.bindingSource_Conexiuni.DataMember = "Conexiuni";
             this.bindingSource_Conexiuni.DataSource = this.ds_Conexiuni;
+            this.bindingSource_Conexiuni.DataMember = "Conexiuni";
             // 
             // ds_Conexiuni
             // 

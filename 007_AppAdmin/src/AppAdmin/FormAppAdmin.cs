@@ -599,7 +599,8 @@ namespace AppAdmin
             new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem_AccesOperatii),
             new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem_ConfigModule),
             new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem_Sql),
-            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem_ConfigRapoarte)});
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem_ConfigRapoarte),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem_ConexiuniApp)});
             this.navBarGroup1.Name = "navBarGroup1";
             this.navBarGroup1.TopVisibleLinkIndex = 1;
             // 
@@ -654,8 +655,8 @@ namespace AppAdmin
             // 
             // bindingSource_Conexiuni
             // 
-            this.bindingSource_Conexiuni.DataMember = "Conexiuni";
             this.bindingSource_Conexiuni.DataSource = this.ds_Conexiuni;
+            this.bindingSource_Conexiuni.DataMember = "Conexiuni";
             // 
             // ds_Conexiuni
             // 

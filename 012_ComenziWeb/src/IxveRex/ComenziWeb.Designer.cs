@@ -404,8 +404,8 @@ namespace IxveRex
             // 
             // bindingSource_Comenzi
             // 
-            this.bindingSource_Comenzi.DataMember = "DT_ComenziWeb";
             this.bindingSource_Comenzi.DataSource = this.dS_Comenzi;
+            this.bindingSource_Comenzi.DataMember = "DT_ComenziWeb";
             // 
             // dS_Comenzi
             // 
@@ -1083,8 +1083,8 @@ namespace IxveRex
             // 
             // bindingSource_ListaStocuri
             // 
-            this.bindingSource_ListaStocuri.DataMember = "DT_ListaStocuri";
             this.bindingSource_ListaStocuri.DataSource = this.dS_Rapoarte;
+            this.bindingSource_ListaStocuri.DataMember = "DT_ListaStocuri";
             // 
             // xpCollection_IesiriVerif
             // 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Gateway.XpoHelper;
 using Gateway;
 using DevExpress.Xpo;
 using App_BO;
@@ -149,7 +148,7 @@ namespace AppAdmin.ConfigMeniu
             {
                 while (selNode.Nodes.Count > 0)
                     IaAcces(selNode.Nodes[0]);
-                APP_USERGRMENIU obj = meniu_TreeList.GetDataRecordByNode(selNode) as APP_USERGRMENIU;
+                APP_USERGRMENIU obj = accesMeniu_treeList.GetDataRecordByNode(selNode) as APP_USERGRMENIU;
                 xpCollection_UsersGrMeniu.Remove(obj);
                 accesMeniu_treeList.Nodes.Remove(selNode);
             }

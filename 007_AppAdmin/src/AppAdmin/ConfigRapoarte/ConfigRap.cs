@@ -144,8 +144,8 @@ namespace AppAdmin.ConfigRapoarte
 					{
 						this.gridView_Rapoarte.DeleteSelectedRows();
 						this.retReLoadData = true;
+						unitOfWork1.CommitChanges();
 					}
-					unitOfWork1.CommitChanges();
 				}
 			}
 			catch(Exception exc)

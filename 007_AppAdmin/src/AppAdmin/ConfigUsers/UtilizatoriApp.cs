@@ -9,6 +9,7 @@ using App_DAL;
 using DevExpress.Xpo;
 using AppAdmin.ConfigUsers;
 using DevExpress.XtraEditors;
+using Db = Gateway.Db;
 
 namespace AppAdmin.ConfigUsers
 {
@@ -21,7 +22,7 @@ namespace AppAdmin.ConfigUsers
 
         private void UtilizatoriApp_Load(object sender, EventArgs e)
         {
-            if (AppSettings.AppConnection.DbType == Db.DBMS_Type.Firebird)
+            if (AppSettings.AppConnection.DbType == Db.DBMS_Type.FireBird)
             {
                 panelControl_Fb.Visible = true;
             }
@@ -61,7 +62,7 @@ namespace AppAdmin.ConfigUsers
                 {
                     APP_USERS row = (APP_USERS)gridView_Users.GetRow(gridView_Users.FocusedRowHandle);
                     bool retSave = true;
-                    if (AppSettings.AppConnection.DbType == Db.DBMS_Type.Firebird)
+                    if (AppSettings.AppConnection.DbType == Db.DBMS_Type.FireBird)
                     {
                         try
                         {
@@ -122,7 +123,7 @@ namespace AppAdmin.ConfigUsers
                     {
                         switch (AppSettings.AppConnection.DbType)
                         {
-                            case Db.DBMS_Type.Firebird:
+                            case Db.DBMS_Type.FireBird:
                                 FbSecurity securityManager = new FbSecurity();
                                 securityManager.ConnectionString = Gateway.AppSettings.AppConnection.DbConnectionString;
 

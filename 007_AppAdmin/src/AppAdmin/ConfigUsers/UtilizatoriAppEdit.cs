@@ -184,7 +184,7 @@ namespace AppAdmin.ConfigUsers
                             //creez userul pe server
                             switch (AppSettings.AppConnection.DbType)
                             {
-                                case DBMS_Type.FIREBIRD:
+                                case DBMS_Type.FireBird:
                                     FirebirdSql.Data.Services.FbSecurity secObj =
                                         new FirebirdSql.Data.Services.FbSecurity();
                                     secObj.ConnectionString = AppSettings.AppConnection.DbConnectionString;
@@ -215,7 +215,7 @@ namespace AppAdmin.ConfigUsers
                     Criptography enc = new Criptography();
                     foreach (APP_USERS usr in xpCollection)
                     {
-                        usr.PASSW = enc.Encript(this.PASSWTextEdit.Text);
+                        if (inregNoua) usr.PASSW = enc.Encript(this.PASSWTextEdit.Text);
                     }
                     unitOfWork1.CommitChanges();
                     retUser = USERNAMETextEdit.Text;

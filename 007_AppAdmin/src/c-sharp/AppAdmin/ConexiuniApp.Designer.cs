@@ -107,9 +107,8 @@ namespace AppAdmin
             // 
             // bindingSource
             // 
-            this.bindingSource.DataMember = "Conexiuni";
             this.bindingSource.DataSource = this.ds_Conexiuni;
-            this.bindingSource.Sort = "Conexiune ASC";
+            this.bindingSource.DataMember = "Conexiuni";
             // 
             // ds_Conexiuni
             // 
@@ -344,8 +343,8 @@ namespace AppAdmin
             // 
             // relation1BindingSource1
             // 
-            this.relation1BindingSource1.DataMember = "Relation1";
             this.relation1BindingSource1.DataSource = this.bindingSource;
+            this.relation1BindingSource1.DataMember = "Relation1";
             // 
             // gridView_ConexiuniSec
             // 
@@ -422,13 +421,13 @@ namespace AppAdmin
             // 
             // bindingSourceSec
             // 
-            this.bindingSourceSec.DataMember = "ConexiuniSec";
             this.bindingSourceSec.DataSource = this.ds_Conexiuni;
+            this.bindingSourceSec.DataMember = "ConexiuniSec";
             // 
             // relation1BindingSource
             // 
-            this.relation1BindingSource.DataMember = "Relation1";
             this.relation1BindingSource.DataSource = this.bindingSource;
+            this.relation1BindingSource.DataMember = "Relation1";
             // 
             // imageCollection1
             // 
@@ -451,6 +450,7 @@ namespace AppAdmin
             ((System.ComponentModel.ISupportInitialize)(this.ds_Conexiuni)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataTable1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataTable2)).EndInit();
+            this.bindingSource.Sort = "Conexiune ASC";
             ((System.ComponentModel.ISupportInitialize)(this.dS_App)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl_Conexiuni)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEdit_Conns)).EndInit();

@@ -858,8 +858,8 @@ namespace FD_Devize
 			// 
 			// bindingSource_IndexDocumente
 			// 
-			this.bindingSource_IndexDocumente.DataMember = "DT_RepIesiriSec";
 			this.bindingSource_IndexDocumente.DataSource = this.dS_Rapoarte;
+			this.bindingSource_IndexDocumente.DataMember = "DT_RepIesiriSec";
 			// 
 			// dS_Rapoarte
 			// 

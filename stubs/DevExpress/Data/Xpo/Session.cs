@@ -54,7 +54,7 @@ namespace DevExpress.Xpo
         public AutoCreateOption AutoCreateOption { get; set; }
         public LockingOption LockingOption { get; set; }
         public bool TrackPropertiesModifications { get; set; }
-        public bool IsObjectModifiedOnNonPersistentPropertyChange { get; set; }
+        public bool? IsObjectModifiedOnNonPersistentPropertyChange { get; set; }
         public void Connect() { }
         public void BeginInit() { }   // designers wrap a UnitOfWork in BeginInit/EndInit
         public void EndInit() { }

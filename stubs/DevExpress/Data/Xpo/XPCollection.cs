@@ -46,6 +46,7 @@ namespace DevExpress.Xpo
         readonly List<object> all = new List<object>();     // what the criteria loaded, plus what was added
         List<object> view;                                   // all, filtered and sorted
         bool loaded;
+        bool loadingEnabled = true;
         Session session;
         Type objectType;
         CriteriaOperator criteria, filter;
@@ -67,7 +68,12 @@ namespace DevExpress.Xpo
         public string CriteriaString { get => criteria?.ToString() ?? ""; set => Criteria = CriteriaOperator.Parse(value); }
         public CriteriaOperator Filter { get => filter; set { filter = value; Reset(); } }
         public SortingCollection Sorting { get; } = new SortingCollection();
-        public bool LoadingEnabled { get; set; } = true;
+        /// <summary>False keeps the collection from loading; turning it on loads it afresh on the next read.</summary>
+        public bool LoadingEnabled
+        {
+            get => loadingEnabled;
+            set { bool wasOff = !loadingEnabled; loadingEnabled = value; if (value && wasOff) Unload(); }
+        }
         public bool DeleteObjectOnRemove { get; set; }
         public string DisplayableProperties { get; set; }
         public CollectionBindingBehavior BindingBehavior { get; set; } = CollectionBindingBehavior.AllowNew | CollectionBindingBehavior.AllowRemove;
@@ -203,7 +209,7 @@ namespace DevExpress.Xpo
             if (string.IsNullOrEmpty(DisplayableProperties))
                 return new PropertyDescriptorCollection(own.Cast<PropertyDescriptor>().Where(p => p.IsBrowsable).ToArray());
             return new PropertyDescriptorCollection(DisplayableProperties.Split(';').Where(n => n.Length > 0)
-                .Select(n => own.Find(n, false) ?? (n.Contains('.') ? new PathDescriptor(objectType, n) : null))
+                .Select(n => own.Find(n, false) ?? (n.Contains('.') || n == "This" ? new PathDescriptor(objectType, n) : null))
                 .Where(p => p != null).ToArray());
         }
 
@@ -212,7 +218,7 @@ namespace DevExpress.Xpo
         public void BeginInit() { }
         public void EndInit() { }
 
-        /// <summary>A read-only column for a member path such as ARTID.DENUMIRE.</summary>
+        /// <summary>A read-only column for a member path such as ARTID.DENUMIRE, or This (the object itself).</summary>
         sealed class PathDescriptor : PropertyDescriptor
         {
             readonly Type owner, type;
@@ -220,10 +226,10 @@ namespace DevExpress.Xpo
             {
                 this.owner = owner;
                 type = owner;
-                foreach (var part in path.Split('.')) type = type?.GetProperty(part)?.PropertyType;
+                if (path != "This") foreach (var part in path.Split('.')) type = type?.GetProperty(part)?.PropertyType;
                 type = type ?? typeof(object);
             }
-            public override object GetValue(object component) => ExpressionEvaluator.GetPath(component, Name);
+            public override object GetValue(object component) => Name == "This" ? component : ExpressionEvaluator.GetPath(component, Name);
             public override void SetValue(object component, object value) => throw new NotSupportedException();
             public override bool CanResetValue(object component) => false;
             public override void ResetValue(object component) { }

@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.Utils.AppearanceObject: the look a designer sets (no effect here).
+// Stand-in for DevExpress.Utils.AppearanceObject: the look a designer sets. Kept as plain values; a grid
+// applies ForeColor, BackColor and Font where the code sets them for a cell (RowCellStyle), the rest has no effect.
 using System.Drawing;
 
 namespace DevExpress.Utils
@@ -6,6 +7,16 @@ namespace DevExpress.Utils
     public class AppearanceObject
     {
         public Font Font { get; set; }
+        public FontStyle FontStyleDelta { get; set; }
+        public Color ForeColor { get; set; }
+        public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
+        public Color BorderColor { get; set; }
+        public Image Image { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public object ImageList { get; set; }
+        public ContentAlignment ImageAlign { get; set; }
+        public TextOptions TextOptions { get; } = new TextOptions();
         public AppearanceOptions Options { get; } = new AppearanceOptions();
     }
 }

@@ -34,6 +34,10 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>An editor's EditValue (its Text where it has none).</summary>
+        public static object GetEditValue(Control control) =>
+            control.GetType().GetProperty("EditValue") is System.Reflection.PropertyInfo p ? p.GetValue(control) : control.Text;
+
         static string AsText(object v) => v == null || v is DBNull ? "" : Convert.ToString(v, CultureInfo.CurrentCulture);
 
         static bool Same(object a, object b) => AsText(a) == AsText(b);

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.LookUpEdit: a drop-down-list ComboBox over Properties.DataSource
 // showing DisplayMember; EditValue (bindable both ways, raising EditValueChanged) is the ValueMember value.
+// The Properties' buttons (Ellipsis, Plus, Delete, ...) stand beside the list and raise Properties.ButtonClick.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -11,16 +12,31 @@ namespace DevExpress.XtraEditors
     {
         object editValue;
         bool selecting;
+        readonly EditorButtons buttons;
 
         public LookUpEdit()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
-            Properties = new RepositoryItemLookUpEdit(this);
+            Properties = new RepositoryItemLookUpEdit();
+            Properties.Changed += (s, e) => ApplyProperties();
+            buttons = new EditorButtons(this, Properties, b => b.Kind != DevExpress.XtraEditors.Controls.ButtonPredefines.Combo);
             EditValueBinding.Attach(this);
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemLookUpEdit Properties { get; }
+
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+
+        void ApplyProperties()
+        {
+            if (!Equals(DataSource, Properties.DataSource)) DataSource = Properties.DataSource;
+            if (DisplayMember != Properties.DisplayMember) DisplayMember = Properties.DisplayMember;
+            if (ValueMember != Properties.ValueMember && (Properties.DataSource != null || Properties.ValueMember == "")) ValueMember = Properties.ValueMember;
+            Enabled = !Properties.ReadOnly;
+            ShowValue();
+        }
 
         [Bindable(true)]
         public object EditValue
@@ -38,6 +54,9 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler EditValueChanged;
 
+        /// <summary>The row of the data source that EditValue names (null when none).</summary>
+        public object GetSelectedDataRow() => SelectedIndex < 0 ? null : SelectedItem;
+
         /// <summary>Selects the item whose ValueMember equals EditValue (none when there is no such item).</summary>
         internal void ShowValue()
         {
@@ -46,7 +65,11 @@ namespace DevExpress.XtraEditors
             try
             {
                 if (editValue == null || editValue is DBNull) SelectedIndex = -1;
-                else SelectedValue = editValue;
+                else
+                {
+                    SelectedValue = editValue;
+                    if (SelectedValue == null || !Equals(SelectedValue.ToString(), editValue.ToString())) SelectedIndex = -1;
+                }
             }
             catch (Exception) { }
             finally { selecting = false; }

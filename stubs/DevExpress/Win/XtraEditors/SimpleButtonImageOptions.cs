@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.SimpleButtonImageOptions (no effect here).
+// Stand-in for DevExpress.XtraEditors.SimpleButtonImageOptions: a button's image (no effect here).
 using System.Drawing;
 
 namespace DevExpress.XtraEditors
@@ -6,5 +6,7 @@ namespace DevExpress.XtraEditors
     public class SimpleButtonImageOptions
     {
         public Image Image { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public object ImageList { get; set; }
     }
 }

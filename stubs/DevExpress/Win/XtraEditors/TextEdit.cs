@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.TextEdit: a WinForms TextBox with EditValue (bindable both ways,
-// raising EditValueChanged), Properties and EnterMoveNextControl.
+// raising EditValueChanged, shown through Properties.DisplayFormat), Properties (ReadOnly, PasswordChar,
+// CharacterCasing applied) and EnterMoveNextControl.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -15,6 +16,7 @@ namespace DevExpress.XtraEditors
         public TextEdit()
         {
             Properties = CreateProperties();
+            Properties.Changed += (s, e) => ApplyProperties();
             EditValueBinding.Attach(this);
         }
 
@@ -22,6 +24,16 @@ namespace DevExpress.XtraEditors
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemTextEdit Properties { get; }
+
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+
+        protected virtual void ApplyProperties()
+        {
+            ReadOnly = Properties.ReadOnly;
+            PasswordChar = Properties.PasswordChar;
+            CharacterCasing = Properties.CharacterCasing;
+        }
 
         [Bindable(true)]
         public object EditValue
@@ -34,7 +46,7 @@ namespace DevExpress.XtraEditors
                 settingText = true;
                 try
                 {
-                    var text = value?.ToString() ?? "";
+                    var text = Properties.DisplayFormat.GetDisplayText(value);
                     if (Text != text) Text = text;
                 }
                 finally { settingText = false; }
@@ -53,7 +65,7 @@ namespace DevExpress.XtraEditors
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (settingText || (editValue?.ToString() ?? "") == Text) return;
+            if (settingText || Properties.DisplayFormat.GetDisplayText(editValue) == Text) return;
             editValue = Text;
             OnEditValueChanged();
         }

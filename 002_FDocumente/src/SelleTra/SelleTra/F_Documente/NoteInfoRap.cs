@@ -79,6 +79,7 @@ namespace F_Documente
                         obj.RGUID = Guid.NewGuid().ToString();
                         obj.GRUPA = "Rapoarte";
                         obj.SETARE = this.lookUpEdit_TipDocument.EditValue.ToString() + "-observatii";
+                        this.xpCollection_Observatii.Add(obj);
                     }
                 }
             }

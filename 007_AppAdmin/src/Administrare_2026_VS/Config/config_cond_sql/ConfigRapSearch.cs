@@ -360,7 +360,6 @@ namespace AppAdmin.ConfigRapoarte
             // 
             // SDSQLmemoEdit
             // 
-            this.SDSQLmemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpCollection, "SDSQL", true));
             this.SDSQLmemoEdit.Location = new System.Drawing.Point(24, 249);
             this.SDSQLmemoEdit.Name = "SDSQLmemoEdit";
             this.SDSQLmemoEdit.Size = new System.Drawing.Size(626, 38);
@@ -369,7 +368,6 @@ namespace AppAdmin.ConfigRapoarte
             // 
             // radioGroup1
             // 
-            this.radioGroup1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpCollection, "SDIMPLICITA", true));
             this.radioGroup1.Location = new System.Drawing.Point(24, 46);
             this.radioGroup1.Name = "radioGroup1";
             this.radioGroup1.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;

@@ -110,6 +110,26 @@ namespace AppAdmin.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap AlnoviaERP {
+            get {
+                object obj = ResourceManager.GetObject("AlnoviaERP", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap BrateTix {
+            get {
+                object obj = ResourceManager.GetObject("BrateTix", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap Cancel16x16 {
             get {
                 object obj = ResourceManager.GetObject("Cancel16x16", resourceCulture);

@@ -134,8 +134,8 @@ namespace AppAdmin.ConfigRapoarte
             // 
             // bindingSource_Meniu
             // 
-            this.bindingSource_Meniu.DataMember = "DT_Meniu";
             this.bindingSource_Meniu.DataSource = this.dS_App;
+            this.bindingSource_Meniu.DataMember = "DT_Meniu";
             // 
             // GetMeniu
             // 

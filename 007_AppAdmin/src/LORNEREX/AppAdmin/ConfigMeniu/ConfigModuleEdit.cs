@@ -66,6 +66,7 @@ namespace AppAdmin.ConfigMeniu
         {
             App_BO.APP_MENIU varMeniu = new App_BO.APP_MENIU(unitOfWork1);
             varMeniu.RGUID = System.Guid.NewGuid().ToString();
+            varMeniu.IDMEN = Convert.ToInt32(App_DAL.DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT COALESCE(MAX(IDMEN), 0) + 1 FROM APP_MENIU"));
             xpCollection.Add(varMeniu);
             varIDRow = varMeniu.RGUID;
             this.Text = "Înregistrare nouă";

@@ -419,8 +419,8 @@ namespace FD_Devize
             // 
             // bindingSource_AnalizaVanzari
             // 
-            bindingSource_AnalizaVanzari.DataMember = "DT_AnalizaVanzari";
             bindingSource_AnalizaVanzari.DataSource = dS_Rapoarte;
+            bindingSource_AnalizaVanzari.DataMember = "DT_AnalizaVanzari";
             // 
             // dS_Rapoarte
             // 

@@ -7,7 +7,7 @@ namespace DevExpress.XtraEditors.Controls
     public class LookUpColumnInfo
     {
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString,
-            bool visible, HorzAlignment alignment, ColumnSortOrder sortOrder, DefaultBoolean allowSort)
+            bool visible, HorzAlignment alignment, ColumnSortOrder sortOrder = ColumnSortOrder.None, DefaultBoolean allowSort = DefaultBoolean.Default)
         {
             FieldName = fieldName;
             Caption = caption;

@@ -5,9 +5,16 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        TextEditStyles textEditStyle;
 
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public event ButtonPressedEventHandler ButtonClick;
+
+        public TextEditStyles TextEditStyle
+        {
+            get => textEditStyle;
+            set { textEditStyle = value; OnChanged(); }
+        }
 
         internal void RaiseButtonClick(object editor, ButtonPressedEventArgs e) => ButtonClick?.Invoke(editor, e);
     }

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemComboBox: a combo editor (e.g. a grid
-// column's ColumnEdit) offering Items.
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemComboBox: a combo editor (a ComboBoxEdit's
+// Properties or a grid column's ColumnEdit) offering Items.
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository

@@ -1,35 +1,34 @@
-// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit: a LookUpEdit's list settings,
-// passed on to the ComboBox it stands for.
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit: a look-up list (DataSource, the
+// DisplayMember shown, the ValueMember stored), for a LookUpEdit or a grid column.
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
     {
-        readonly LookUpEdit owner;
-
-        public RepositoryItemLookUpEdit() { }
-        internal RepositoryItemLookUpEdit(LookUpEdit owner) { this.owner = owner; }
+        object dataSource;
+        string displayMember = "", valueMember = "";
 
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public string NullText { get; set; }
+        public int PopupWidth { get; set; }
 
         public object DataSource
         {
-            get => owner?.DataSource;
-            set { if (owner != null) { owner.DataSource = value; owner.ShowValue(); } }
+            get => dataSource;
+            set { dataSource = value; OnChanged(); }
         }
 
         public string DisplayMember
         {
-            get => owner?.DisplayMember;
-            set { if (owner != null) owner.DisplayMember = value; }
+            get => displayMember;
+            set { displayMember = value ?? ""; OnChanged(); }
         }
 
         public string ValueMember
         {
-            get => owner?.ValueMember;
-            set { if (owner != null) { owner.ValueMember = value; owner.ShowValue(); } }
+            get => valueMember;
+            set { valueMember = value ?? ""; OnChanged(); }
         }
     }
 }

@@ -444,8 +444,8 @@ namespace FID_Fidelizare
             // 
             // bindingSource_AnalizaVanzari
             // 
-            this.bindingSource_AnalizaVanzari.DataMember = "DT_AnalizaVanzari";
             this.bindingSource_AnalizaVanzari.DataSource = this.dS_Rapoarte;
+            this.bindingSource_AnalizaVanzari.DataMember = "DT_AnalizaVanzari";
             // 
             // xtraTabControl_Situatii
             // 

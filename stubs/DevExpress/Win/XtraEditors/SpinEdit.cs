@@ -1,0 +1,56 @@
+// Stand-in for DevExpress.XtraEditors.SpinEdit: a WinForms NumericUpDown (no upper or lower bound) whose
+// EditValue (bindable both ways, raising EditValueChanged) is its decimal Value.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class SpinEdit : NumericUpDown
+    {
+        bool showing;
+
+        public SpinEdit()
+        {
+            Maximum = decimal.MaxValue;
+            Minimum = decimal.MinValue;
+            DecimalPlaces = 2;
+            Properties.Changed += (s, e) => ReadOnly = Properties.ReadOnly;
+            EditValueBinding.Attach(this);
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
+
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get => Value;
+            set
+            {
+                showing = true;
+                try
+                {
+                    if (value is int || value is long || value is short) DecimalPlaces = 0;
+                    Value = value == null || value is DBNull || (value is string s && s.Length == 0) ? 0 : Convert.ToDecimal(value);
+                }
+                finally { showing = false; }
+                OnValueChanged(EventArgs.Empty);
+            }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            if (showing) return;
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            EditValueBinding.WriteBack(this, Value);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.XtraGrid.GridColumnSummaryItemCollection: a column's footer summaries.
+using System.Collections.Generic;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridColumnSummaryItemCollection : List<GridColumnSummaryItem> { }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.XtraGrid.GridGroupSummaryItemCollection: a view's group summaries.
+using System.Collections.Generic;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridGroupSummaryItemCollection : List<GridGroupSummaryItem> { }
+}

@@ -1,0 +1,8 @@
+// Stand-in for DevExpress.XtraLayout.EmptySpaceItem: blank room in a layout.
+namespace DevExpress.XtraLayout
+{
+    public class EmptySpaceItem : BaseLayoutItem
+    {
+        public EmptySpaceItem() { TextVisible = false; }
+    }
+}

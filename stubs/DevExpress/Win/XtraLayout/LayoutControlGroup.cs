@@ -1,0 +1,16 @@
+// Stand-in for DevExpress.XtraLayout.LayoutControlGroup: a group of layout items (the root, or a tab page).
+using System.Collections.Generic;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraLayout
+{
+    public class LayoutControlGroup : BaseLayoutItem
+    {
+        public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
+        public bool AllowDrawBackground { get; set; } = true;
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public bool GroupBordersVisible { get; set; } = true;
+        public bool PageEnabled { get; set; } = true;
+        public Utils.Padding Spacing { get; set; }
+    }
+}
