@@ -20,6 +20,7 @@ namespace DevExpress.XtraTreeList
         object dataSource;
         IList list;
         PropertyDescriptorCollection props;
+        Dictionary<object, TreeNode> byRecord = new Dictionary<object, TreeNode>();
         bool initializing, built;
 
         public TreeList()
@@ -89,11 +90,15 @@ namespace DevExpress.XtraTreeList
         void Build()
         {
             if (initializing) return;
-            var focusedKey = FocusedNode == null ? null : Key(FocusedNode.Id);
+            var focusedRecord = FocusedNode == null ? null : GetDataRecordByNode(FocusedNode);
             View.BeginUpdate();
             try
             {
+                // a record keeps its node (so a node held by the caller stays the record's), placed afresh
+                foreach (var node in byRecord.Values) { node.Remove(); node.Nodes.Clear(); }
                 View.Nodes.Clear();
+                var kept = byRecord;
+                byRecord = new Dictionary<object, TreeNode>();
                 if (list == null) return;
                 props = Data.ListSource.GetProperties(list);
                 var nodes = new Dictionary<string, TreeNode>();
@@ -107,9 +112,12 @@ namespace DevExpress.XtraTreeList
                 }
                 foreach (var id in ids)
                 {
-                    var node = new TreeNode(Text(id));
-                    node.Tag = new TreeListNode(this, node, id);
-                    byId[id] = node;
+                    var record = list[id];
+                    if (!kept.TryGetValue(record, out var node)) node = new TreeNode();
+                    node.Text = Text(id);
+                    if (node.Tag is TreeListNode known) known.Id = id;
+                    else node.Tag = new TreeListNode(this, node, id);
+                    byId[id] = byRecord[record] = node;
                     var key = Key(id);
                     if (key != null && !nodes.ContainsKey(key)) nodes[key] = node;
                 }
@@ -122,7 +130,7 @@ namespace DevExpress.XtraTreeList
                     else View.Nodes.Add(node);
                 }
                 View.ExpandAll();
-                if (focusedKey != null && nodes.TryGetValue(focusedKey, out var focused)) View.SelectedNode = focused;
+                if (focusedRecord != null && byRecord.TryGetValue(focusedRecord, out var focused)) View.SelectedNode = focused;
                 built = true;
             }
             finally { View.EndUpdate(); }

@@ -12,7 +12,7 @@ namespace DevExpress.XtraTreeList.Nodes
 
         internal System.Windows.Forms.TreeNode Node { get; }
         public TreeList TreeList { get; }
-        public int Id { get; }
+        public int Id { get; internal set; }
         public TreeListNode ParentNode => Node?.Parent?.Tag as TreeListNode;
         public TreeListNodes Nodes => new TreeListNodes(Node.Nodes);
 

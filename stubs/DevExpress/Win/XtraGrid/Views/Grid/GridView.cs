@@ -49,7 +49,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly List<Row> shown = new List<Row>();               // the DataGridView's rows
         readonly HashSet<string> collapsed = new HashSet<string>();
         bool? collapseAll;                                        // groups start collapsed unless AutoExpandAllGroups
-        bool building, hooked, binding;
+        bool building, hooked, binding, adding;
         int focused = InvalidRowHandle;
         object pendingNew;                                        // a new DataRowView not yet ended
         CriteriaOperator filter;
@@ -209,22 +209,51 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void AddNewRow()
         {
-            if (!(list is IBindingList bindable) || !bindable.AllowNew) return;
             GridControl?.Grid.EndEdit();
-            EndPendingNew();
-            var row = currency != null ? null : bindable.AddNew();
-            if (currency != null)
-            {
-                currency.AddNew();
-                row = currency.Current;
-            }
+            var row = AddRow();
+            if (row == null) return;
             if (row is DataRowView) pendingNew = row;
             Rebuild();
-            int index = list.IndexOf(row);
-            int handle = dataRows.IndexOf(index);
+            int handle = dataRows.IndexOf(list.IndexOf(row));
             Focus(handle, true);
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
             GridControl?.Grid.Invalidate();
+        }
+
+        /// <summary>Adds an item to the data source (through its CurrencyManager when there is one).</summary>
+        object AddRow()
+        {
+            if (!(list is IBindingList bindable) || !bindable.AllowNew) return null;
+            EndPendingNew();
+            adding = true;
+            try
+            {
+                if (currency == null) return bindable.AddNew();
+                currency.AddNew();
+                return currency.Current;
+            }
+            finally { adding = false; }
+        }
+
+        /// <summary>A value typed in the new-item row: a new row is added with it, and the grid then shows the
+        /// row among the others and a new-item row again.</summary>
+        void AddRowFromGrid(GridColumn column, object value)
+        {
+            var row = AddRow();
+            if (row == null) return;
+            dataRows.Add(list.IndexOf(row));
+            int handle = dataRows.Count - 1;
+            shown.Add(new Row { Handle = handle });
+            int previous = focused;
+            focused = handle;
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
+            SetRowCellValue(handle, column.FieldName, value);
+            if (row is DataRowView view) view.EndEdit();
+            else currency?.EndCurrentEdit();
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
+            var grid = GridControl.Grid;
+            if (grid.IsHandleCreated) grid.BeginInvoke(new Action(Rebuild));
+            else Rebuild();
         }
 
         public void DeleteRow(int rowHandle)
@@ -471,6 +500,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void SourceChanged(object sender, ListChangedEventArgs e)
         {
+            if (adding) return;
             if (e.ListChangedType == ListChangedType.ItemChanged && groupCount == 0 && !Columns.Any(c => c.GroupIndex >= 0))
             {
                 int handle = dataRows.IndexOf(e.NewIndex);
@@ -487,7 +517,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void CurrencyMoved(object sender, EventArgs e)
         {
-            if (building || currency == null) return;
+            if (building || adding || currency == null) return;
             int handle = dataRows.IndexOf(currency.Position);
             if (handle >= 0) Focus(handle, true);
         }
@@ -625,14 +655,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         void CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             var column = (GridColumn)GridControl.Grid.Columns[e.ColumnIndex].Tag;
-            int handle;
-            if (e.RowIndex >= shown.Count)
-            {
-                AddNewRow();
-                handle = focused;
-            }
-            else handle = shown[e.RowIndex].Handle;
-            if (handle >= 0) SetRowCellValue(handle, column.FieldName, e.Value);
+            if (e.RowIndex >= shown.Count) AddRowFromGrid(column, e.Value);
+            else if (shown[e.RowIndex].Handle >= 0) SetRowCellValue(shown[e.RowIndex].Handle, column.FieldName, e.Value);
         }
 
         void CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
