@@ -21,8 +21,8 @@ namespace AppAdmin.Conexiuni
         readonly DbConnectionStringBuilder builder;
         readonly List<(TextEdit edit, Func<string> get, Action<string> set)> fields = new List<(TextEdit, Func<string>, Action<string>)>();
         readonly TextEdit textEdit_Conexiune = new TextEdit { Location = new Point(130, 16), Width = 300 };
-        readonly SimpleButton simpleButton_Ok = new SimpleButton { Text = "Acceptă", Width = 80 };
-        readonly SimpleButton simpleButton_Renunta = new SimpleButton { Text = "Renunţă", Width = 80, DialogResult = DialogResult.Cancel };
+        readonly SimpleButton simpleButton_Ok = new SimpleButton { Text = "Acceptă", Width = 80, TabIndex = 100 };
+        readonly SimpleButton simpleButton_Renunta = new SimpleButton { Text = "Renunţă", Width = 80, DialogResult = DialogResult.Cancel, TabIndex = 101 };
 
         protected ConexiuneForm(string title, DbConnectionStringBuilder builder)
         {
@@ -44,7 +44,7 @@ namespace AppAdmin.Conexiuni
         protected void Camp(string caption, Func<string> get, Action<string> set)
         {
             int y = 46 + 30 * fields.Count;
-            var edit = new TextEdit { Location = new Point(130, y), Width = 300 };
+            var edit = new TextEdit { Location = new Point(130, y), Width = 300, TabIndex = fields.Count + 1 };
             Controls.Add(new LabelControl { Text = caption, Location = new Point(16, y + 3) });
             Controls.Add(edit);
             fields.Add((edit, get, set));

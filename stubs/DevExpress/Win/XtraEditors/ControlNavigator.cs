@@ -17,7 +17,7 @@ namespace DevExpress.XtraEditors
             Buttons = new NavigatorButtons(this);
             foreach (var b in Buttons.Shown)
             {
-                var button = new Button { Text = b.Glyph, Width = 26, Height = 22, Margin = new Padding(1, 2, 0, 0), TabStop = false, Tag = b };
+                var button = new NavigatorButtonControl { Text = b.Glyph, Width = 26, Height = 22, Margin = new Padding(1, 2, 0, 0), TabStop = false, Tag = b };
                 button.Click += (s, e) => Buttons.DoClick(b);
                 button.MouseEnter += (s, e) => toolTip.SetToolTip(button, b.Hint);
                 Controls.Add(button);
@@ -32,5 +32,11 @@ namespace DevExpress.XtraEditors
         internal Action<NavigatorButton> Clicked;
 
         internal void ShowPosition(int index, int count) => position.Text = string.Format(TextStringFormat, index + 1, count);
+
+        /// <summary>A navigator button does not take the focus from the grid it serves.</summary>
+        sealed class NavigatorButtonControl : Button
+        {
+            public NavigatorButtonControl() { SetStyle(ControlStyles.Selectable, false); }
+        }
     }
 }

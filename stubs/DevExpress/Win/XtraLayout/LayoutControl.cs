@@ -107,7 +107,7 @@ namespace DevExpress.XtraLayout
         {
             if (!headers.TryGetValue(tabs, out var strip))
             {
-                strip = new ToolStrip { Dock = DockStyle.None, GripStyle = ToolStripGripStyle.Hidden, AutoSize = true, BackColor = Color.Transparent };
+                strip = new ToolStrip { Dock = DockStyle.None, GripStyle = ToolStripGripStyle.Hidden, AutoSize = true, BackColor = Color.Transparent, Font = DefaultFont };
                 headers[tabs] = strip;
                 Controls.Add(strip);
             }

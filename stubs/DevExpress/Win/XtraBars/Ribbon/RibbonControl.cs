@@ -22,6 +22,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl()
         {
             Dock = DockStyle.Top;
+            pageStrip.Font = itemStrip.Font = DefaultFont;
             Controls.Add(itemStrip);
             Controls.Add(pageStrip);
             Pages = new RibbonPageCollection(this);
@@ -67,7 +68,8 @@ namespace DevExpress.XtraBars.Ribbon
             if (initializing) return;
             var pages = Pages.Where(p => p.Visible).ToList();
             pageStrip.Items.Clear();
-            pageStrip.Visible = pages.Count > 1 && ShowPageHeadersMode != ShowPageHeadersMode.Hide;
+            bool headers = pages.Count > 1 && ShowPageHeadersMode != ShowPageHeadersMode.Hide;
+            pageStrip.Visible = headers;
             foreach (var page in pages)
             {
                 var header = new ToolStripButton(page.Text) { Checked = page == SelectedPage, Tag = page };
@@ -84,8 +86,9 @@ namespace DevExpress.XtraBars.Ribbon
                     itemStrip.Items.Add(link.Item.ShowIn(link));
                 }
             }
-            itemStrip.Visible = itemStrip.Items.Count > 0;
-            Height = (pageStrip.Visible ? pageStrip.Height : 0) + (itemStrip.Visible ? itemStrip.Height : 0);
+            bool items = itemStrip.Items.Count > 0;
+            itemStrip.Visible = items;
+            Height = (headers ? pageStrip.PreferredSize.Height : 0) + (items ? itemStrip.PreferredSize.Height : 0);
         }
 
         void HookShortcuts()

@@ -51,6 +51,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool? collapseAll;                                        // groups start collapsed unless AutoExpandAllGroups
         bool building, hooked, binding, adding;
         int focused = InvalidRowHandle;
+        int shownColumn;                                          // the focused column, kept while the rows are laid out again
         object pendingNew;                                        // a new DataRowView not yet ended
         CriteriaOperator filter;
         int groupCount;
@@ -193,7 +194,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (handle >= 0) ExpandTo(handle);
             int index = DisplayIndex(handle);
             if (index < 0 || index >= grid.RowCount) return;
-            var column = grid.CurrentCell?.ColumnIndex ?? grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible)?.Index ?? 0;
+            var column = shownColumn < grid.ColumnCount ? shownColumn : 0;
             building = true;
             try
             {
@@ -241,16 +242,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var row = AddRow();
             if (row == null) return;
-            dataRows.Add(list.IndexOf(row));
-            int handle = dataRows.Count - 1;
-            shown.Add(new Row { Handle = handle });
-            int previous = focused;
-            focused = handle;
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
-            SetRowCellValue(handle, column.FieldName, value);
-            if (row is DataRowView view) view.EndEdit();
-            else currency?.EndCurrentEdit();
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
+            adding = true;               // the source's change events wait: the grid is in the middle of ending the edit
+            try
+            {
+                dataRows.Add(list.IndexOf(row));
+                int handle = dataRows.Count - 1;
+                shown.Add(new Row { Handle = handle });
+                int previous = focused;
+                focused = handle;
+                InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
+                SetRowCellValue(handle, column.FieldName, value);
+                if (row is DataRowView view) view.EndEdit();
+                else currency?.EndCurrentEdit();
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
+            }
+            finally { adding = false; }
             var grid = GridControl.Grid;
             if (grid.IsHandleCreated) grid.BeginInvoke(new Action(Rebuild));
             else Rebuild();
@@ -407,6 +413,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.CurrentCellChanged += (s, e) =>
                 {
                     if (building || grid.CurrentCell == null) return;
+                    shownColumn = grid.CurrentCell.ColumnIndex;
                     int index = grid.CurrentCell.RowIndex;
                     Focus(index >= 0 && index < shown.Count ? shown[index].Handle : focused, false);
                 };
@@ -419,6 +426,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     else OnDoubleClick();
                 };
                 grid.Click += (s, e) => OnClick();
+                grid.MouseDown += (s, e) => FocusRowAt(e.Location);
                 grid.KeyDown += (s, e) => OnKeyDown(e);
                 grid.DataError += (s, e) => e.ThrowException = false;
                 grid.CellValidating += CellValidating;
@@ -735,6 +743,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.Grid.Invalidate();
         }
 
+        /// <summary>A click beside the columns (where a group row's text runs on) focuses that row too.</summary>
+        void FocusRowAt(Point location)
+        {
+            var grid = GridControl.Grid;
+            if (grid.HitTest(location.X, location.Y).Type != DataGridViewHitTestType.None || grid.ColumnCount == 0) return;
+            for (int i = grid.FirstDisplayedScrollingRowIndex; i >= 0 && i < grid.RowCount; i++)
+            {
+                var bounds = grid.GetRowDisplayRectangle(i, false);
+                if (bounds.Height == 0) break;
+                if (location.Y < bounds.Top || location.Y >= bounds.Bottom) continue;
+                try { grid.CurrentCell = grid[shownColumn < grid.ColumnCount ? shownColumn : 0, i]; } catch (InvalidOperationException) { }
+                return;
+            }
+        }
+
         // ---- summaries and navigator ------------------------------------------------------------------------
 
         void Compute(GridSummaryItem item, IList<int> handles)
@@ -795,7 +818,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             else if (button == buttons.Prev) MovePrev();
             else if (button == buttons.Next) MoveNext();
             else if (button == buttons.Last || button == buttons.NextPage) MoveLast();
-            else if (button == buttons.Append) AddNewRow();
+            else if (button == buttons.Append) { AddNewRow(); grid.Focus(); }
             else if (button == buttons.Remove) DeleteRow(focused);
             else if (button == buttons.EndEdit || button == buttons.Edit) UpdateCurrentRow();
             else if (button == buttons.CancelEdit)
