@@ -1,8 +1,12 @@
-// Stand-in for DevExpress.XtraReports.UI.XtraReport: a report (the renderer is not rebuilt). Its layout file
-// names the report's class and its data member; SaveLayoutToXml writes it, LoadLayout reads it back.
+// Stand-in for DevExpress.XtraReports.UI.XtraReport: a report. Its layout file names the report's class and its
+// data member; SaveLayoutToXml writes it, LoadLayout reads it back. The renderer is a plain-text stand-in: the
+// report's document is its name over a text table of its data (the list its DataSource and DataMember name),
+// and ShowPreviewDialog shows it in the preview window, from which it can be saved or "printed" to a file.
 using System.ComponentModel;
-using System.IO;
-using System.Xml.Linq;
+using DevExpress.Printing.Core;
+using DevExpress.XtraPrinting.Lines;
+using DevExpress.XtraPrinting.Preview;
+using DevExpress.XtraReports.UserDesigner;
 
 namespace DevExpress.XtraReports.UI
 {
@@ -12,19 +16,22 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public string DataMember { get; set; } = "";
 
-        public void SaveLayoutToXml(string fileName)
-        {
-            var folder = Path.GetDirectoryName(fileName);
-            if (!string.IsNullOrEmpty(folder)) Directory.CreateDirectory(folder);
-            new XElement("XtraReportsLayout", new XAttribute("Report", GetType().FullName),
-                new XAttribute("Name", Name ?? GetType().Name), new XAttribute("DataMember", DataMember ?? "")).Save(fileName);
-        }
+        public void SaveLayoutToXml(string fileName) => ReportLayoutFile.Save(this, fileName);
 
-        public void LoadLayout(string fileName)
+        public void LoadLayout(string fileName) => ReportLayoutFile.Load(this, fileName);
+
+        public void ShowPreviewDialog() => PreviewForm.Open(CreateTextDocument(), true);
+
+        /// <summary>The report's document: its name, centred, over its data.</summary>
+        internal TextDocument CreateTextDocument()
         {
-            var layout = XElement.Load(fileName);
-            Name = (string)layout.Attribute("Name");
-            DataMember = (string)layout.Attribute("DataMember") ?? "";
+            var title = string.IsNullOrEmpty(Name) ? GetType().Name : Name;
+            var document = new TextDocument(title);
+            document.ReportHeader.Add(new DocumentLine(title, System.Drawing.StringAlignment.Center, 0));
+            var table = ReportData.Table(DataSource, DataMember);
+            if (table != null) document.Body.AddRange(table.Lines());
+            else document.Body.Add("(fără date)");
+            return document;
         }
     }
 }
