@@ -11,7 +11,7 @@ namespace Gateway
 {
     public static class AppMethods
     {
-        public static void ShowErrorMsg(Exception ex)
+        public static void ShowErrorMsg(this Exception ex)
         {
             MessageBox.Show(ex.Message, "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }

@@ -1,4 +1,6 @@
+using System.Configuration;
 using System.Windows.Forms;
+using DevExpress.XtraSplashScreen;
 using Gateway.Db;
 
 namespace Gateway
@@ -7,11 +9,19 @@ namespace Gateway
     public static class AppSettings
     {
         public static App_Connection AppConnection;
+        /// <summary>The central server's connection, for the forms that work there ("server" mode); none unless one is set.</summary>
+        public static App_Connection App2Connection;
         public static string UserName = "";
         public static string UserGr = "";
         /// <summary>The name of the connection logged in to (it names exported files).</summary>
         public static string ServiciuName = "";
         public static Form MainForm;
+        /// <summary>The "please wait" window the forms show over long loads.</summary>
+        public static SplashScreenManager SplashScreen = new SplashScreenManager();
+        /// <summary>Sales are a restaurant's (orders and waiters) rather than a shop's.</summary>
+        public static bool IsVanzRestaurant { get; set; }
+        /// <summary>A client saved without a card number gets a card barcode (App.config GenAutomataCodBareCard).</summary>
+        public static bool GenAutomataCodBareCard = ConfigurationManager.AppSettings["GenAutomataCodBareCard"] == "true";
 
         /// <summary>No licence exists for this copy: it runs as a trial, and nothing sets it otherwise.</summary>
         public static bool IsTrial { get; } = true;

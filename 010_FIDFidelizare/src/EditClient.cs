@@ -9,6 +9,7 @@ using DevExpress.XtraReports.UI;
 
 using Gateway.Models;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using GateERP.Aplicatie.Web;
 using GateERP.Aplicatie.GetForms;
 using GateERP.Aplicatie.Rapoarte;

@@ -2,6 +2,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using FirebirdSql.Data.FirebirdClient;
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraPrinting;
@@ -9,11 +10,11 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Xpo;
 
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using Gateway.App;
 using App_BO;
 using App_DAL;
@@ -480,7 +481,7 @@ namespace FID_Fidelizare
 
                         strSQL = "SELECT COUNT(*) FROM F_IESIRI WHERE CLIENT_ID = @CLIENT_ID";
                         int nRecordsCount;
-                        using (SqlCommand sc = new SqlCommand(strSQL, AppSettings.AppConnection))
+                        using (FbCommand sc = new FbCommand(strSQL, (FbConnection)AppSettings.AppConnection.DbConnection))
                         {
                             sc.Parameters.AddWithValue("@CLIENT_ID", (object)c.RGUID ?? DBNull.Value);
                             bool bDeschisa = AppSettings.AppConnection.State == ConnectionState.Open;

@@ -23,5 +23,9 @@ namespace Gateway.Db
         public DBMS_Type DbType { get; }
         public string DbConnectionString { get; }
         public IDbConnection DbConnection { get; set; }
+
+        public ConnectionState State => DbConnection.State;
+        public void Open() => DbConnection.Open();
+        public void Close() => DbConnection.Close();
     }
 }

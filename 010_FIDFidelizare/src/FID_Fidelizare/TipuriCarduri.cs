@@ -71,7 +71,7 @@ namespace FID_Fidelizare
             this.BindingContext[xpCollection].EndCurrentEdit();
             if (_needSave)
             {
-                DialogResult Result = new QuaveRex.Aplicatie.GetForms.GetSave("Salvare modificări", "Salvaţi modificările?", "").ShowDialog();
+                DialogResult Result = new GateERP.Aplicatie.GetForms.GetSave("Salvare modificări", "Salvaţi modificările?", "").ShowDialog();
                 if (Result == DialogResult.Yes)
                 {
                     SaveAndClose();

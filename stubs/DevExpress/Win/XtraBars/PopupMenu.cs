@@ -11,6 +11,7 @@ namespace DevExpress.XtraBars
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
 
+        public string Name { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public Ribbon.RibbonControl Ribbon { get; set; }
         public MenuDrawMode MenuDrawMode { get; set; }

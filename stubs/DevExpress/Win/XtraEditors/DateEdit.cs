@@ -59,6 +59,7 @@ namespace DevExpress.XtraEditors
             {
                 var format = Properties.DisplayFormat.FormatString;
                 if (string.IsNullOrEmpty(format)) format = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+                if (format.Length == 1) format = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns(format[0])[0];   // a standard format ("g")
                 CustomFormat = editValue is DateTime ? format.Replace("{0:", "").Replace("}", "") : " ";
                 if (editValue is DateTime d && d >= MinDate && d <= MaxDate) Value = d;
             }

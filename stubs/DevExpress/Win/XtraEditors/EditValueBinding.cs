@@ -1,5 +1,5 @@
 // Part of the DevExpress editors stand-in: the control-to-source half of a "EditValue" binding. An editor
-// calls WriteBack whenever its EditValue changes; the value is written to the bound property at once
+// calls WriteBack whenever its EditValue changes; once its form is up, the value is written to the bound property at once
 // (the source-to-control half is the WinForms Binding itself, through the EditValue setter). The Binding's
 // own pull on validation is switched off: under Mono it fails on null values and then cancels closing the form.
 using System;
@@ -20,6 +20,7 @@ namespace DevExpress.XtraEditors
 
         public static void WriteBack(Control control, object value)
         {
+            if (!(control.FindForm() is Form form) || !form.IsHandleCreated) return;   // the designer's values, before the form shows
             foreach (Binding b in control.DataBindings)
             {
                 var manager = b.BindingManagerBase;

@@ -12,6 +12,7 @@ namespace DevExpress.XtraEditors
         public LabelControl() { AutoSize = true; }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public object StyleController { get; set; }
 
         public LabelAutoSizeMode AutoSizeMode
         {

@@ -3,5 +3,8 @@ using System.Collections.Generic;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridColumnSummaryItemCollection : List<GridColumnSummaryItem> { }
+    public class GridColumnSummaryItemCollection : List<GridColumnSummaryItem>
+    {
+        public void AddRange(GridSummaryItem[] items) { foreach (var item in items) Add((GridColumnSummaryItem)item); }
+    }
 }

@@ -3,5 +3,8 @@ using System.Collections.Generic;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridGroupSummaryItemCollection : List<GridGroupSummaryItem> { }
+    public class GridGroupSummaryItemCollection : List<GridGroupSummaryItem>
+    {
+        public void AddRange(GridSummaryItem[] items) { foreach (var item in items) Add((GridGroupSummaryItem)item); }
+    }
 }

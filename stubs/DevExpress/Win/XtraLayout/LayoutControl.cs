@@ -21,6 +21,17 @@ namespace DevExpress.XtraLayout
         public LayoutControlAppearance Appearance { get; } = new LayoutControlAppearance();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
 
+        /// <summary>The layout as saved: the stand-in's layout cannot be customized, so it is the designer's (its hidden items).</summary>
+        public void SaveLayoutToXml(string xmlFile) =>
+            new System.Xml.Linq.XElement("LayoutControl", HiddenItems.Select(i => new System.Xml.Linq.XElement("HiddenItem",
+                new System.Xml.Linq.XAttribute("Name", i.Name ?? "")))).Save(xmlFile);
+
+        public void RestoreLayoutFromXml(string xmlFile)
+        {
+            System.Xml.Linq.XElement.Load(xmlFile);
+            Arrange();
+        }
+
         public void BeginInit() => initializing = true;
         public void EndInit() { initializing = false; Arrange(); }
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraTab.XtraTabControl: a WinForms TabControl.
+// Stand-in for DevExpress.XtraTab.XtraTabControl: a WinForms TabControl; SelectedPageChanged tells of the page shown.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -6,7 +6,28 @@ namespace DevExpress.XtraTab
 {
     public class XtraTabControl : TabControl, ISupportInitialize
     {
-        XtraTabPage wanted;
+        XtraTabPage wanted, shown;
+
+        public event TabPageChangedEventHandler SelectedPageChanged;
+
+        public PageAppearance AppearancePage { get; } = new PageAppearance();
+
+        /// <summary>Where the page headers stand (Left: down the left side).</summary>
+        public TabHeaderLocation HeaderLocation
+        {
+            get => Alignment == TabAlignment.Left ? TabHeaderLocation.Left : TabHeaderLocation.Top;
+            set => Alignment = value == TabHeaderLocation.Left ? TabAlignment.Left : TabAlignment.Top;
+        }
+
+        public TabOrientation HeaderOrientation { get; set; }
+
+        protected override void OnSelectedIndexChanged(System.EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            var prev = shown;
+            shown = SelectedTab as XtraTabPage;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, shown));
+        }
 
         public XtraTabPage SelectedTabPage
         {

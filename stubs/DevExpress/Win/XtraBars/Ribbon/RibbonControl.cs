@@ -27,6 +27,7 @@ namespace DevExpress.XtraBars.Ribbon
             Controls.Add(pageStrip);
             Pages = new RibbonPageCollection(this);
             ExpandCollapseItem = new BarButtonItem { Name = "ExpandCollapseItem", Visibility = BarItemVisibility.Never };
+            SearchEditItem = new BarEditItem { Name = "SearchEditItem", Visibility = BarItemVisibility.Never };
             ParentChanged += (s, e) => HookShortcuts();
             Rebuild();
         }
@@ -34,6 +35,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonBarItems Items { get; } = new RibbonBarItems();
         public RibbonPageCollection Pages { get; }
         public BarButtonItem ExpandCollapseItem { get; }
+        public BarEditItem SearchEditItem { get; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
         public RibbonStatusBar StatusBar { get; set; }

@@ -8,18 +8,13 @@ using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Gateway;
-using Gateway.AppBase;
-using GatewayERP.Comun.Print;
+using AppSettings = Gateway.AppSettings;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using App_DAL;
 using App_BE;
-using GatewayERP.Comun.Export;
 using F_Parteneri;
-using GatewayERP.Comun.Export.Excel;
 using GateERP;
-using GatewayERP.Comun.Export.PDF;
-using DevExpress.XtraPrinting.ViewInfo;
 
 namespace FID_Fidelizare
 {

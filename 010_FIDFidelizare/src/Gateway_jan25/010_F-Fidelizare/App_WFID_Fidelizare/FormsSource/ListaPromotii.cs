@@ -14,14 +14,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card;
 
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using App_BO;
 using Gateway.App;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraReports.UserDesigner;
-using Gateway.Aplicatie;
 using System.Linq;
 using GateERP.Aplicatie.GetForms;
 

@@ -1,0 +1,23 @@
+using System;
+using System.Linq;
+
+namespace GateERP.Gestiune
+{
+    /// <summary>Stock-keeping helpers.</summary>
+    public class LibGestiune
+    {
+        /// <summary>
+        /// An EAN-13 bar code for an item: the country prefix and company code, the id padded with zeros to twelve
+        /// digits in all, then the check digit.
+        /// </summary>
+        public string GetArtBarCodeByIdArt(string countryCode, string mfgCode, int id)
+        {
+            var head = (countryCode ?? "") + (mfgCode ?? "");
+            var digits = head + id.ToString().PadLeft(Math.Max(12 - head.Length, 0), '0');
+            if (digits.Length != 12 || !digits.All(char.IsDigit))
+                throw new ArgumentException("Codul " + digits + " nu are 12 cifre: nu se poate face un cod EAN-13.");
+            int sum = digits.Select((c, i) => (c - '0') * (i % 2 == 0 ? 1 : 3)).Sum();
+            return digits + ((10 - sum % 10) % 10);
+        }
+    }
+}

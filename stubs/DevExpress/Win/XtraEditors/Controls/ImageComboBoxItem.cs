@@ -1,0 +1,17 @@
+// Stand-in for DevExpress.XtraEditors.Controls.ImageComboBoxItem: a value with its text and image index.
+namespace DevExpress.XtraEditors.Controls
+{
+    public class ImageComboBoxItem
+    {
+        public ImageComboBoxItem(string description, object value, int imageIndex)
+        {
+            Description = description;
+            Value = value;
+            ImageIndex = imageIndex;
+        }
+        public string Description { get; set; }
+        public object Value { get; set; }
+        public int ImageIndex { get; set; }
+        public override string ToString() => Description;
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.XtraTab.TabHeaderLocation.
+namespace DevExpress.XtraTab
+{
+    public enum TabHeaderLocation { Top, Left }
+}
