@@ -24,8 +24,11 @@ namespace Gateway.Tests
             catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
         }
 
-        /// <summary>The texts of the message boxes shown during the last OnUiThread (each closed with its first button).</summary>
+        /// <summary>The texts of the message boxes shown during the last OnUiThread (each closed with its first button,
+        /// or with MessageReply when a test sets one).</summary>
         public static readonly List<string> Messages = new List<string>();
+
+        public static DialogResult MessageReply = DialogResult.None;
 
         /// <summary>Runs form code on a thread of its own (an STA thread, as WinForms wants), closing the message boxes it shows.</summary>
         public static void OnUiThread(Action action)
@@ -36,6 +39,8 @@ namespace Gateway.Tests
             {
                 try { using (AnswerMessages(Messages)) action(); }
                 catch (Exception ex) { error = ex; }
+                error = failedAnswer ?? error;
+                failedAnswer = null;
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
@@ -84,8 +89,14 @@ namespace Gateway.Tests
             new Answering(f => f.GetType().Name == "MessageBoxForm", f =>
             {
                 shown.Add((string)f.GetType().GetField("msgbox_text", Members).GetValue(f));
-                f.DialogResult = DialogResult.OK;
+                var buttons = (MessageBoxButtons)f.GetType().GetField("msgbox_buttons", Members).GetValue(f);
+                var first = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes
+                    : buttons == MessageBoxButtons.RetryCancel ? DialogResult.Retry : buttons == MessageBoxButtons.AbortRetryIgnore ? DialogResult.Abort : DialogResult.OK;
+                f.DialogResult = MessageReply != DialogResult.None ? MessageReply : first;
             });
+
+        /// <summary>The first failure inside an answer: the dialog is closed and the failure is the test's.</summary>
+        [ThreadStatic] static Exception failedAnswer;
 
         sealed class Answering : IDisposable
         {
@@ -101,6 +112,11 @@ namespace Gateway.Tests
                     answered.Add(form);
                     timer.Stop();
                     try { answer(form); }
+                    catch (Exception ex)
+                    {
+                        failedAnswer = failedAnswer ?? ex;
+                        form.Close();
+                    }
                     finally { timer.Start(); }
                 };
                 timer.Start();

@@ -67,7 +67,7 @@ namespace GateERP.Aplicatie.ImportExport
                     for (int c = 0; c < columns.Count; c++)
                     {
                         var value = view.GetRowCellValue(r, columns[c]);
-                        sheet.Cells[r + 2, c + 1].Value = value is DBNull ? null : value;
+                        sheet.Cells[r + 2, c + 1].Value = value is DBNull || value is DateTime d && d == DateTime.MinValue ? null : value;   // an empty date is blank, as the grid shows it
                         if (value is DateTime) sheet.Cells[r + 2, c + 1].Style.Numberformat.Format = "dd.mm.yyyy hh:mm";
                     }
                 package.Save();

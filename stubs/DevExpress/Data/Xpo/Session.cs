@@ -183,6 +183,7 @@ namespace DevExpress.Xpo
             obj.IsNew = false;
             obj.IsChanged = false;
             obj.LoadedKey = map.Key.Property.GetValue(obj, null);
+            obj.OnReloaded();
         }
 
         internal void Reload(XPLiteObject obj)

@@ -57,6 +57,9 @@ namespace DevExpress.Xpo
             return true;
         }
 
+        /// <summary>Tells the bindings that every property may have changed (the object was read again).</summary>
+        internal void OnReloaded() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(""));
+
         public object GetMemberValue(string propertyName) => GetType().GetProperty(propertyName).GetValue(this, null);
 
         public void SetMemberValue(string propertyName, object newValue)

@@ -33,6 +33,7 @@ namespace DevExpress.XtraBars
         {
             editor = Edit == null ? new TextEdit() : RepositoryEditors.Create(Edit);
             editor.Width = EditWidth;
+            editor.BindingContext = new BindingContext();   // a hosted control has no form to take its lists' positions from
             RepositoryEditors.SetEditValue(editor, editValue);
             RepositoryEditors.EditValueChanged(editor, () => EditValue = RepositoryEditors.GetEditValue(editor));
             var host = new ToolStripControlHost(editor) { AutoSize = false, Width = EditWidth };

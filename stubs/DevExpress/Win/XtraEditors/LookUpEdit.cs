@@ -81,7 +81,12 @@ namespace DevExpress.XtraEditors
             if (!selecting) EditValue = SelectedIndex < 0 ? null : SelectedValue;
         }
 
-        protected override void OnDataSourceChanged(EventArgs e) { base.OnDataSourceChanged(e); ShowValue(); }
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            if (DataSource is IBindingList list) list.ListChanged += (s, a) => { if (IsHandleCreated && DataSource == list) BeginInvoke((Action)ShowValue); };   // the list loaded later
+            ShowValue();
+        }
         protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); ShowValue(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); ShowValue(); }
     }

@@ -26,6 +26,21 @@ namespace DevExpress.XtraEditors
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
 
+        /// <summary>Its form's positions, as every editor's (a NumericUpDown would keep lists' positions of its own).</summary>
+        public override BindingContext BindingContext
+        {
+            get => own ?? Parent?.BindingContext;
+            set { own = value; OnBindingContextChanged(EventArgs.Empty); }
+        }
+
+        BindingContext own;
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            OnBindingContextChanged(EventArgs.Empty);
+        }
+
         [Bindable(true)]
         public object EditValue
         {

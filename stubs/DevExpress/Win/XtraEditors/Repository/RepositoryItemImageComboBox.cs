@@ -6,9 +6,9 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemImageComboBox : RepositoryItemButtonEdit
+    public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
-        public ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
+        public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
         public HorzAlignment GlyphAlignment { get; set; }
         public object SmallImages { get; set; }
         public object LargeImages { get; set; }

@@ -481,6 +481,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 catch (ArgumentException) { }
                 shownColumn = combo;
             }
+            else if (edit is RepositoryItemCheckEdit || ((edit == null || edit is RepositoryItemImageComboBox) && type == typeof(bool))) shownColumn = new DataGridViewCheckBoxColumn();
             else if (edit is RepositoryItemComboBox items)
             {
                 var combo = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
@@ -489,7 +490,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 items.Items.Changed += ComboItemsChanged;
                 shownColumn = combo;
             }
-            else if (edit is RepositoryItemCheckEdit || ((edit == null || edit is RepositoryItemImageComboBox) && type == typeof(bool))) shownColumn = new DataGridViewCheckBoxColumn();
             else shownColumn = new DataGridViewTextBoxColumn();
             shownColumn.Name = column.FieldName;
             shownColumn.HeaderText = column.Caption ?? column.FieldName;
