@@ -75,6 +75,30 @@ namespace Gateway
             return Path.Combine(folder, userName + "_" + idLayout + ".xml");
         }
 
+        /// <summary>Writes a line of a document's history (F_ISTORICDOC): what was done to it, by whom and when.</summary>
+        public static void InsertIstoricDoc(string actiune, int docGenId, DateTime datDoc, string tipDoc, string nrDoc, string partener, decimal valFaraTva, decimal valCuTva)
+        {
+            using (var cmd = (FirebirdSql.Data.FirebirdClient.FbCommand)AppSettings.AppConnection.DbConnection.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO F_ISTORICDOC (RGUID, VALFARATVA, VALCUTVA, TIPACTIUNE, DOCGENID, DATADOCUMENT, TIPDOCUMENT, NRDOCUMENT, PARTENERDOC, UTILIZATOR, DATA) "
+                    + "VALUES (@rguid, @valFaraTva, @valCuTva, @actiune, @docGenId, @datDoc, @tipDoc, @nrDoc, @partener, @utilizator, CURRENT_TIMESTAMP)";
+                cmd.Parameters.AddWithValue("@rguid", Guid.NewGuid().ToString());
+                cmd.Parameters.AddWithValue("@valFaraTva", valFaraTva);
+                cmd.Parameters.AddWithValue("@valCuTva", valCuTva);
+                cmd.Parameters.AddWithValue("@actiune", actiune);
+                cmd.Parameters.AddWithValue("@docGenId", docGenId);
+                cmd.Parameters.AddWithValue("@datDoc", datDoc);
+                cmd.Parameters.AddWithValue("@tipDoc", tipDoc);
+                cmd.Parameters.AddWithValue("@nrDoc", nrDoc);
+                cmd.Parameters.AddWithValue("@partener", partener);
+                cmd.Parameters.AddWithValue("@utilizator", AppSettings.UserName);
+                bool deschisa = cmd.Connection.State == System.Data.ConnectionState.Open;
+                if (!deschisa) cmd.Connection.Open();
+                try { cmd.ExecuteNonQuery(); }
+                finally { if (!deschisa) cmd.Connection.Close(); }
+            }
+        }
+
         public static string GetFBStrDate(DateTime date) => date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 
         public static string GetFBStrDateTime(DateTime date) => date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);

@@ -18,6 +18,15 @@ namespace Gateway
         public static Form MainForm;
         /// <summary>The "please wait" window the forms show over long loads.</summary>
         public static SplashScreenManager SplashScreen = new SplashScreenManager();
+        /// <summary>The document (DOCGENID) and partner the next document report is about.</summary>
+        public static int SelDocGenID;
+        public static string SelPartener = "";
+        /// <summary>Documents dated before this day may no longer be changed or deleted (none by default).</summary>
+        public static System.DateTime DataMinModifDoc = System.DateTime.MinValue;
+        /// <summary>Users other than the admins list only their own documents.</summary>
+        public static bool IncarcDocProprii;
+        /// <summary>The user's point of sale (its cash registers); empty: all.</summary>
+        public static string UsrPdV = "";
         /// <summary>Sales are a restaurant's (orders and waiters) rather than a shop's.</summary>
         public static bool IsVanzRestaurant { get; set; }
         /// <summary>A client saved without a card number gets a card barcode (App.config GenAutomataCodBareCard).</summary>

@@ -1,19 +1,131 @@
+using System;
 using System.Data;
 
 namespace App_BE
 {
     /// <summary>
-    /// The reports DataSet: DT_AnalizaVanzari holds sales by seller, article or day (VANZATOR, ARTICOL, DATASTR with
-    /// VALTOTLEI and VALADAOS), the rows the dashboards' charts show.
+    /// The reports DataSet:
+    /// - DT_AnalizaVanzari: sales lines or their sums (SP_ANALIZAVANZDTALL, SP_ANALIZAVANZDT) – by seller, article or
+    ///   day (VANZATOR, ARTICOL, DATASTR with VALTOTLEI and VALADAOS) for the dashboards' charts, or the lines and their
+    ///   groupings of the sales analyses.
+    /// - DT_RepIesiriSec: exit documents (SP_INDEXDOCSEC: one row per document) or exit lines (SP_REPIESIRISECALL: one row
+    ///   per line) with the document's details (W_DETAILS); its rows are <see cref="DT_RepIesiriSecRow"/>.
+    /// - DT_RepIesiri: exit documents, only named by a filter view.
+    /// Firebird's SMALLINT flags load into the bool columns, INTEGER into int and NUMERIC into decimal (the DataTable
+    /// converts each value to the column's type).
     /// </summary>
     public class DS_Rapoarte : DataSet
     {
         public DS_Rapoarte()
         {
             DataSetName = "DS_Rapoarte";
+
             var analiza = Tables.Add("DT_AnalizaVanzari");
-            foreach (var name in new[] { "VANZATOR", "ARTICOL", "DATASTR" }) analiza.Columns.Add(name);
-            foreach (var name in new[] { "VALTOTLEI", "VALADAOS" }) analiza.Columns.Add(name, typeof(decimal));
+            AddColumns(analiza, typeof(string), "VANZATOR", "ARTICOL", "DATASTR", "TIPDOC", "NRDOC", "PARTENER", "PL", "AGENT",
+                "GESTOUT", "GRUPA", "SUBGRUPA", "CODBARE", "CULOARE", "MARIME", "UM", "OBSERVATII", "MONEDA", "FURNIZOR");
+            AddColumns(analiza, typeof(decimal), "VALTOTLEI", "VALADAOS", "CANTITATE", "PRET", "PRETLEI", "PRETLEICUTVA", "PRETINIT",
+                "PRETINITLEI", "CURS", "DISCOUNT", "DISCOUNTDIM", "VALDISCOUNTLEI", "VALLEI", "VALTVALEI", "PRETACHIZ", "ADAOS");
+            AddColumns(analiza, typeof(int), "GENID", "IDDOCINFO", "IDART");
+            AddColumns(analiza, typeof(DateTime), "DATDOC", "SCADENTA");
+
+            Tables.Add(new DT_RepIesiriSecDataTable());
+
+            var iesiri = Tables.Add("DT_RepIesiri");
+            AddColumns(iesiri, typeof(int), "GENID");
+            AddColumns(iesiri, typeof(DateTime), "DATDOC");
+            AddColumns(iesiri, typeof(string), "TIPDOC", "NRDOC", "PARTENER");
+            AddColumns(iesiri, typeof(decimal), "VALLEI", "VALTVALEI", "VALTOTLEI");
+            AddColumns(iesiri, typeof(bool), "ANULAT");
+        }
+
+        public DataTable DT_AnalizaVanzari => Tables["DT_AnalizaVanzari"];
+
+        public DT_RepIesiriSecDataTable DT_RepIesiriSec => (DT_RepIesiriSecDataTable)Tables["DT_RepIesiriSec"];
+
+        public DataTable DT_RepIesiri => Tables["DT_RepIesiri"];
+
+        static void AddColumns(DataTable table, Type type, params string[] names)
+        {
+            foreach (var name in names) table.Columns.Add(name, type);
+        }
+
+        /// <summary>
+        /// Exit documents or exit lines: the document (GENID = DOCGENID, DATDOC, TIPDOC, NRDOC, PARTENER, values in lei,
+        /// UTILIZATOR, LASTMODIF, ANULAT, DOCINACTIV, RAPORT), the line (RGUID, the article, CANTITATE, prices, COMID,
+        /// CONTRID) and the document's W_DETAILS fields (CAMPDET…). Its rows are <see cref="DT_RepIesiriSecRow"/>.
+        /// </summary>
+        public class DT_RepIesiriSecDataTable : DataTable
+        {
+            public DT_RepIesiriSecDataTable() : base("DT_RepIesiriSec")
+            {
+                AddColumns(this, typeof(int), "GENID");
+                AddColumns(this, typeof(DateTime), "DATDOC");
+                AddColumns(this, typeof(string), "TIPDOC", "NRDOC", "PARTENER");
+                AddColumns(this, typeof(decimal), "VALLEI", "VALTVALEI", "VALTOTLEI", "VALAMANLEI");
+                AddColumns(this, typeof(string), "UTILIZATOR");
+                AddColumns(this, typeof(DateTime), "LASTMODIF");
+                AddColumns(this, typeof(bool), "ANULAT", "DOCINACTIV");
+                AddColumns(this, typeof(string), "RAPORT", "RGUID", "GRUPA", "SUBGRUPA", "ARTICOL", "ARTOBS", "ARTCODCULMARINFOARTOBS",
+                    "UM", "CODBARE");
+                AddColumns(this, typeof(decimal), "CANTITATE", "PRETCUTVA", "DISCOUNT", "VALTOTMON");
+                AddColumns(this, typeof(string), "OBSIESIRE", "COMID", "CONTRID");
+                for (int i = 1; i <= 9; i++) AddColumns(this, typeof(string), "CAMPDET" + i + "VC50");
+                for (int i = 1; i <= 5; i++) AddColumns(this, typeof(string), "CAMPDET" + i + "VC255");
+                for (int i = 1; i <= 3; i++) AddColumns(this, typeof(string), "CAMPDET" + i + "VC1024");
+                AddColumns(this, typeof(string), "CAMPDET1VC5096");
+                for (int i = 1; i <= 5; i++) AddColumns(this, typeof(int), "CAMPDET" + i + "INT");
+                for (int i = 1; i <= 10; i++) AddColumns(this, typeof(decimal), "CAMPDET" + i + "NUMERIC4");
+                for (int i = 1; i <= 5; i++) AddColumns(this, typeof(bool), "CAMPDET" + i + "BOOL");
+                for (int i = 1; i <= 5; i++) AddColumns(this, typeof(DateTime), "CAMPDET" + i + "DATETIME");
+            }
+
+            public DT_RepIesiriSecRow this[int index] => (DT_RepIesiriSecRow)Rows[index];
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new DT_RepIesiriSecRow(builder);
+
+            protected override Type GetRowType() => typeof(DT_RepIesiriSecRow);
+        }
+
+        /// <summary>
+        /// A row of DT_RepIesiriSec. A value-type property throws StrongTypingException on a null value; a string
+        /// property gives null (IsPARTENERNull tells a missing partner).
+        /// </summary>
+        public class DT_RepIesiriSecRow : DataRow
+        {
+            internal DT_RepIesiriSecRow(DataRowBuilder builder) : base(builder) { }
+
+            public int GENID { get => Value<int>("GENID"); set => this["GENID"] = value; }
+
+            public DateTime DATDOC { get => Value<DateTime>("DATDOC"); set => this["DATDOC"] = value; }
+
+            public string TIPDOC { get => Text("TIPDOC"); set => this["TIPDOC"] = (object)value ?? DBNull.Value; }
+
+            public string NRDOC { get => Text("NRDOC"); set => this["NRDOC"] = (object)value ?? DBNull.Value; }
+
+            public string PARTENER { get => Text("PARTENER"); set => this["PARTENER"] = (object)value ?? DBNull.Value; }
+
+            public decimal VALLEI { get => Value<decimal>("VALLEI"); set => this["VALLEI"] = value; }
+
+            public decimal VALAMANLEI { get => Value<decimal>("VALAMANLEI"); set => this["VALAMANLEI"] = value; }
+
+            public string ARTICOL { get => Text("ARTICOL"); set => this["ARTICOL"] = (object)value ?? DBNull.Value; }
+
+            public string RGUID { get => Text("RGUID"); set => this["RGUID"] = (object)value ?? DBNull.Value; }
+
+            /// <summary>W_DETAILS.CAMPDET1INT; StatusDevize puts the days since DATDOC in it.</summary>
+            public int CAMPDET1INT { get => Value<int>("CAMPDET1INT"); set => this["CAMPDET1INT"] = value; }
+
+            public bool IsPARTENERNull() => IsNull("PARTENER");
+
+            T Value<T>(string column)
+            {
+                object value = this[column];
+                if (value == DBNull.Value)
+                    throw new StrongTypingException("The value for column '" + column + "' in table 'DT_RepIesiriSec' is DBNull.");
+                return (T)value;
+            }
+
+            string Text(string column) => this[column] as string;
         }
     }
 }

@@ -16,8 +16,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data.Filtering;
 using App_DAL;
 using GatewayERP;
-using Gateway.Functions;
-using GateERP.Comun.ValdatiiLocals;
 
 namespace FD_Devize.Iesiri
 {
@@ -410,6 +408,7 @@ namespace FD_Devize.Iesiri
                 {
                     var articolInfo = new App_BO.F_IESIRI(unitOfWork1);
                     articolInfo.RGUID = Guid.NewGuid().ToString();
+                    articolInfo.CANTITATE = cantitate;
                     articolInfo.CURS = decimal.Parse(cursul_TextEdit.Text);
                     articolInfo.MONEDA = moneda_ComboBoxEdit.Text;
                     articolInfo.GESTOUT = lookUpEdit_GestIesire.EditValue.ToString();
@@ -421,7 +420,7 @@ namespace FD_Devize.Iesiri
                             articolInfo.DESCGEST = gestinf.TYPDESCGEST;
                         }
                     }
-                    xpCollection_Articole.Criteria = CriteriaOperator.Parse("IDART=?", idArticol);
+                    xpCollection_Articole.Criteria = idArticol == -1 ? CriteriaOperator.Parse("CODBARE=?", codBare) : CriteriaOperator.Parse("IDART=?", idArticol);
                     xpCollection_Articole.LoadingEnabled = true;
                     foreach (App_BO.F_ARTICOLE articolbc in xpCollection_Articole)
                     {
@@ -452,6 +451,7 @@ namespace FD_Devize.Iesiri
                         }
                     }
 
+                    if (articolInfo.ARTID == null) return;
                     xpCollection_Iesiri.Add(articolInfo);
                     gridView1.MoveLast();
                     gridView1.Focus();
@@ -685,7 +685,7 @@ namespace FD_Devize.Iesiri
             if (int.Parse(DAL.ExecuteScalar(Gateway.AppSettings.AppConnection, $"SELECT COUNT(*) FROM F_IESIRI WHERE TIPDOC = '{tipDocSql}' AND TRIMIS = 0").ToString()) != 0)
             {
                 MessageBox.Show("Aveti deja in editare un document de acest tip!");
-                docGenID = int.Parse(DAL.ExecuteScalar(Gateway.AppSettings.AppConnection, $"SELECT MAX(DOCGENID) FROM F_IESIRI WHERE TRIMIS = 0").ToString());
+                docGenID = int.Parse(DAL.ExecuteScalar(Gateway.AppSettings.AppConnection, $"SELECT MAX(DOCGENID) FROM F_IESIRI WHERE TIPDOC = '{tipDocSql}' AND TRIMIS = 0").ToString());
                 ModifDoc();
             }
 
@@ -1540,7 +1540,7 @@ namespace FD_Devize.Iesiri
             this.repositoryItemLookUpEdit_TipuriTva.Name = "repositoryItemLookUpEdit_TipuriTva";
             this.repositoryItemLookUpEdit_TipuriTva.NullText = "";
             this.repositoryItemLookUpEdit_TipuriTva.PopupWidth = 200;
-            this.repositoryItemLookUpEdit_TipuriTva.ValueMember = "RGUID";
+            this.repositoryItemLookUpEdit_TipuriTva.ValueMember = "COTA";
             // 
             // xpCollection_TipuriTVA
             // 

@@ -8,7 +8,6 @@ using App_BO;
 using App_DAL;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -22,8 +21,8 @@ using F_Articole.Etichete;
 using F_Parteneri;
 using FD_Devize.Properties;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using GateERP.Aplicatie.Rapoarte;
-using GateERP.Comun;
 using GatewayERP;
 using GatewayERP.Comun.SelForms;
 using GatewayERP.Stocuri.SelForms;
@@ -62,7 +61,7 @@ namespace FD_Devize.Iesiri
         private string idlayout = "Devize_DocBonDeviz";
         public int docGenID = -1;
         DateTime datDoc = DateTime.Today;
-        public string tipDoc = "proces verbal de receptie";
+        public string tipDoc = "certificat de garantie";
         string serieDoc = "";
         string nrDoc = "<automat>";
         public string partener = string.Empty;
@@ -783,7 +782,7 @@ namespace FD_Devize.Iesiri
             if (int.Parse(DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT COUNT(*) FROM F_IESIRI WHERE TIPDOC = '" + tipDoc.Replace("'", "''") + "' AND TRIMIS = 0").ToString()) != 0)
             {
                 MessageBox.Show("Aveti deja in editare un document de acest tip!");
-                docGenID = int.Parse(DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT MAX(DOCGENID) FROM F_IESIRI WHERE TRIMIS = 0").ToString());
+                docGenID = int.Parse(DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT MAX(DOCGENID) FROM F_IESIRI WHERE TIPDOC = '" + tipDoc.Replace("'", "''") + "' AND TRIMIS = 0").ToString());
                 ModifDoc();
             }
 
@@ -1595,7 +1594,7 @@ namespace FD_Devize.Iesiri
             this.repositoryItemLookUpEdit_TipuriTva.Name = "repositoryItemLookUpEdit_TipuriTva";
             this.repositoryItemLookUpEdit_TipuriTva.NullText = "";
             this.repositoryItemLookUpEdit_TipuriTva.PopupWidth = 200;
-            this.repositoryItemLookUpEdit_TipuriTva.ValueMember = "RGUID";
+            this.repositoryItemLookUpEdit_TipuriTva.ValueMember = "COTA";
             // 
             // xpCollection_TipuriTVA
             // 

@@ -1,7 +1,6 @@
 using App_BO;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Gateway;
 using GatewayERP.Comun;
 using GatewayERP.Comun.SelForms;
@@ -357,7 +356,7 @@ namespace FD_Devize.Iesiri
             if ((int.Parse(App_DAL.DAL.ExecuteScalar(Gateway.AppSettings.AppConnection, "SELECT COUNT(*) FROM F_IESIRI WHERE TIPDOC = '" + tipDoc.Replace("'", "''") + "' AND TRIMIS = 0").ToString())) != 0)
             {
                 MessageBox.Show("Aveti deja in editare un document de acest tip!");
-                docGenID = int.Parse(App_DAL.DAL.ExecuteScalar(Gateway.AppSettings.AppConnection, "SELECT MAX(DOCGENID) FROM F_IESIRI WHERE TRIMIS = 0").ToString());
+                docGenID = int.Parse(App_DAL.DAL.ExecuteScalar(Gateway.AppSettings.AppConnection, "SELECT MAX(DOCGENID) FROM F_IESIRI WHERE TIPDOC = '" + tipDoc.Replace("'", "''") + "' AND TRIMIS = 0").ToString());
                 ModifDoc();
             }
 

@@ -9,7 +9,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 
@@ -291,6 +290,7 @@ namespace FD_Devize
 								{
 									Iesiri.DocPvDevizGeneral frm = new Iesiri.DocPvDevizGeneral();
 									frm.docGenID = iddoc;
+									frm.tipDoc = tipdoc;
 									frm.ShowDialog();
 									loadform = false;
 								}

@@ -41,7 +41,7 @@ namespace GatewayERP.Comun.EditForms
                     Modificat((XPLiteObject)xpCollection[e.NewIndex]);
             };
             gridView_Lista.Columns.Add(new GridColumn { FieldName = field, Caption = caption, Width = 300, Visible = true, VisibleIndex = 0 });
-            gridView_Lista.InitNewRow += (s, e) => ((XPLiteObject)gridView_Lista.GetRow(e.RowHandle)).SetMemberValue("RGUID", Guid.NewGuid().ToString());
+            gridView_Lista.InitNewRow += (s, e) => InitRand((XPLiteObject)gridView_Lista.GetRow(e.RowHandle));
             gridView_Lista.DoubleClick += (s, e) => Alege();
             var gridControl_Lista = new GridControl { Dock = DockStyle.Fill, MainView = gridView_Lista, DataSource = xpCollection, UseEmbeddedNavigator = true };
 
@@ -57,6 +57,12 @@ namespace GatewayERP.Comun.EditForms
             Controls.Add(gridControl_Lista);
             Controls.Add(panelControl_Bottom);
         }
+
+        /// <summary>The list's rows (a subclass may narrow them before the form shows).</summary>
+        protected XPCollection Lista => xpCollection;
+
+        /// <summary>Fills a row added in the grid: its key (a subclass adds what ties it to the list).</summary>
+        protected virtual void InitRand(XPLiteObject rand) => rand.SetMemberValue("RGUID", Guid.NewGuid().ToString());
 
         void Modificat(XPLiteObject obj)
         {

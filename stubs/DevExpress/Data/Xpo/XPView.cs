@@ -1,6 +1,6 @@
 // Stand-in for DevExpress XPO's XPView: read-only records of chosen properties of the objects of
-// ObjectType that fit CriteriaString; grouped properties give each distinct value once, sorted ones
-// order the records.
+// ObjectType that fit CriteriaString, in the Sorting order; grouped properties give each distinct value once,
+// sorted ones order the records.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -44,11 +44,18 @@ namespace DevExpress.Xpo
         public Type ObjectType { get; set; }
         public string CriteriaString { get; set; }
         public List<ViewProperty> Properties { get; } = new List<ViewProperty>();
+        public SortingCollection Sorting { get; } = new SortingCollection();
 
         public IEnumerator GetEnumerator()
         {
             var objects = (Session ?? Session.DefaultSession).Load(ClassMap.Get(ObjectType), CriteriaOperator.Parse(CriteriaString))
-                .Where(o => !o.IsDeleted);
+                .Where(o => !o.IsDeleted).Cast<object>();
+            foreach (var sort in Sorting.AsEnumerable().Reverse())   // the objects in the Sorting order (stable sorts, last key first)
+            {
+                Func<object, object> key = o => ExpressionEvaluator.GetPath(o, sort.PropertyName);
+                var comparer = Comparer<object>.Create(ExpressionEvaluator.Compare);
+                objects = sort.Direction == DB.SortingDirection.Ascending ? objects.OrderBy(key, comparer) : objects.OrderByDescending(key, comparer);
+            }
             IEnumerable<Dictionary<string, object>> rows = objects.Select(o => Properties.ToDictionary(p => p.Name, p => p.Evaluate(o)));
             if (Properties.Any(p => p.Group))
             {

@@ -20,6 +20,7 @@ namespace DevExpress.XtraEditors
                 var button = new NavigatorButtonControl { Text = b.Glyph, Width = 26, Height = 22, Margin = new Padding(1, 2, 0, 0), TabStop = false, Tag = b };
                 button.Click += (s, e) => Buttons.DoClick(b);
                 button.MouseEnter += (s, e) => toolTip.SetToolTip(button, b.Hint);
+                b.VisibleChanged += (s, e) => button.Visible = b.Visible;
                 Controls.Add(button);
             }
             Controls.Add(position);

@@ -1,4 +1,5 @@
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using Gateway.App;
 using App_BO;
 using GatewayERP.Comun;
@@ -508,7 +509,7 @@ namespace FD_Devize.Iesiri
 					_fIes.MONEDA = moneda_ComboBoxEdit.Text;
 					_fIes.CANTITATE = 1;
 
-					xpCollection_Articole.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("IDART=?", _idArt);
+					xpCollection_Articole.Criteria = _idArt == -1 ? DevExpress.Data.Filtering.CriteriaOperator.Parse("CODBARE=?", codBare) : DevExpress.Data.Filtering.CriteriaOperator.Parse("IDART=?", _idArt);
 					xpCollection_Articole.LoadingEnabled = true;
 					foreach(F_ARTICOLE fArt in xpCollection_Articole)
 					{
@@ -535,6 +536,7 @@ namespace FD_Devize.Iesiri
 						if(fArt.GetMemberValue("OBSERVATII") != null)
 							_fIes.OBSERVATII = fArt.OBSERVATII;
 					}
+					if(_fIes.ARTID == null) return;
 					xpCollection_Iesiri.Add(_fIes);
 					this.gridView1.MoveLast();
 					gridView1.Focus();
@@ -787,7 +789,7 @@ namespace FD_Devize.Iesiri
 			if(int.Parse(App_DAL.DAL.ExecuteScalar(AppSettings.AppConnection,"SELECT COUNT(*) FROM F_IESIRI WHERE TIPDOC = '" + SqlText(tipDoc) + "' AND TRIMIS = 0").ToString()) != 0)
 			{
 				MessageBox.Show("Aveti deja in editare un document de acest tip!");
-				docGenID = int.Parse(App_DAL.DAL.ExecuteScalar(AppSettings.AppConnection,"SELECT MAX(DOCGENID) FROM F_IESIRI WHERE TRIMIS = 0").ToString());
+				docGenID = int.Parse(App_DAL.DAL.ExecuteScalar(AppSettings.AppConnection,"SELECT MAX(DOCGENID) FROM F_IESIRI WHERE TIPDOC = '" + SqlText(tipDoc) + "' AND TRIMIS = 0").ToString());
 				ModifDoc();
 			}
 
@@ -1559,7 +1561,7 @@ namespace FD_Devize.Iesiri
 			this.repositoryItemLookUpEdit_TipuriTva.Name = "repositoryItemLookUpEdit_TipuriTva";
 			this.repositoryItemLookUpEdit_TipuriTva.NullText = "";
 			this.repositoryItemLookUpEdit_TipuriTva.PopupWidth = 200;
-			this.repositoryItemLookUpEdit_TipuriTva.ValueMember = "RGUID";
+			this.repositoryItemLookUpEdit_TipuriTva.ValueMember = "COTA";
 			// 
 			// xpCollection_TipuriTVA
 			// 

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using Gateway.App;
 using App_BE;
 using App_BO;

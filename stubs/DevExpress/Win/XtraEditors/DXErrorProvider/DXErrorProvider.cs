@@ -8,5 +8,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) : base(container) { }
+
+        public void ClearErrors() => Clear();
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraReports.UI.XtraReport: a report. Its layout file names the report's class and its
 // data member; SaveLayoutToXml writes it, LoadLayout reads it back. The renderer is a plain-text stand-in: the
 // report's document is its name over a text table of its data (the list its DataSource and DataMember name),
-// and ShowPreviewDialog shows it in the preview window, from which it can be saved or "printed" to a file.
+// ShowPreviewDialog shows it in the preview window, from which it can be saved or "printed" to a file; Print prints it at once.
 using System.ComponentModel;
 using DevExpress.Printing.Core;
 using DevExpress.XtraPrinting.Lines;
@@ -21,6 +21,9 @@ namespace DevExpress.XtraReports.UI
         public void LoadLayout(string fileName) => ReportLayoutFile.Load(this, fileName);
 
         public void ShowPreviewDialog() => PreviewForm.Open(CreateTextDocument(), true);
+
+        /// <summary>Prints the report without a preview (to the print folder, see PrintOutput).</summary>
+        public void Print() => DevExpress.Printing.PrintOutput.Print(CreateTextDocument());
 
         /// <summary>The report's document: its name, centred, over its data.</summary>
         internal TextDocument CreateTextDocument()

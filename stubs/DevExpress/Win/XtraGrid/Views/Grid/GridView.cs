@@ -4,7 +4,7 @@
 // have negative handles and can be expanded and collapsed. The focused row follows the data source's
 // CurrencyManager both ways, so editors bound to the same source show the focused row. Edits, SetRowCellValue
 // and the new-item row raise CellValueChanged and InitNewRow; footer and group summaries are computed
-// (CustomSummaryCalculate for custom ones).
+// (CustomSummaryCalculate for custom ones); FormatRules give the rows that fit them their look.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -58,6 +58,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridColumnCollection Columns { get; } = new GridColumnCollection();
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
+        public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
@@ -418,6 +419,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     Focus(index >= 0 && index < shown.Count ? shown[index].Handle : focused, false);
                 };
                 grid.CellPainting += CellPainting;
+                grid.CellFormatting += ApplyFormatRules;
                 grid.RowPostPaint += RowPostPaint;
                 grid.CellMouseClick += CellMouseClick;
                 grid.CellDoubleClick += (s, e) =>
@@ -660,6 +662,25 @@ namespace DevExpress.XtraGrid.Views.Grid
             e.Value = value is DBNull ? null : value;
         }
 
+        /// <summary>Gives a cell the look of the format rules its row fits.</summary>
+        void ApplyFormatRules(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (FormatRules.Count == 0 || e.RowIndex < 0 || e.RowIndex >= shown.Count || shown[e.RowIndex].Handle < 0) return;
+            var column = (GridColumn)GridControl.Grid.Columns[e.ColumnIndex].Tag;
+            foreach (var rule in FormatRules)
+            {
+                if (rule.Rule == null || !(rule.ApplyToRow || column == (rule.ColumnApplyTo ?? rule.Column))
+                    || !rule.Rule.Fits(GetRowCellValue(shown[e.RowIndex].Handle, rule.Column?.FieldName))) continue;
+                var look = rule.Rule.Appearance;
+                if (look.Options.UseForeColor) e.CellStyle.ForeColor = look.ForeColor;
+                if (look.Options.UseFont)
+                {
+                    var font = look.Font ?? e.CellStyle.Font ?? GridControl.Grid.Font;
+                    e.CellStyle.Font = new Font(font, font.Style | look.FontStyleDelta);
+                }
+            }
+        }
+
         void CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             var column = (GridColumn)GridControl.Grid.Columns[e.ColumnIndex].Tag;
@@ -793,8 +814,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var footer = GridControl?.Footer;
             if (footer == null) return;
-            footer.Visible = OptionsView.ShowFooter;
-            if (!OptionsView.ShowFooter) return;
+            footer.Visible = OptionsView.ShowFooter;   // the summaries are computed even when the footer is hidden
             var handles = Enumerable.Range(0, dataRows.Count).ToList();
             var texts = new List<string>();
             foreach (var column in Columns.Where(c => c.Visible))
