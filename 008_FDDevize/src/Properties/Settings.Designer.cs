@@ -1,5 +1,6 @@
 // The part's user settings (FD_Devize.Properties.Settings), as Visual Studio generates them from Settings.settings:
-// the last currency, warehouse, "null price" choice and destination of a document, and the lists' period.
+// the last currency, warehouse, "null price" choice and destination of a document, and the lists' period
+// (all documents until one is chosen).
 using System;
 using System.Configuration;
 
@@ -24,7 +25,7 @@ namespace FD_Devize.Properties
         [UserScopedSetting, DefaultSettingValue("2000-01-01")]
         public DateTime DeLaData { get => (DateTime)this["DeLaData"]; set => this["DeLaData"] = value; }
 
-        [UserScopedSetting, DefaultSettingValue("2000-01-01")]
+        [UserScopedSetting, DefaultSettingValue("2100-01-01")]
         public DateTime PanaLaData { get => (DateTime)this["PanaLaData"]; set => this["PanaLaData"] = value; }
     }
 }
