@@ -20,23 +20,8 @@ namespace Gateway.Tests
     {
         static readonly string Tag = new Random().Next(100000, 999999).ToString();
 
-        /// <summary>Logs in, opens a menu row of the module in a main window and runs the test's steps on the UI thread.</summary>
-        static void FromMenu(string denumire, string modul, Action steps, Func<IDisposable> answer = null)
-        {
-            Database.Open();
-            Ui.LogInAsAdmin();
-            Ui.OnUiThread(() =>
-            {
-                AppSettings.MainForm = new Form { IsMdiContainer = true };
-                AppSettings.MainForm.Show();
-                try
-                {
-                    using (answer?.Invoke()) AppMethods.LoadMenuForm(denumire, "FID_Fidelizare", modul);
-                    steps?.Invoke();
-                }
-                finally { AppSettings.MainForm.Dispose(); }
-            });
-        }
+        static void FromMenu(string denumire, string modul, Action steps, Func<IDisposable> answer = null) =>
+            Ui.FromMenu(denumire, "FID_Fidelizare", modul, steps, answer);
 
         /// <summary>The same for a menu row whose form opens as a dialog: the steps run in the dialog.</summary>
         static void FromMenuDialog<TForm>(string denumire, string modul, Action<TForm> steps) where TForm : Form =>
@@ -46,8 +31,7 @@ namespace Gateway.Tests
 
         static void Click(object form, string barItem) => Ui.Field<BarItem>(form, barItem).PerformClick();
 
-        static int Handle(GridView view, string field, object value) =>
-            Enumerable.Range(0, view.DataRowCount).First(h => Equals(view.GetRowCellValue(h, field)?.ToString(), value?.ToString()));
+        static int Handle(GridView view, string field, object value) => Ui.Handle(view, field, value);
 
         static void Focus(ListaClienti list, string client)
         {
@@ -65,20 +49,7 @@ namespace Gateway.Tests
 
         static object Column(string sql) => Database.Scalar(sql);
 
-        /// <summary>The text of the report preview that the action opens, as a dialog or beside (closed at once).</summary>
-        static string Preview(Action action)
-        {
-            string text = null;
-            Action<Form> read = f =>
-            {
-                text = f.Controls.OfType<TextBox>().Single().Text;
-                f.Close();
-            };
-            using (Ui.Answer<Form>(f => { if (f.GetType().Name == "PreviewForm") read(f); }))
-                action();
-            if (text == null) read(Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "PreviewForm"));
-            return text;
-        }
+        static string Preview(Action action) => Ui.Preview(action);
 
         [Fact]
         public void NewClientIsSavedFromEditClientWithACardBarcodeAndListed()

@@ -75,6 +75,48 @@ namespace Gateway.Tests
         public static IDisposable Answer<TForm>(Action<TForm> answer) where TForm : Form =>
             new Answering(f => f is TForm, f => answer((TForm)f));
 
+        /// <summary>Logs in, opens a menu row (APP_MENIU's DENUMIRE, MODULASM, MODUL) in a main window as the menu does and runs
+        /// the steps on the UI thread; answer, when given, is set up before the form opens (a form shown as a dialog).</summary>
+        public static void FromMenu(string denumire, string modulAsm, string modul, Action steps, Func<IDisposable> answer = null)
+        {
+            Database.Open();
+            LogInAsAdmin();
+            OnUiThread(() =>
+            {
+                AppSettings.MainForm = new Form { IsMdiContainer = true };
+                AppSettings.MainForm.Show();
+                try
+                {
+                    using (answer?.Invoke()) AppMethods.LoadMenuForm(denumire, modulAsm, modul);
+                    steps?.Invoke();
+                }
+                finally { AppSettings.MainForm.Dispose(); }
+            });
+        }
+
+        /// <summary>The handle of the grid row whose field holds the value.</summary>
+        public static int Handle(DevExpress.XtraGrid.Views.Grid.GridView view, string field, object value) =>
+            Enumerable.Range(0, view.DataRowCount).First(h => Equals(view.GetRowCellValue(h, field)?.ToString(), value?.ToString()));
+
+        static readonly List<string> previews = new List<string>();
+        static int previewing;
+
+        /// <summary>The text of the report previews that the action opens, as dialogs or beside (each closed at once).</summary>
+        public static string Preview(Action action)
+        {
+            int start = previews.Count;
+            Action<Form> read = f =>
+            {
+                previews.Add(f.Controls.OfType<TextBox>().Single().Text);
+                f.Close();
+            };
+            using (previewing++ == 0 ? new Answering(f => f.GetType().Name == "PreviewForm", read) : null)
+                try { action(); }
+                finally { previewing--; }
+            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "PreviewForm").ToList()) read(f);
+            return previews.Count > start ? string.Join(Environment.NewLine, previews.Skip(start)) : null;
+        }
+
         /// <summary>Answers the program's open and save file dialogs with a file name.</summary>
         public static IDisposable AnswerFile(string path) =>
             new Answering(f => f.GetType().Name == "DialogForm", f =>
