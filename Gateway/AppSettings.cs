@@ -27,6 +27,12 @@ namespace Gateway
         public static bool IncarcDocProprii;
         /// <summary>The user's point of sale (its cash registers); empty: all.</summary>
         public static string UsrPdV = "";
+        /// <summary>A document's sold articles are taken out of stock through their recipes (not in this copy's settings: off).</summary>
+        public static bool ActivLucruCuRetete;
+        /// <summary>Prices follow the warehouse's or partner's price level (P1–P4) rather than the list price.</summary>
+        public static bool ActivLucruCuNivelPret;
+        /// <summary>The document type of the consumption notes made from recipes.</summary>
+        public static string SetTipBonConsum = "bon de consum";
         /// <summary>Sales are a restaurant's (orders and waiters) rather than a shop's.</summary>
         public static bool IsVanzRestaurant { get; set; }
         /// <summary>A client saved without a card number gets a card barcode (App.config GenAutomataCodBareCard).</summary>

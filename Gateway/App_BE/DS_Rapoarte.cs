@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 
 namespace App_BE
@@ -11,6 +13,10 @@ namespace App_BE
     /// - DT_RepIesiriSec: exit documents (SP_INDEXDOCSEC: one row per document) or exit lines (SP_REPIESIRISECALL: one row
     ///   per line) with the document's details (W_DETAILS); its rows are <see cref="DT_RepIesiriSecRow"/>.
     /// - DT_RepIesiri: exit documents, only named by a filter view.
+    /// - DT_ListaStocLot: the stock per article, warehouse and lot (view SW_STOCLOTSUM; SelArticolLot adds the article's
+    ///   ARTICOL and CODBARE); its rows are <see cref="DT_ListaStocLotRow"/>.
+    /// - DT_ListaStocuri: the stock per article and warehouse (view SW_STOCNOW; 006 loads SW_STOCLOT's sums with PA,
+    ///   012 SW_STOCQUICKTBL's sums with COD, CODBARE, DENUMIRE); its rows are <see cref="DT_ListaStocuriRow"/>.
     /// Firebird's SMALLINT flags load into the bool columns, INTEGER into int and NUMERIC into decimal (the DataTable
     /// converts each value to the column's type).
     /// </summary>
@@ -36,6 +42,9 @@ namespace App_BE
             AddColumns(iesiri, typeof(string), "TIPDOC", "NRDOC", "PARTENER");
             AddColumns(iesiri, typeof(decimal), "VALLEI", "VALTVALEI", "VALTOTLEI");
             AddColumns(iesiri, typeof(bool), "ANULAT");
+
+            Tables.Add(new DT_ListaStocLotDataTable());
+            Tables.Add(new DT_ListaStocuriDataTable());
         }
 
         public DataTable DT_AnalizaVanzari => Tables["DT_AnalizaVanzari"];
@@ -43,6 +52,10 @@ namespace App_BE
         public DT_RepIesiriSecDataTable DT_RepIesiriSec => (DT_RepIesiriSecDataTable)Tables["DT_RepIesiriSec"];
 
         public DataTable DT_RepIesiri => Tables["DT_RepIesiri"];
+
+        public DT_ListaStocLotDataTable DT_ListaStocLot => (DT_ListaStocLotDataTable)Tables["DT_ListaStocLot"];
+
+        public DT_ListaStocuriDataTable DT_ListaStocuri => (DT_ListaStocuriDataTable)Tables["DT_ListaStocuri"];
 
         static void AddColumns(DataTable table, Type type, params string[] names)
         {
@@ -122,6 +135,115 @@ namespace App_BE
                 object value = this[column];
                 if (value == DBNull.Value)
                     throw new StrongTypingException("The value for column '" + column + "' in table 'DT_RepIesiriSec' is DBNull.");
+                return (T)value;
+            }
+
+            string Text(string column) => this[column] as string;
+        }
+
+        /// <summary>
+        /// The stock per article (ARTID), warehouse (IDNUMEGES) and lot (IDLOT, 0 = without a lot) with the lot's purchase
+        /// price PA: the rows of SW_STOCLOTSUM, and the article's name and barcode (ARTICOL, CODBARE) when the query joins
+        /// F_ARTICOLE. Its rows are <see cref="DT_ListaStocLotRow"/>.
+        /// </summary>
+        public class DT_ListaStocLotDataTable : DataTable
+        {
+            public DT_ListaStocLotDataTable() : base("DT_ListaStocLot")
+            {
+                AddColumns(this, typeof(int), "ARTID");
+                AddColumns(this, typeof(string), "IDNUMEGES");
+                AddColumns(this, typeof(int), "IDLOT");
+                AddColumns(this, typeof(decimal), "STOC", "PA");
+                AddColumns(this, typeof(string), "ARTICOL", "CODBARE");
+            }
+
+            public DT_ListaStocLotRow this[int index] => (DT_ListaStocLotRow)Rows[index];
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new DT_ListaStocLotRow(builder);
+
+            protected override Type GetRowType() => typeof(DT_ListaStocLotRow);
+        }
+
+        /// <summary>
+        /// A row of DT_ListaStocLot. A value-type property throws StrongTypingException on a null value (PA is null for a
+        /// lot without a priced receipt); a string property gives null.
+        /// </summary>
+        public class DT_ListaStocLotRow : DataRow
+        {
+            internal DT_ListaStocLotRow(DataRowBuilder builder) : base(builder) { }
+
+            public int ARTID { get => Value<int>("ARTID"); set => this["ARTID"] = value; }
+
+            public string IDNUMEGES { get => Text("IDNUMEGES"); set => this["IDNUMEGES"] = (object)value ?? DBNull.Value; }
+
+            public int IDLOT { get => Value<int>("IDLOT"); set => this["IDLOT"] = value; }
+
+            public decimal STOC { get => Value<decimal>("STOC"); set => this["STOC"] = value; }
+
+            public decimal PA { get => Value<decimal>("PA"); set => this["PA"] = value; }
+
+            T Value<T>(string column)
+            {
+                object value = this[column];
+                if (value == DBNull.Value)
+                    throw new StrongTypingException("The value for column '" + column + "' in table 'DT_ListaStocLot' is DBNull.");
+                return (T)value;
+            }
+
+            string Text(string column) => this[column] as string;
+        }
+
+        /// <summary>
+        /// The stock per article (ARTID) and warehouse (IDNUMEGES): the rows of SW_STOCNOW, or sums with an average
+        /// purchase price PA (006) or with the article's COD, CODBARE and DENUMIRE (012, read by column name). Enumerable
+        /// as its rows (<c>foreach (DT_ListaStocuriRow row in DT_ListaStocuri)</c>). Its rows are
+        /// <see cref="DT_ListaStocuriRow"/>.
+        /// </summary>
+        public class DT_ListaStocuriDataTable : DataTable, IEnumerable<DT_ListaStocuriRow>
+        {
+            public DT_ListaStocuriDataTable() : base("DT_ListaStocuri")
+            {
+                AddColumns(this, typeof(int), "ARTID");
+                AddColumns(this, typeof(string), "IDNUMEGES");
+                AddColumns(this, typeof(decimal), "STOC", "PA");
+                AddColumns(this, typeof(string), "COD", "CODBARE", "DENUMIRE");
+            }
+
+            public DT_ListaStocuriRow this[int index] => (DT_ListaStocuriRow)Rows[index];
+
+            public IEnumerator<DT_ListaStocuriRow> GetEnumerator()
+            {
+                foreach (DataRow row in Rows) yield return (DT_ListaStocuriRow)row;
+            }
+
+            IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new DT_ListaStocuriRow(builder);
+
+            protected override Type GetRowType() => typeof(DT_ListaStocuriRow);
+        }
+
+        /// <summary>
+        /// A row of DT_ListaStocuri. A value-type property throws StrongTypingException on a null value (ARTID is null in
+        /// 012's sums for a code without an article); a string property gives null.
+        /// </summary>
+        public class DT_ListaStocuriRow : DataRow
+        {
+            internal DT_ListaStocuriRow(DataRowBuilder builder) : base(builder) { }
+
+            public int ARTID { get => Value<int>("ARTID"); set => this["ARTID"] = value; }
+
+            public string IDNUMEGES { get => Text("IDNUMEGES"); set => this["IDNUMEGES"] = (object)value ?? DBNull.Value; }
+
+            public decimal STOC { get => Value<decimal>("STOC"); set => this["STOC"] = value; }
+
+            public decimal PA { get => Value<decimal>("PA"); set => this["PA"] = value; }
+
+            T Value<T>(string column)
+            {
+                object value = this[column];
+                if (value == DBNull.Value)
+                    throw new StrongTypingException("The value for column '" + column + "' in table 'DT_ListaStocuri' is DBNull.");
                 return (T)value;
             }
 

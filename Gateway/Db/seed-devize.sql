@@ -1,7 +1,7 @@
 -- FD_Devize (008): devize and warranties in the menu (the document launchers, the list, the status, the warranty
 -- search and analysis; 175 and 90 are the ids ListaDevize's "Deviz nou" / "Garantie noua" open), the document
 -- types with their series, the values of the deviz lists (W_INFO), a warehouse and a few articles to put on them
--- (an article's list price is kept with and without VAT, as F_ARTICOLE's setters keep them).
+-- (an article's list price is kept with and without VAT, as F_ARTICOLE's setters keep them; the parts are kept in stock).
 INSERT INTO APP_MENIU (IDMEN, PARENTMENID, DENUMIRE, MODULASM, MODUL, ACTIV, RGUID) VALUES (30, 0, 'Devize', NULL, NULL, 1, 'meniu-30');
 INSERT INTO APP_MENIU (IDMEN, PARENTMENID, DENUMIRE, MODULASM, MODUL, ACTIV, RGUID) VALUES (175, 30, 'Deviz general', 'FD_Devize', 'FD_Devize.Iesiri.Documente.DevizGeneral', 1, 'meniu-175');
 INSERT INTO APP_MENIU (IDMEN, PARENTMENID, DENUMIRE, MODULASM, MODUL, ACTIV, RGUID) VALUES (32, 30, 'Deviz', 'FD_Devize', 'FD_Devize.Iesiri.Documente.BonDeviz', 1, 'meniu-32');
@@ -34,9 +34,9 @@ INSERT INTO W_INFO (RGUID, TIPVAR, VARIABILA) VALUES ('winfo-as1', 'deviz acceso
 INSERT INTO W_INFO (RGUID, TIPVAR, VARIABILA) VALUES ('winfo-as2', 'deviz accesorii', 'Geanta');
 
 INSERT INTO F_GESTIUNI (RGUID, IDGESTIUNE, IDNUMEGES, TYPEMF, TYPDESCGEST) VALUES ('gest-service', 1, 'Service', 'marfa', 'cantitativ-valoric');
-INSERT INTO F_ARTICOLE (RGUID, IDART, GRUPA, ARTICOL, CODBARE, UM, DEFTIPTVA, CTVA, PRETLISTA, PRETLISTACUTVA, ZILEEXPIRARE) VALUES ('art-1', 1, 'Manopera', 'Diagnosticare', '5940000000011', 'buc', '19', 19, 50, 59.5, 0);
-INSERT INTO F_ARTICOLE (RGUID, IDART, GRUPA, ARTICOL, CODBARE, UM, DEFTIPTVA, CTVA, PRETLISTA, PRETLISTACUTVA, ZILEEXPIRARE) VALUES ('art-2', 2, 'Piese', 'Hard disk SSD 512GB', '5940000000028', 'buc', '19', 19, 250, 297.5, 24);
-INSERT INTO F_ARTICOLE (RGUID, IDART, GRUPA, ARTICOL, CODBARE, UM, DEFTIPTVA, CTVA, PRETLISTA, PRETLISTACUTVA, ZILEEXPIRARE) VALUES ('art-3', 3, 'Piese', 'Tastatura laptop', '5940000000035', 'buc', '19', 19, 120, 142.8, 12);
+INSERT INTO F_ARTICOLE (RGUID, IDART, GRUPA, ARTICOL, CODBARE, UM, DEFTIPTVA, CTVA, PRETLISTA, PRETLISTACUTVA, ZILEEXPIRARE, STOCABIL) VALUES ('art-1', 1, 'Manopera', 'Diagnosticare', '5940000000011', 'buc', '19', 19, 50, 59.5, 0, 0);
+INSERT INTO F_ARTICOLE (RGUID, IDART, GRUPA, ARTICOL, CODBARE, UM, DEFTIPTVA, CTVA, PRETLISTA, PRETLISTACUTVA, ZILEEXPIRARE, STOCABIL) VALUES ('art-2', 2, 'Piese', 'Hard disk SSD 512GB', '5940000000028', 'buc', '19', 19, 250, 297.5, 24, 1);
+INSERT INTO F_ARTICOLE (RGUID, IDART, GRUPA, ARTICOL, CODBARE, UM, DEFTIPTVA, CTVA, PRETLISTA, PRETLISTACUTVA, ZILEEXPIRARE, STOCABIL) VALUES ('art-3', 3, 'Piese', 'Tastatura laptop', '5940000000035', 'buc', '19', 19, 120, 142.8, 12, 1);
 
 -- the documents' reports (plain reports over the document's lines): a deviz general and its warranty certificate
 INSERT INTO APP_RAPOARTE (IDRAPORT, NUMERAPORT, DESCRIERE, SPATIUDENUME, INTRAREDLL, ACTIV, GRRAP) VALUES ('rap-deviz-general', 'Deviz general', 'Devizul cu liniile lui', 'deviz general', 'DevExpress.XtraReports.UI.XtraReport', 1, 'Devize');

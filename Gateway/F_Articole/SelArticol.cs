@@ -1,8 +1,6 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using App_BO;
-using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -14,7 +12,7 @@ namespace F_Articole
 {
     /// <summary>
     /// Picks an article (F_ARTICOLE): LoadData fills the list, typing in Caută narrows it (name, barcode, group);
-    /// the stock of the focused article in the warehouse varGestiune is shown below; Alege (or a double click)
+    /// the stock of the focused article in the warehouse varGestiune (SW_STOCNOW) is shown below; Alege (or a double click)
     /// gives the article's IDART in RetIDArt.
     /// </summary>
     public class SelArticol : Form
@@ -86,8 +84,8 @@ namespace F_Articole
                 labelControl_Stoc.Text = "";
                 return;
             }
-            var stoc = new XPCollection<F_STOCURI>(unitOfWork1, CriteriaOperator.Parse("ARTID = ? AND GESTIUNE = ?", articol.IDART, varGestiune))
-                .Sum(s => s.STOC);
+            var stoc = Convert.ToDecimal(App_DAL.DAL.ExecuteScalar(Gateway.AppSettings.AppConnection, "SELECT COALESCE(SUM(STOC), 0) FROM SW_STOCNOW WHERE ARTID = "
+                + articol.IDART + " AND IDNUMEGES = '" + varGestiune.Replace("'", "''") + "'"));
             labelControl_Stoc.Text = "Stoc în " + varGestiune + ": " + stoc.ToString("n2");
         }
 

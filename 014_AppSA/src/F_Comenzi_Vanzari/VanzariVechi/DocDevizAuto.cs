@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using Gateway;
-using F_Facturare;
+using AppSettings = Gateway.AppSettings;
 
 using DevExpress.Xpo;
 using F_Parteneri;
@@ -13,7 +13,6 @@ using GatewayERP;
 using App_DAL;
 using GateERP.Aplicatie;
 using App_BO;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using F_Articole;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Printing.Core;

@@ -20,6 +20,9 @@ namespace GateERP.Aplicatie.ImportExport
                 return dlg.ShowDialog() == DialogResult.OK ? ReadXls(dlg.FileName) : new DataTable();
         }
 
+        /// <summary>The same for an Excel 2010 workbook (.xlsx, the format both read).</summary>
+        public DataTable GetDataFromXLS2010() => GetDataFromXLS();
+
         static DataTable ReadXls(string fileName)
         {
             var dt = new DataTable();

@@ -32,6 +32,12 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemComboBox Properties { get; } = new RepositoryItemComboBox();
 
+        public event ButtonPressedEventHandler ButtonClick
+        {
+            add => Properties.ButtonClick += value;
+            remove => Properties.ButtonClick -= value;
+        }
+
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
 

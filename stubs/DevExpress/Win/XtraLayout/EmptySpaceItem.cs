@@ -4,5 +4,6 @@ namespace DevExpress.XtraLayout
     public class EmptySpaceItem : BaseLayoutItem
     {
         public EmptySpaceItem() { TextVisible = false; }
+        public bool AllowHotTrack { get; set; }
     }
 }

@@ -136,7 +136,7 @@ namespace SA_ServiceAuto.Iesiri
             if (_isGestCantValoric)
             {
                 if (selArticolLot.ShowDialog() == DialogResult.OK)
-                    GetArticolBy(selArticolLot.RetIDArt, "", 1, 0, 0, "", true);
+                    GetArticolBy(selArticolLot.RetIDArt, "", 1, selArticolLot.retRowListaStoc.IDLOT, 0, "", true);
             }
             else
             {
@@ -224,6 +224,7 @@ namespace SA_ServiceAuto.Iesiri
                     {
                         MessageBox.Show("Produsul nu a fost gasit!", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         textEdit_BarCode.Focus();
+                        return;
                     }
                     foreach (App_BO.F_ARTICOLE art2 in xpCollection_Articole)
                     {
@@ -265,6 +266,7 @@ namespace SA_ServiceAuto.Iesiri
                         {
                                 SetPretIesire(rDetIesiri, parteneri, null);
                         }
+                        if (xpCollection_Parteneri.Count == 0) SetPretIesire(rDetIesiri, null, null);
                         //daca s-a introdus un pret manual sa il pastram
                         if (pret != 0)
                             rDetIesiri.PRETMON = pret;

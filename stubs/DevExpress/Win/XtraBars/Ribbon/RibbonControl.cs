@@ -29,6 +29,7 @@ namespace DevExpress.XtraBars.Ribbon
             ExpandCollapseItem = new BarButtonItem { Name = "ExpandCollapseItem", Visibility = BarItemVisibility.Never };
             SearchEditItem = new BarEditItem { Name = "SearchEditItem", Visibility = BarItemVisibility.Never };
             ParentChanged += (s, e) => HookShortcuts();
+            HandleCreated += (s, e) => HookShortcuts();   // placed in a panel before the panel is on its form
             Rebuild();
         }
 

@@ -3,16 +3,15 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using Gateway.App;
-using GateERP.Aplicatie.Casa;
 using GateERP.Aplicatie.Rapoarte;
 using GateERP.Aplicatie.Forms;
+using GateERP.Aplicatie.GetForms;
 using DevExpress.Data.Filtering;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid.Views.Base;
@@ -23,7 +22,6 @@ using App_DAL;
 using App_BE;
 using App_BO;
 using SA_ServiceAuto.Iesiri;
-using F_Facturare.Iesiri;
 
 namespace SA_ServiceAuto.Iesiri
 {
@@ -123,7 +121,7 @@ namespace SA_ServiceAuto.Iesiri
                 if (int.Parse(DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT COUNT(*) FROM F_IESIRI WHERE TIPDOC = '" + EscapeSqlText(tipDoc) + "' AND TRIMIS = 0").ToString()) != 0)
                 {
                     MessageBox.Show("Aveti deja in editare un document de acest tip!");
-                    docGenID = int.Parse(DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT MAX(DOCGENID) FROM F_IESIRI WHERE TRIMIS = 0").ToString());
+                    docGenID = int.Parse(DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT MAX(DOCGENID) FROM F_IESIRI WHERE TIPDOC = '" + EscapeSqlText(tipDoc) + "' AND TRIMIS = 0").ToString());
                     ModifDoc();
                 }
             }

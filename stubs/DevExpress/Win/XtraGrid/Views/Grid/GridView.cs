@@ -4,7 +4,7 @@
 // have negative handles and can be expanded and collapsed. The focused row follows the data source's
 // CurrencyManager both ways, so editors bound to the same source show the focused row. Edits, SetRowCellValue
 // and the new-item row raise CellValueChanged and InitNewRow; footer and group summaries are computed
-// (CustomSummaryCalculate for custom ones); FormatRules give the rows that fit them their look.
+// (CustomSummaryCalculate for custom ones); FormatRules and FormatConditions give the cells that fit them their look.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -59,6 +59,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumnCollection Columns { get; } = new GridColumnCollection();
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
         public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
+        public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
@@ -665,7 +666,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Gives a cell the look of the format rules its row fits.</summary>
         void ApplyFormatRules(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (FormatRules.Count == 0 || e.RowIndex < 0 || e.RowIndex >= shown.Count || shown[e.RowIndex].Handle < 0) return;
+            if (FormatRules.Count + FormatConditions.Count == 0 || e.RowIndex < 0 || e.RowIndex >= shown.Count || shown[e.RowIndex].Handle < 0) return;
             var column = (GridColumn)GridControl.Grid.Columns[e.ColumnIndex].Tag;
             foreach (var rule in FormatRules)
             {
@@ -679,6 +680,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                     e.CellStyle.Font = new Font(font, font.Style | look.FontStyleDelta);
                 }
             }
+            foreach (var condition in FormatConditions)
+                if ((condition.ApplyToRow || column == condition.Column) && condition.Appearance.Options.UseBackColor
+                    && condition.Fits(GetRowCellValue(shown[e.RowIndex].Handle, condition.Column?.FieldName)))
+                    e.CellStyle.BackColor = condition.Appearance.BackColor;
         }
 
         void CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
