@@ -27,6 +27,10 @@ namespace Gateway
         public static bool IncarcDocProprii;
         /// <summary>The user's point of sale (its cash registers); empty: all.</summary>
         public static string UsrPdV = "";
+        /// <summary>Documents are stamped with the user's working point (not in this copy's settings: off).</summary>
+        public static bool ActivLucruCuPuncteDeLucru;
+        /// <summary>The user's working point, stamped on documents when working points are on.</summary>
+        public static string UsrPL = "";
         /// <summary>A document's sold articles are taken out of stock through their recipes (not in this copy's settings: off).</summary>
         public static bool ActivLucruCuRetete;
         /// <summary>Prices follow the warehouse's or partner's price level (P1–P4) rather than the list price.</summary>

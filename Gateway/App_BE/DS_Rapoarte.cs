@@ -17,6 +17,8 @@ namespace App_BE
     ///   ARTICOL and CODBARE); its rows are <see cref="DT_ListaStocLotRow"/>.
     /// - DT_ListaStocuri: the stock per article and warehouse (view SW_STOCNOW; 006 loads SW_STOCLOT's sums with PA,
     ///   012 SW_STOCQUICKTBL's sums with COD, CODBARE, DENUMIRE); its rows are <see cref="DT_ListaStocuriRow"/>.
+    /// - DT_StocLipsa: the shortages of a production document (006), filled by the form itself (a table of its own, not
+    ///   one of the DataSet's); its rows are <see cref="DT_StocLipsaRow"/>.
     /// Firebird's SMALLINT flags load into the bool columns, INTEGER into int and NUMERIC into decimal (the DataTable
     /// converts each value to the column's type).
     /// </summary>
@@ -248,6 +250,45 @@ namespace App_BE
             }
 
             string Text(string column) => this[column] as string;
+        }
+
+        /// <summary>
+        /// The shortages of a production document: per warehouse (GESTIUNE) and article (ARTID, ARTICOL) the quantity
+        /// needed (CANTITATE) and the quantity in stock (CANTSTOC).
+        /// </summary>
+        public class DT_StocLipsaDataTable : DataTable
+        {
+            public DT_StocLipsaDataTable() : base("DT_StocLipsa")
+            {
+                AddColumns(this, typeof(string), "GESTIUNE");
+                AddColumns(this, typeof(int), "ARTID");
+                AddColumns(this, typeof(string), "ARTICOL");
+                AddColumns(this, typeof(decimal), "CANTITATE", "CANTSTOC");
+            }
+
+            public DT_StocLipsaRow NewDT_StocLipsaRow() => (DT_StocLipsaRow)NewRow();
+
+            public void AddDT_StocLipsaRow(DT_StocLipsaRow row) => Rows.Add(row);
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new DT_StocLipsaRow(builder);
+
+            protected override Type GetRowType() => typeof(DT_StocLipsaRow);
+        }
+
+        /// <summary>A row of DT_StocLipsa (the form sets every column before reading it).</summary>
+        public class DT_StocLipsaRow : DataRow
+        {
+            internal DT_StocLipsaRow(DataRowBuilder builder) : base(builder) { }
+
+            public string GESTIUNE { get => this["GESTIUNE"] as string; set => this["GESTIUNE"] = (object)value ?? DBNull.Value; }
+
+            public int ARTID { get => (int)this["ARTID"]; set => this["ARTID"] = value; }
+
+            public string ARTICOL { get => this["ARTICOL"] as string; set => this["ARTICOL"] = (object)value ?? DBNull.Value; }
+
+            public decimal CANTITATE { get => (decimal)this["CANTITATE"]; set => this["CANTITATE"] = value; }
+
+            public decimal CANTSTOC { get => (decimal)this["CANTSTOC"]; set => this["CANTSTOC"] = value; }
         }
     }
 }

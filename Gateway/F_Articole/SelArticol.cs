@@ -13,11 +13,12 @@ namespace F_Articole
     /// <summary>
     /// Picks an article (F_ARTICOLE): LoadData fills the list, typing in Caută narrows it (name, barcode, group);
     /// the stock of the focused article in the warehouse varGestiune (SW_STOCNOW) is shown below; Alege (or a double click)
-    /// gives the article's IDART in RetIDArt.
+    /// gives the article's IDART in RetIDArt and the article itself in retListaStocRow.
     /// </summary>
     public class SelArticol : Form
     {
         public int RetIDArt = -1;
+        public F_ARTICOLE retListaStocRow;
         public string varGestiune = "";
 
         readonly UnitOfWork unitOfWork1 = new UnitOfWork();
@@ -93,6 +94,7 @@ namespace F_Articole
         {
             if (!(gridView_Articole.GetRow(gridView_Articole.FocusedRowHandle) is F_ARTICOLE articol)) return;
             RetIDArt = articol.IDART;
+            retListaStocRow = articol;
             DialogResult = DialogResult.OK;
         }
     }

@@ -15,12 +15,20 @@ namespace Gateway.Tests
     {
         const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-        public static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, Members).GetValue(owner);
+        public static T Field<T>(object owner, string name) => (T)Member(owner, t => t.GetField(name, Members)).GetValue(owner);
+
+        /// <summary>A member declared by the owner's class or by one of its base classes (their private ones included).</summary>
+        static TMember Member<TMember>(object owner, Func<Type, TMember> find) where TMember : MemberInfo
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+                if (find(type) is TMember member) return member;
+            return null;
+        }
 
         /// <summary>Calls a (private) handler or method of a form.</summary>
         public static object Call(object owner, string method, params object[] args)
         {
-            try { return owner.GetType().GetMethod(method, Members).Invoke(owner, args); }
+            try { return Member(owner, t => t.GetMethod(method, Members)).Invoke(owner, args); }
             catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
         }
 

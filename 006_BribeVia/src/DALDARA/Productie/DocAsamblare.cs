@@ -8,6 +8,7 @@ using DevExpress.Data.Filtering;
 using App_BO;
 using App_DAL;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using GateERP.Aplicatie;
 using GateERP.Aplicatie.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -17,6 +18,7 @@ using App_BE;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
 using GatewayERP.Comun;
+using Lib = GatewayERP.Comun.Lib;
 using PROApp = PRO_Productie.Properties;
 using RapLib = GateERP.Aplicatie.Rapoarte.RapLib;
 
@@ -1171,14 +1173,14 @@ namespace PRO_Productie
                             //Calcul manoperă
                             foreach (POS_ASMFTMAN frtmanRow in xpCollection_FisaTManopere)//parcurg fisa pe tipuri de manopere;
                             {
-                                costmanopera = fin.CANTLV * frtmanRow.HNORMAT * frtmanRow.HTARIF;
+                                costmanopera += fin.CANTLV * frtmanRow.HNORMAT * frtmanRow.HTARIF;
                             }
 
                             //Calcul manoperă indirectă --> momentan costul indirect se corectează manual !
 
                             fin.PA = Math.Round((costmp + costmanopera) / fin.CANTLV,2);
-                            fin.COSTMP = costmp;
-                            fin.COSTMANOPERA = costmanopera;
+                            fin.COSTMP = Math.Round(costmp / fin.CANTLV, 4);
+                            fin.COSTMANOPERA = Math.Round(costmanopera / fin.CANTLV, 4);
                         }
                     }
 

@@ -15,7 +15,8 @@ namespace GateERP.Aplicatie.Rapoarte
     /// Runs the reports of APP_RAPOARTE: the report class INTRAREDLL names, with the layout saved for it under
     /// Rapoarte\ when NUMERAPORT names one (…xml, as ConfigRap saves it), over the given data, in the preview.
     /// A document's reports (…ByTipDoc, Run2Report) show the lines of the document AppSettings.SelDocGenID; a
-    /// document type with no report of its own (SPATIUDENUME starting with the type) gets a plain one.
+    /// document type with no report of its own (SPATIUDENUME starting with the type) gets a plain one. A receipt type
+    /// (the document's F_INTRARI lines of that type, none of its exits) shows the receipt lines.
     /// </summary>
     public static class RapLib
     {
@@ -58,7 +59,14 @@ namespace GateERP.Aplicatie.Rapoarte
             {
                 DisplayableProperties = "NRORDINE;ARTID.ARTICOL;ARTID.UM;CANTITATE;PRET;TIPTVA;PRETCUTVA;DISCOUNT;COMID;OBSERVATII"
             };
-            var prima = linii.Cast<F_IESIRI>().FirstOrDefault();
+            var intrari = new XPCollection(uow, typeof(F_INTRARI), CriteriaOperator.Parse("DOCGENID = ? AND TIPDOC = ?", AppSettings.SelDocGenID, tipDoc),
+                new SortProperty("NRORDINE", DevExpress.Xpo.DB.SortingDirection.Ascending))
+            {
+                DisplayableProperties = "NRORDINE;ARTID.ARTICOL;ARTID.UM;GESTIN;CANTPR;PA;COSTMP;COSTMANOPERA;PVAMAN"
+            };
+            if (tipDoc != null && !linii.Cast<F_IESIRI>().Any(l => l.TIPDOC == tipDoc) && intrari.Count > 0)
+                linii = intrari;
+            var prima = linii.Cast<XPLiteObject>().Select(l => new { NRDOC = (string)l.GetMemberValue("NRDOC"), DATDOC = (DateTime)l.GetMemberValue("DATDOC"), TIPDOC = (string)l.GetMemberValue("TIPDOC") }).FirstOrDefault();
             var rap = raport == null ? new XtraReport() : Report(raport);
             rap.Name = (raport?.NUMERAPORT ?? tipDoc ?? prima?.TIPDOC) + (prima == null ? "" : " " + prima.NRDOC + " / " + prima.DATDOC.ToShortDateString())
                 + (string.IsNullOrEmpty(AppSettings.SelPartener) ? "" : " - " + AppSettings.SelPartener);

@@ -38,6 +38,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            SimpleButton.DrawLowText(this, e);
             if (DropDownControl == null) return;
             int x = Width - ArrowWidth / 2 - 4, y = Height / 2 - 2;
             e.Graphics.FillPolygon(SystemBrushes.ControlText, new[] { new Point(x, y), new Point(x + 8, y), new Point(x + 4, y + 4) });

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.LookUpEdit: a drop-down-list ComboBox over Properties.DataSource
 // showing DisplayMember; EditValue (bindable both ways, raising EditValueChanged) is the ValueMember value.
 // The Properties' buttons (Ellipsis, Plus, Delete, ...) stand beside the list and raise Properties.ButtonClick.
+// The list is read through a BindingSource of its own, so that lookups over the same data do not move together.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -11,6 +12,7 @@ namespace DevExpress.XtraEditors
     public class LookUpEdit : ComboBox
     {
         object editValue;
+        object listSource;
         bool selecting;
         readonly EditorButtons buttons;
 
@@ -31,7 +33,11 @@ namespace DevExpress.XtraEditors
 
         void ApplyProperties()
         {
-            if (!Equals(DataSource, Properties.DataSource)) DataSource = Properties.DataSource;
+            if (!Equals(listSource, Properties.DataSource))
+            {
+                listSource = Properties.DataSource;
+                DataSource = listSource == null ? null : new BindingSource(listSource, null);
+            }
             if (DisplayMember != Properties.DisplayMember) DisplayMember = Properties.DisplayMember;
             if (ValueMember != Properties.ValueMember && (Properties.DataSource != null || Properties.ValueMember == "")) ValueMember = Properties.ValueMember;
             Enabled = !Properties.ReadOnly;

@@ -1,4 +1,7 @@
-// Stand-in for DevExpress.XtraEditors.SimpleButton: a WinForms Button (Appearance, images and button style have no effect).
+// Stand-in for DevExpress.XtraEditors.SimpleButton: a WinForms Button (Appearance, images and button style have no effect);
+// a button too low for Mono to draw its text in (a caption button) gets its text drawn over its whole face.
+using System.Drawing;
+using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
@@ -12,5 +15,18 @@ namespace DevExpress.XtraEditors
         public Controls.BorderStyles ButtonStyle { get; set; }
         public object StyleController { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            DrawLowText(this, e);
+        }
+
+        internal static void DrawLowText(Button button, PaintEventArgs e)
+        {
+            if (button.Text.Length > 0 && TextRenderer.MeasureText(button.Text, button.Font).Height > button.ClientSize.Height - 8)
+                TextRenderer.DrawText(e.Graphics, button.Text, button.Font, button.ClientRectangle, button.Enabled ? button.ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+        }
     }
 }

@@ -786,6 +786,7 @@ namespace PRO_Productie
 											intrareParSh.CANTPR = intrareParSh.CANTLV;
 											intrareParSh.PA = 0;
 											intrareParSh.COMID = row.RGUID;
+											intrareParSh.RETETA_ID = rowComp["RETETA_ID"].ToString();
 											intrareParSh.CTVA = decimal.Parse(rowComp["CTVA"].ToString());
 											intrareParSh.PV = decimal.Parse(rowComp["PRETC"].ToString());
 											intrareParSh.PVAMAN = Math.Round(decimal.Parse(rowComp["PRETCCUTVA"].ToString()), 2);
@@ -886,7 +887,6 @@ namespace PRO_Productie
 												foreach(App_BO.POS_ASMFISAT semiFinRow in this.xpCollection_RetetaSemi)
 												{
 													this.xpCollection_RetetaSemiTree.Filter = DevExpress.Data.Filtering.CriteriaOperator.Parse("FISATID.RGUID=?", semiFinRow.RGUID);
-												}
 												foreach(App_BO.POS_ASMFISATREE semiFinTreeRow in this.xpCollection_RetetaSemiTree)
 												{
 													this.xpCollection_ArticoleGet.Filter = DevExpress.Data.Filtering.CriteriaOperator.Parse("IDART=?", semiFinTreeRow.ARTID.IDART);
@@ -942,6 +942,7 @@ namespace PRO_Productie
                         
 														xpCollection_Iesiri.Add(iesireRow);
 													}
+												}
 												}
 											}
 										}

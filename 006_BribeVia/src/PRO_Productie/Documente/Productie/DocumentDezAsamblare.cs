@@ -11,8 +11,8 @@ using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Utils.Menu;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using Gateway.App;
 using F_Articole;
 using System.Data;
@@ -1044,11 +1044,11 @@ namespace PRO_Productie
                             foreach (POS_ASMFISATREE fTree in xpCollection_FisaTree)
                             {
                                 Boolean exisFlag = false;
-                                foreach (F_IESIRI fiesAux in xpCollection_Iesiri)
+                                foreach (F_INTRARI fiesAux in xpCollection_Intrari)
                                 {
-                                    if (fiesAux.ARTID.IDART == fTree.ARTID.IDART)
+                                    if (fiesAux.ARTID.IDART == fTree.ARTID.IDART && fiesAux.CONTRID == contrID)
                                     {
-                                        fiesAux.CANTITATE = fiesAux.CANTITATE + fiesiri.CANTITATE*fTree.CANTINC;
+                                        fiesAux.CANTLV = fiesAux.CANTLV + fiesiri.CANTITATE*fTree.CANTINC;
                                         exisFlag = true;
                                     }
                                 }
