@@ -42,6 +42,19 @@ namespace Gateway
         /// <summary>A client saved without a card number gets a card barcode (App.config GenAutomataCodBareCard).</summary>
         public static bool GenAutomataCodBareCard = ConfigurationManager.AppSettings["GenAutomataCodBareCard"] == "true";
 
+        /// <summary>The hotel's check-in and check-out hours (CO_SETARI Hotel.OraCheckIn / Hotel.OraCheckOut, read by the reservations).</summary>
+        public static System.DateTime HotelOraCheckIn, HotelOraCheckOut;
+        /// <summary>Rooms may be booked over each other (CO_SETARI Hotel.PermiteSupraRezervari).</summary>
+        public static bool HotelPermiteSupraRezervari;
+        /// <summary>A reservation not paid cannot check out (CO_SETARI Hotel.NuCheckOutFaraIncasare).</summary>
+        public static bool HotelNuCheckOutFaraIncasare;
+        /// <summary>The default breakfast prices of an adult and a child (not in this copy's settings: none).</summary>
+        public static decimal HotelMdAdultValoare, HotelMdCopiiValoare;
+        /// <summary>Clients are picked only by their card (the search box hides what is typed; not in this copy's settings: off).</summary>
+        public static bool BlocareSelectieManualaClient;
+        /// <summary>The record, caption and person the next report is about (the hotel's registration form).</summary>
+        public static string SelRguid = "", SelCaption = "", SelCont = "";
+
         /// <summary>No licence exists for this copy: it runs as a trial, and nothing sets it otherwise.</summary>
         public static bool IsTrial { get; } = true;
     }

@@ -11,7 +11,7 @@ using Gateway;
 namespace F_Parteneri
 {
     /// <summary>
-    /// Picks a partner (F_PARTENERI): LoadData fills the list, typing in Caută narrows it (name, fiscal code, town);
+    /// Picks a partner (F_PARTENERI): LoadData fills the list (showing it does, where the caller did not), typing in Caută narrows it (name, fiscal code, town);
     /// Alege (or a double click) gives the partner's name (RetPartener) and key (RetRguidPartener).
     /// </summary>
     public class SelPartener : Form
@@ -64,6 +64,12 @@ namespace F_Parteneri
             {
                 AppMethods.ShowErrorMsg(ex);
             }
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            if (!xpCollection_Parteneri.LoadingEnabled) LoadData();
+            base.OnLoad(e);
         }
 
         void Cauta()

@@ -10,7 +10,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 
-using App_DAL_Services;
 using App_BO;
 using GateERP;
 using Gateway;
@@ -20,19 +19,12 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraBars;
 using DevExpress.XtraScheduler;
 using DevExpress.Xpo;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraScheduler.UI;
 
 
-using TorriRa.BandaOrara;
-using DevExpress.XtraScheduler.Services;
-using DevExpress.XtraScheduler.Commands;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.Charts.Model;
 using DevExpress.Xpo.DB;
-using App_BLL;
-using DevExpress.Data.Linq.Helpers;
-using ENTITY;
 using App_DAL;
 
 

@@ -3,14 +3,15 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 using App_BO;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Columns;
+using FID_Fidelizare;
 
 
 namespace TorriRa.EditForms

@@ -8,11 +8,11 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports;
 using DevExpress.XtraScheduler;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using Gateway.App;
 using GatewayERP;
 using TorriRa.EditForms;
@@ -198,6 +198,18 @@ namespace TorriRa
 
         private void Form_Load(object sender, EventArgs e)
         {
+            foreach (CO_SETARI varSetare in xpCollection_Setari)
+            {
+                if (varSetare.SETARE == "Hotel.OraCheckIn")
+                    AppSettings.HotelOraCheckIn = varSetare.SETDATETIME;
+                if (varSetare.SETARE == "Hotel.OraCheckOut")
+                    AppSettings.HotelOraCheckOut = varSetare.SETDATETIME;
+                if (varSetare.SETARE == "Hotel.PermiteSupraRezervari")
+                    AppSettings.HotelPermiteSupraRezervari = varSetare.SETBOOL;
+                if (varSetare.SETARE == "Hotel.NuCheckOutFaraIncasare")
+                    AppSettings.HotelNuCheckOutFaraIncasare = varSetare.SETBOOL;
+            }
+
             xpCollection.Criteria = CriteriaOperator.Parse("STARTTIME >= ? AND ANULATA = 0", DateTime.Today.AddDays(-60));
             xpCollection.LoadingEnabled = true;
 
@@ -221,18 +233,6 @@ namespace TorriRa
 
             IncarcaCamere();
             GetInfoAdministrare();
-
-            foreach (CO_SETARI varSetare in xpCollection_Setari)
-            {
-                if (varSetare.SETARE == "Hotel.OraCheckIn")
-                    AppSettings.HotelOraCheckIn = varSetare.SETDATETIME;
-                if (varSetare.SETARE == "Hotel.OraCheckOut")
-                    AppSettings.HotelOraCheckOut = varSetare.SETDATETIME;
-                if (varSetare.SETARE == "Hotel.PermiteSupraRezervari")
-                    AppSettings.HotelPermiteSupraRezervari = varSetare.SETBOOL;
-                if (varSetare.SETARE == "Hotel.NuCheckOutFaraIncasare")
-                    AppSettings.HotelNuCheckOutFaraIncasare = varSetare.SETBOOL;
-            }
 
             if (AppSettings.HotelPermiteSupraRezervari)
                 schedulerControl.OptionsCustomization.AllowAppointmentConflicts = AppointmentConflictsMode.Allowed;

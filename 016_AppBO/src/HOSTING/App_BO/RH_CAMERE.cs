@@ -95,6 +95,22 @@ namespace App_BO
             set { SetPropertyValue<int>("SIZEW", ref fSIZEW, value); }
         }
 
+        private int fHOTEL_ID;
+        /// <summary>The hotel the room belongs to (one hotel here: 0).</summary>
+        public int HOTEL_ID
+        {
+            get { return fHOTEL_ID; }
+            set { SetPropertyValue<int>("HOTEL_ID", ref fHOTEL_ID, value); }
+        }
+
+        private int fSALA_ID;
+        /// <summary>The hall the room belongs to (none here: 0).</summary>
+        public int SALA_ID
+        {
+            get { return fSALA_ID; }
+            set { SetPropertyValue<int>("SALA_ID", ref fSALA_ID, value); }
+        }
+
         public RH_CAMERE(Session session) : base(session) { }
         public RH_CAMERE() : base(Session.DefaultSession) { }
         public override void AfterConstruction()

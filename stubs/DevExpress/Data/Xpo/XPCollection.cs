@@ -209,8 +209,31 @@ namespace DevExpress.Xpo
             if (string.IsNullOrEmpty(DisplayableProperties))
                 return new PropertyDescriptorCollection(own.Cast<PropertyDescriptor>().Where(p => p.IsBrowsable).ToArray());
             return new PropertyDescriptorCollection(DisplayableProperties.Split(';').Where(n => n.Length > 0)
-                .Select(n => own.Find(n, false) ?? (n.Contains('.') || n == "This" ? new PathDescriptor(objectType, n) : null))
+                .Select(n => own.Find(n, false) ?? Alias(own, n) ?? (n.Contains('.') || n == "This" ? new PathDescriptor(objectType, n) : null))
                 .Where(p => p != null).ToArray());
+        }
+
+        /// <summary>XPO's names for a member itself (M!) and its key (M!Key): the member's value, for a member that is not a reference.</summary>
+        static PropertyDescriptor Alias(PropertyDescriptorCollection own, string name)
+        {
+            var member = name.EndsWith("!") ? name.Substring(0, name.Length - 1) : name.EndsWith("!Key") ? name.Substring(0, name.Length - 4) : null;
+            var p = member == null ? null : own.Find(member, false);
+            return p == null ? null : new AliasDescriptor(name, p);
+        }
+
+        /// <summary>A member under another name.</summary>
+        sealed class AliasDescriptor : PropertyDescriptor
+        {
+            readonly PropertyDescriptor member;
+            public AliasDescriptor(string name, PropertyDescriptor member) : base(name, null) { this.member = member; }
+            public override object GetValue(object component) => member.GetValue(component);
+            public override void SetValue(object component, object value) => member.SetValue(component, value);
+            public override bool CanResetValue(object component) => false;
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) => false;
+            public override Type ComponentType => member.ComponentType;
+            public override bool IsReadOnly => member.IsReadOnly;
+            public override Type PropertyType => member.PropertyType;
         }
 
         public string GetListName(PropertyDescriptor[] listAccessors) => objectType?.Name ?? "";

@@ -60,7 +60,13 @@ namespace DevExpress.Xpo
         /// <summary>Tells the bindings that every property may have changed (the object was read again).</summary>
         internal void OnReloaded() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(""));
 
-        public object GetMemberValue(string propertyName) => GetType().GetProperty(propertyName).GetValue(this, null);
+        /// <summary>A member's value; an unset date (NULL in the database, DateTime.MinValue in the object) reads as null, as the
+        /// project's checks of dates ("GetMemberValue(...) == null") expect.</summary>
+        public object GetMemberValue(string propertyName)
+        {
+            var value = GetType().GetProperty(propertyName).GetValue(this, null);
+            return value is DateTime d && d == DateTime.MinValue ? null : value;
+        }
 
         public void SetMemberValue(string propertyName, object newValue)
         {

@@ -6,6 +6,7 @@ namespace DevExpress.LookAndFeel
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public string SkinName { get; private set; } = "";
         public bool UseDefaultLookAndFeel { get; set; } = true;
+        public UserLookAndFeel ParentLookAndFeel { get; set; }
         public void SetSkinStyle(string skinName) => SkinName = skinName ?? "";
     }
 }

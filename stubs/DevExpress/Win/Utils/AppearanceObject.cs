@@ -9,7 +9,16 @@ namespace DevExpress.Utils
         public Font Font { get; set; }
         public FontStyle FontStyleDelta { get; set; }
         public Color ForeColor { get; set; }
-        public Color BackColor { get; set; }
+        Color backColor;
+
+        public Color BackColor
+        {
+            get => backColor;
+            set { backColor = value; BackColorChanged?.Invoke(this, System.EventArgs.Empty); }
+        }
+
+        /// <summary>Raised when BackColor is set (a button shows it at once).</summary>
+        internal event System.EventHandler BackColorChanged;
         public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
         public Image Image { get; set; }

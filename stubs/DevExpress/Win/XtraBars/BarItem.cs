@@ -19,6 +19,8 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public int Id { get; set; }
         public object Tag { get; set; }
+        public System.Guid CategoryGuid { get; set; }
+        public string ShortcutKeyDisplayString { get; set; }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public BarShortcut ItemShortcut { get; set; }
         public SuperToolTip SuperTip { get; set; }

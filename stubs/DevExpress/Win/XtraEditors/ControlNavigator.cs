@@ -27,6 +27,8 @@ namespace DevExpress.XtraEditors
         }
 
         public NavigatorButtons Buttons { get; }
+        /// <summary>Buttons of the program's own (kept, not shown).</summary>
+        public System.Collections.Generic.List<NavigatorCustomButton> CustomButtons { get; } = new System.Collections.Generic.List<NavigatorCustomButton>();
         public string TextStringFormat { get; set; } = "Record {0} of {1}";
 
         /// <summary>What the buttons do: set by the grid that owns the navigator.</summary>

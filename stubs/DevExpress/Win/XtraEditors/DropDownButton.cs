@@ -28,6 +28,12 @@ namespace DevExpress.XtraEditors
         protected override void OnClick(System.EventArgs e)
         {
             if (!onArrow) { base.OnClick(e); return; }
+            ShowDropDown();
+        }
+
+        /// <summary>Shows the DropDownControl below the button.</summary>
+        public void ShowDropDown()
+        {
             var below = PointToScreen(new Point(0, Height));
             if (DropDownControl is XtraBars.PopupMenu menu) menu.ShowPopup(below);
             else (DropDownControl as XtraBars.PopupControlContainer)?.ShowPopup(below);

@@ -1,6 +1,7 @@
 // Part of the DevExpress editors stand-in: the control-to-source half of a "EditValue" binding. An editor
 // calls WriteBack whenever its EditValue changes; once its form is up, the value is written to the bound property at once
-// (the source-to-control half is the WinForms Binding itself, through the EditValue setter). The Binding's
+// (the source-to-control half is the WinForms Binding itself, through the EditValue setter, read again when the bound
+// list tells that its current item changed, which Mono's binding manager does not pass on). The Binding's
 // own pull on validation is switched off: under Mono it fails on null values and then cancels closing the form.
 using System;
 using System.ComponentModel;
@@ -15,7 +16,14 @@ namespace DevExpress.XtraEditors
             control.DataBindings.CollectionChanged += (s, e) =>
             {
                 if (e.Action == CollectionChangeAction.Add && e.Element is Binding b && b.PropertyName == "EditValue")
+                {
                     b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                    if (b.DataSource is IBindingList list)
+                        list.ListChanged += (o, a) =>
+                        {
+                            if (a.ListChangedType == ListChangedType.ItemChanged && b.BindingManagerBase?.Position == a.NewIndex) b.ReadValue();
+                        };
+                }
             };
 
         public static void WriteBack(Control control, object value)

@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.XtraEditors.SimpleButton: a WinForms Button (Appearance, images and button style have no effect);
+// Stand-in for DevExpress.XtraEditors.SimpleButton: a WinForms Button (of its Appearance only BackColor shows, as the
+// face's colour; images and button style have no effect);
 // a button too low for Mono to draw its text in (a caption button) gets its text drawn over its whole face.
 using System.Drawing;
 using System.Windows.Forms;
@@ -15,6 +16,11 @@ namespace DevExpress.XtraEditors
         public Controls.BorderStyles ButtonStyle { get; set; }
         public object StyleController { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+
+        public SimpleButton()
+        {
+            Appearance.BackColorChanged += (s, e) => { if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor; };
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {

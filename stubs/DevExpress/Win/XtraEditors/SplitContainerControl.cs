@@ -7,6 +7,8 @@ namespace DevExpress.XtraEditors
 {
     public enum SplitFixedPanel { None, Panel1, Panel2 }
 
+    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
+
     public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
         int splitterPosition = 100;
@@ -22,6 +24,17 @@ namespace DevExpress.XtraEditors
         {
             get => Orientation == Orientation.Vertical;
             set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; ApplyPosition(); }
+        }
+
+        /// <summary>Which panels show (one alone collapses the other).</summary>
+        public SplitPanelVisibility PanelVisibility
+        {
+            get => Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both;
+            set
+            {
+                Panel1Collapsed = value == SplitPanelVisibility.Panel2;
+                Panel2Collapsed = value == SplitPanelVisibility.Panel1;
+            }
         }
 
         public int SplitterPosition

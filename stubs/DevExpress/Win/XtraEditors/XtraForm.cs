@@ -3,5 +3,8 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    public class XtraForm : Form { }
+    public class XtraForm : Form
+    {
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+    }
 }

@@ -11,6 +11,9 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
         public bool PageEnabled { get; set; } = true;
+        public XtraEditors.SimpleButtonImageOptions CaptionImageOptions { get; } = new XtraEditors.SimpleButtonImageOptions();
+        public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+        public XtraTab.PageAppearance AppearanceTabPage { get; } = new XtraTab.PageAppearance();
         public Utils.Padding Spacing { get; set; }
     }
 }

@@ -7,6 +7,8 @@ namespace DevExpress.XtraNavBar
     {
         public string Name { get; set; }
         public string Caption { get; set; }
+        public string Hint { get; set; }
+        public object Tag { get; set; }
         public NavBarImageOptions ImageOptions { get; } = new NavBarImageOptions();
         public event NavBarLinkEventHandler LinkClicked;
         internal void RaiseLinkClicked(object sender, NavBarLinkEventArgs e) => LinkClicked?.Invoke(sender, e);

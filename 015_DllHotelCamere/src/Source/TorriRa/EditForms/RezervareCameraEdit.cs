@@ -6,14 +6,14 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Drawing;
-using DevExpress.XtraScheduler.Native;
 using DevExpress.XtraScheduler.UI;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using GateERP.Aplicatie.Interfete;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -67,7 +67,8 @@ namespace TorriRa.EditForms
         {
             try
             {
-                if (this.VerifDisponib(this.apt.CustomFields["RGUID"].ToString(), this.apt.ResourceId.ToString(), this.controller.Start, this.controller.End))
+                RH_CAMERE camera = this.xpCollection_Camere.Cast<RH_CAMERE>().FirstOrDefault(c => c.NRCAMERA.ToString() == this.appointmentResourceEdit_Tip.EditValue?.ToString());
+                if (this.VerifDisponib(this.apt.CustomFields["RGUID"].ToString(), camera?.RGUID, this.controller.Start, this.controller.End))
                 {
                     if (!AppSettings.HotelPermiteSupraRezervari && !this.controller.IsConflictResolved())
                         return;
@@ -79,7 +80,8 @@ namespace TorriRa.EditForms
                     this.controller.DisplayStart = this.dtStart.DateTime.Date + this.timeStart.Time.TimeOfDay;
                     this.controller.DisplayEnd = this.dtEnd.DateTime.Date + this.timeEnd.Time.TimeOfDay;
                     this.controller.ResourceId = this.appointmentResourceEdit_Tip.EditValue;
-                    this.controller.CustomCamera = this.controller.ResourceId.ToString();
+                    this.controller.CustomCamera = camera?.CAMERA;
+                    this.controller.CustomCameraRguid = camera?.RGUID;
                     if (this.apt.CustomFields["CLIENT"] != null)
                         this.controller.CustomClient = this.apt.CustomFields["CLIENT"].ToString();
                     if (this.apt.CustomFields["CLIENT_RGUID"] != null)
@@ -267,7 +269,7 @@ namespace TorriRa.EditForms
                 return;
             foreach (RH_CAMERE xpCollectionRhCamere in (IEnumerable)this.xpCollection_Camere)
             {
-                if (xpCollectionRhCamere.CAMERA == this.appointmentResourceEdit_Tip.EditValue.ToString())
+                if (xpCollectionRhCamere.NRCAMERA.ToString() == this.appointmentResourceEdit_Tip.EditValue.ToString())
                 {
                     foreach (RH_REZERVINFO rhRezervinfo in (IEnumerable)this.xpCollection_RezervariInfo)
                     {

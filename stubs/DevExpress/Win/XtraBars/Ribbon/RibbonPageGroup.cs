@@ -15,6 +15,7 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool ShowCaptionButton { get; set; }
+        public bool AllowTextClipping { get; set; } = true;
         public DefaultBoolean CaptionButtonVisible { get; set; }
         internal RibbonPage Page { get; set; }
 

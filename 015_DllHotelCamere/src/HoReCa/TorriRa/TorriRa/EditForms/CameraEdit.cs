@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraPrinting;
 using System.Data.OleDb;
 using DevExpress.XtraSplashScreen;

@@ -8,12 +8,10 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.UI;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using System.Data.SqlClient;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using App_DAL;
-using DevExpress.XtraScheduler.Drawing;
-using App_DAL.ClassBool;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraCharts;
 using App_BO;
@@ -455,7 +453,7 @@ namespace TorriRa.EditForms
         private void simpleButton_Agentia_Click(object sender, EventArgs e)
         {
             // selectez un partener
-            GatewayERP.Comun.SelForms.SelPartener formSel = new GatewayERP.Comun.SelForms.SelPartener();
+            F_Parteneri.SelPartener formSel = new F_Parteneri.SelPartener();
             if (formSel.ShowDialog() == DialogResult.OK)
             {
                 foreach (RH_REZERVINFO cp in xpCollection_RezervariInfo)
