@@ -101,6 +101,9 @@ namespace Gateway
 
         public static string GetFBStrDate(DateTime date) => date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 
+        /// <summary>A MySQL date literal's text (quoted by the caller).</summary>
+        public static string GetMySqlStrDate(DateTime date) => date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+
         public static string GetFBStrDateTime(DateTime date) => date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
     }
 }

@@ -11,6 +11,8 @@ namespace Gateway
         public static App_Connection AppConnection;
         /// <summary>The central server's connection, for the forms that work there ("server" mode); none unless one is set.</summary>
         public static App_Connection App2Connection;
+        /// <summary>The e-shop's MySQL database (built by ComenziWeb from CO_SETARI FS_SyncWeb.*); none until then.</summary>
+        public static App_Connection App1Connection;
         public static string UserName = "";
         public static string UserGr = "";
         /// <summary>The name of the connection logged in to (it names exported files).</summary>
@@ -54,6 +56,12 @@ namespace Gateway
         public static bool BlocareSelectieManualaClient;
         /// <summary>The record, caption and person the next report is about (the hotel's registration form).</summary>
         public static string SelRguid = "", SelCaption = "", SelCont = "";
+
+        /// <summary>An invoice's VAT is due when it is paid (not in this copy's settings: off).</summary>
+        public static bool AplicaTvaLaIncasare;
+        /// <summary>The VAT type and rate of a new article (not in this copy's settings: the standard 19%).</summary>
+        public static string SelTipTvaOut = "19";
+        public static decimal SelCotaTvaImplicita = 19;
 
         /// <summary>No licence exists for this copy: it runs as a trial, and nothing sets it otherwise.</summary>
         public static bool IsTrial { get; } = true;

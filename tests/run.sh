@@ -1,10 +1,11 @@
 #!/bin/bash
-# Builds Program.sln and runs every xunit test project under Mono; prints "N passed, N failed".
+# Builds Program.sln and runs every xunit test project under Mono (Firebird and MariaDB started); prints "N passed, N failed".
 # The Firebird tests get a database made fresh from Gateway/Db (GATEWAY_TEST_DB, a FbConnection string).
 set -e
 cd "$(dirname "$0")/.."
 dotnet build Program.sln -v q -nologo
 bash Gateway/Db/start-firebird.sh
+bash Gateway/Db/start-mariadb.sh   # the e-shop database of ComenziWeb's tests
 [ -n "$ISC_PASSWORD" ] || . /etc/firebird/3.0/SYSDBA.password
 export ISC_PASSWORD
 if [ -z "$GATEWAY_TEST_DB" ]; then

@@ -1,29 +1,37 @@
 using System.Data;
+using System.Data.Common;
 using System.Linq;
 using FirebirdSql.Data.FirebirdClient;
 using Gateway.Db;
+using MySql.Data.MySqlClient;
 
 namespace App_DAL
 {
-    /// <summary>Plain SQL on a program connection (Firebird), opened on first use and kept open.</summary>
+    /// <summary>Plain SQL on a program connection (Firebird, or the e-shop's MySQL): a connection found closed is
+    /// opened for the call and closed again after it.</summary>
     public static class DAL
     {
-        static FbConnection Open(App_Connection conn)
+        static T Run<T>(App_Connection conn, System.Func<DbConnection, T> call)
         {
-            var c = (FbConnection)conn.DbConnection;
-            if (c.State != ConnectionState.Open) c.Open();
-            return c;
+            var c = (DbConnection)conn.DbConnection;
+            bool deschisa = c.State == ConnectionState.Open;
+            if (!deschisa) c.Open();
+            try { return call(c); }
+            finally { if (!deschisa) c.Close(); }
         }
 
-        public static int ExecuteNonQuery(App_Connection conn, string sql)
+        static T Run<T>(App_Connection conn, string sql, System.Func<DbCommand, T> call) => Run(conn, c =>
         {
-            using (var cmd = new FbCommand(sql, Open(conn))) return cmd.ExecuteNonQuery();
-        }
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                return call(cmd);
+            }
+        });
 
-        public static object ExecuteScalar(App_Connection conn, string sql)
-        {
-            using (var cmd = new FbCommand(sql, Open(conn))) return cmd.ExecuteScalar();
-        }
+        public static int ExecuteNonQuery(App_Connection conn, string sql) => Run(conn, sql, cmd => cmd.ExecuteNonQuery());
+
+        public static object ExecuteScalar(App_Connection conn, string sql) => Run(conn, sql, cmd => cmd.ExecuteScalar());
 
         public static DataTable ExecuteDataTableBySQL(App_Connection conn, string sql)
         {
@@ -32,19 +40,22 @@ namespace App_DAL
             return dt;
         }
 
-        public static void LoadDataTableBySQL(App_Connection conn, DataTable dt, string sql)
+        public static void LoadDataTableBySQL(App_Connection conn, DataTable dt, string sql) => Run(conn, c =>
         {
-            using (var da = new FbDataAdapter(sql, Open(conn))) da.Fill(dt);
-        }
+            using (var da = c is MySqlConnection my ? new MySqlDataAdapter(sql, my) : (DbDataAdapter)new FbDataAdapter(sql, (FbConnection)c)) return da.Fill(dt);
+        });
 
         /// <summary>Writes the added, changed and deleted rows of dt to tableName; columns the table lacks are left out.</summary>
         public static int Update(App_Connection conn, DataTable dt, string tableName)
         {
             var columns = ExecuteDataTableBySQL(conn, "SELECT FIRST 0 * FROM " + tableName).Columns.Cast<DataColumn>()
                 .Select(c => c.ColumnName).Where(n => dt.Columns.Contains(n));
-            using (var da = new FbDataAdapter("SELECT " + string.Join(", ", columns) + " FROM " + tableName, Open(conn)))
-            using (new FbCommandBuilder(da))
-                return da.Update(dt);
+            return Run(conn, c =>
+            {
+                using (var da = new FbDataAdapter("SELECT " + string.Join(", ", columns) + " FROM " + tableName, (FbConnection)c))
+                using (new FbCommandBuilder(da))
+                    return da.Update(dt);
+            });
         }
     }
 }

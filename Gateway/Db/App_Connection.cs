@@ -4,10 +4,10 @@ using FirebirdSql.Data.FirebirdClient;
 
 namespace Gateway.Db
 {
-    /// <summary>The DBMS of a connection, as Conexiuni.xml names it.</summary>
-    public enum DBMS_Type { FireBird, MySql, MsSql }
+    /// <summary>The DBMS of a connection, as Conexiuni.xml names it (MY_SQL is the e-shop's name for MySql).</summary>
+    public enum DBMS_Type { FireBird, MySql, MsSql, MY_SQL = MySql }
 
-    /// <summary>A named database connection of the program.</summary>
+    /// <summary>A named database connection of the program (Firebird, or the e-shop's MySQL).</summary>
     public class App_Connection
     {
         public App_Connection(string app, DBMS_Type type, string connStr)
@@ -15,8 +15,8 @@ namespace Gateway.Db
             App = app;
             DbType = type;
             DbConnectionString = connStr;
-            if (type != DBMS_Type.FireBird) throw new NotSupportedException("Conexiunea " + app + ": doar FireBird este suportat.");
-            DbConnection = new FbConnection(connStr);
+            if (type == DBMS_Type.MsSql) throw new NotSupportedException("Conexiunea " + app + ": doar FireBird și MySql sunt suportate.");
+            DbConnection = type == DBMS_Type.MySql ? (IDbConnection)new MySql.Data.MySqlClient.MySqlConnection(connStr) : new FbConnection(connStr);
         }
 
         public string App { get; }

@@ -2561,6 +2561,16 @@ SELECT m.ARTID, m.GEST, SUM(m.CANT)
   WHERE p.ZI IS NULL OR CAST(m.DATDOC AS DATE) <= p.ZI
   GROUP BY m.ARTID, m.GEST;
 
+-- the stock per article and warehouse with the article's codes, name and STOCABIL (ComenziWeb): an article without
+-- stock movements has one row with no warehouse (IDNUMEGES NULL) and STOC 0
+CREATE VIEW SW_STOCQUICKTBL (ARTID, IDNUMEGES, STOC, COD, CODBARE, DENUMIRE, STOCABIL) AS
+SELECT a.IDART, s.IDNUMEGES, COALESCE(s.STOC, 0), a.COD, a.CODBARE, a.ARTICOL, a.STOCABIL
+  FROM F_ARTICOLE a LEFT JOIN SW_STOCNOW s ON s.ARTID = a.IDART;
+
+-- new articles' IDART (ComenziWeb's import), after the ids the seeds use
+CREATE SEQUENCE F_ARTICOLE_IDART_GEN;
+ALTER SEQUENCE F_ARTICOLE_IDART_GEN RESTART WITH 1000;
+
 -- the same per lot (IDLOT = the receipt's F_INTRARI.IDLOT, the exit's lots in F_IESIRILOT or else its F_IESIRI.LOTID; 0 = no lot); PA = the lot's purchase price (F_INTRARI.PA, the highest if its receipts differ; NULL without one)
 CREATE VIEW SW_STOCLOTSUM (ARTID, IDNUMEGES, IDLOT, STOC, PA) AS
 SELECT m.ARTID, m.GEST, m.LOT, SUM(m.CANT), MAX(m.PA)

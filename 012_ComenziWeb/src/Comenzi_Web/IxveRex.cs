@@ -2,8 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using Gateway.App;
-using Gateway.Gadget.Console;
 using App_BE;
 using Db = Gateway.Db;
 using DevExpress.XtraEditors;
@@ -13,13 +13,11 @@ using DevExpress.XtraBars;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data.Filtering;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using MySql.Data.MySqlClient;
 using System.Threading;
-using Comenzi_Web;
 using F_Configurari;
 using DevExpress.XtraSplashScreen;
 
@@ -274,7 +272,7 @@ namespace IxveRex
                     if (casa.LISTBF) tipCasaMarcat = casa.TIPDISP;
                 }
 
-                timer_Sync.Interval = (int.Parse(IntervalSync.ToString()) * 60 * 1000);
+                timer_Sync.Interval = (Convert.ToInt32(IntervalSync) * 60 * 1000);
                 timer_Sync.Enabled = true;
 
                 foreach (F_ARTICOLE art in xpCollection_Articole)
@@ -393,7 +391,7 @@ namespace IxveRex
 
         private void DELEGATComboBoxEdit_Properties_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
             {
                 Delegati frm = new Delegati();
                 if (frm.ShowDialog() == DialogResult.OK)

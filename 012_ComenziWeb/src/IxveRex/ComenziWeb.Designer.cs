@@ -15,16 +15,10 @@ namespace IxveRex
     using DevExpress.Xpo;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraPrinting.Preview;
-    using DevExpress.Data.Linq;
-    using DevExpress.Data.Linq.Helpers;
     using App_BO;
     using App_DAL;
     using Gateway;
     using Gateway.App;
-    using Gateway.Control;
-    using Gateway.Windows;
-    using Gateway.Process;
-    using App_FacturiController;
     using App_BE;
     using MySql.Data.MySqlClient;
 

@@ -3,16 +3,15 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Xpo.Logger;
 using DevExpress.Utils;
 using MySql.Data.MySqlClient;
 
 using Gateway.App;
 using Gateway.Db;
-using Gateway.UserControls;
-using Gateway.FromResources;
 using GatewayERP.Comun;
+using Lib = GatewayERP.Comun.Lib;
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 
 using App_BE;
 using App_DAL;
@@ -328,7 +327,7 @@ namespace IxveRex
 
                                                         if (Math.Round(oldPretVechi, 2) != Math.Round(newPret, 2))
                                                         {
-                                                            string sqlCurrent = "UPDATE " + TabelSrvPretVechi + " SET " + CampSrvPretVechi + "=" + newPret.ToString() + " WHERE " + 
+                                                            string sqlCurrent = "UPDATE " + TabelSrvPretVechi + " SET " + CampSrvPretVechi + "=" + newPret.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " + 
                                                                                  CampSrvSyncPretVechi + " = '" + MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPretVechi.ToUpper()).ToString()) + "'";
                                                             DAL.ExecuteNonQuery(Gateway.AppSettings.App1Connection, sqlCurrent);
 
@@ -337,7 +336,7 @@ namespace IxveRex
 
                                                         if (Math.Round(oldPret, 2) != Math.Round(oldMicroVechi, 2))
                                                         {
-                                                            string sqlVechi = "UPDATE " + TabelSrvPret + " SET " + CampSrvPret + "=" + oldMicroVechi.ToString() + " WHERE " + CampSrvSyncPret + " = '" +
+                                                            string sqlVechi = "UPDATE " + TabelSrvPret + " SET " + CampSrvPret + "=" + oldMicroVechi.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " + CampSrvSyncPret + " = '" +
                                                                               MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
                                                             DAL.ExecuteNonQuery(Gateway.AppSettings.App1Connection, sqlVechi);
                                                         }
@@ -351,7 +350,7 @@ namespace IxveRex
                                         {
                                             if (Math.Round(oldPret, 2) != Math.Round(newPret, 2))
                                             {
-                                                string sqlCurrent = "UPDATE "+TabelSrvPret + " SET " + CampSrvPret + "=" + newPret.ToString() + " WHERE " + CampSrvSyncPret + " = '" + MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
+                                                string sqlCurrent = "UPDATE "+TabelSrvPret + " SET " + CampSrvPret + "=" + newPret.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " + CampSrvSyncPret + " = '" + MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
                                                 DAL.ExecuteNonQuery(Gateway.AppSettings.App1Connection, sqlCurrent);
 
                                                 nrmodificari++;
@@ -417,7 +416,7 @@ namespace IxveRex
 
                                                         if (Math.Round(oldPretVechi, 2) != Math.Round(newPret, 2))
                                                         {
-                                                            string sqlCurrent = "UPDATE " + TabelSrvPretVechi + " SET " + CampSrvPretVechi + "=" + newPret.ToString() + " WHERE " +
+                                                            string sqlCurrent = "UPDATE " + TabelSrvPretVechi + " SET " + CampSrvPretVechi + "=" + newPret.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " +
                                                                                  CampSrvSyncPretVechi + " = '" + MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPretVechi.ToUpper()).ToString()) + "'";
                                                             DAL.ExecuteNonQuery(Gateway.AppSettings.App1Connection, sqlCurrent);
 
@@ -426,7 +425,7 @@ namespace IxveRex
 
                                                         if (Math.Round(oldPret, 2) != Math.Round(oldMicroVechi, 2))
                                                         {
-                                                            string sqlVechi = "UPDATE " + TabelSrvPret + " SET " + CampSrvPret + "=" + oldMicroVechi.ToString() + " WHERE " + CampSrvSyncPret + " = '" +
+                                                            string sqlVechi = "UPDATE " + TabelSrvPret + " SET " + CampSrvPret + "=" + oldMicroVechi.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " + CampSrvSyncPret + " = '" +
                                                                               MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
                                                             DAL.ExecuteNonQuery(Gateway.AppSettings.App1Connection, sqlVechi);
                                                         }
@@ -440,7 +439,7 @@ namespace IxveRex
                                         {
                                             if (Math.Round(oldPret, 2) != Math.Round(newPret, 2))
                                             {
-                                                string sqlCurrent = "UPDATE "+TabelSrvPret + " SET " + CampSrvPret + "=" + newPret.ToString() + " WHERE " + CampSrvSyncPret + " = '" + MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
+                                                string sqlCurrent = "UPDATE "+TabelSrvPret + " SET " + CampSrvPret + "=" + newPret.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " + CampSrvSyncPret + " = '" + MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
                                                 DAL.ExecuteNonQuery(Gateway.AppSettings.App1Connection, sqlCurrent);
 
                                                 nrmodificari++;
@@ -489,7 +488,7 @@ namespace IxveRex
                                     if (Math.Round(oldPret, 2) != Math.Round(newPret, 2))
                                     {
                                         string pret = nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString();
-                                        if (nom.PRETVECHI != 0) pret = nom.PRETVECHI.ToString(); else pret = newPret.ToString();
+                                        if (nom.PRETVECHI != 0) pret = nom.PRETVECHI.ToString(System.Globalization.CultureInfo.InvariantCulture); else pret = newPret.ToString(System.Globalization.CultureInfo.InvariantCulture);
                                         string sql = "UPDATE catalog_product_entity_decimal val SET  val.value = (" + pret + ") WHERE entity_id = '" +
                                                       MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) +
                                                       "' AND  val.attribute_id = (SELECT attribute_id FROM eav_attribute eav WHERE val.attribute_id = eav.attribute_id AND eav.attribute_code = 'price')";
@@ -556,7 +555,7 @@ namespace IxveRex
 
                                                         if (Math.Round(oldPretVechi, 2) != Math.Round(newPret, 2))
                                                         {
-                                                            string sqlCurrent = "UPDATE "+TabelSrvPretVechi+" SET " + CampSrvPretVechi + "=" + newPret.ToString() + " WHERE " +
+                                                            string sqlCurrent = "UPDATE "+TabelSrvPretVechi+" SET " + CampSrvPretVechi + "=" + newPret.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " +
                                                                                  CampSrvSyncPretVechi + " = '" + MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPretVechi.ToUpper()).ToString()) + "'";
                                                             DAL.ExecuteNonQuery(Gateway.AppSettings.App1Connection, sqlCurrent);
 
@@ -565,7 +564,7 @@ namespace IxveRex
 
                                                         if (Math.Round(oldPret, 2) != Math.Round(oldMicroVechi, 2))
                                                         {
-                                                            string sqlVechi = "UPDATE " + TabelSrvPret + " SET " +CampSrvPret + "=" + oldMicroVechi.ToString() + " WHERE " + CampSrvSyncPret + " = '" +
+                                                            string sqlVechi = "UPDATE " + TabelSrvPret + " SET " +CampSrvPret + "=" + oldMicroVechi.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " + CampSrvSyncPret + " = '" +
                                                                               MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
                                                             DAL.ExecuteNonQuery(Gateway.AppSettings.App1Connection, sqlVechi);
                                                         }
@@ -579,10 +578,10 @@ namespace IxveRex
                                         {
                                             if (Math.Round(oldPret, 2) != Math.Round(newPret, 2))
                                             {
-                                                string sqlCurrent = "UPDATE "+TabelSrvPret + " SET " + CampSrvPret + "=" + newPret.ToString() + " WHERE " + CampSrvSyncPret + " = '" + MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
+                                                string sqlCurrent = "UPDATE "+TabelSrvPret + " SET " + CampSrvPret + "=" + newPret.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " + CampSrvSyncPret + " = '" + MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
                                                 DAL.ExecuteNonQuery(Gateway.AppSettings.App1Connection, sqlCurrent);
 
-                                                string sqlAlfa = "UPDATE " + TabelSrvPret + "_shop" + " SET " + CampSrvPret + "=" + newPret.ToString() + " WHERE " +
+                                                string sqlAlfa = "UPDATE " + TabelSrvPret + "_shop" + " SET " + CampSrvPret + "=" + newPret.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " +
                                                                  CampSrvSyncPret + " = '" + MySqlHelper.EscapeString(nom.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
                                                 DAL.ExecuteNonQuery(Gateway.AppSettings.App1Connection, sqlAlfa);
 

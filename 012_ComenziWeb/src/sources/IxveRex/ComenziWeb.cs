@@ -8,8 +8,8 @@ using System.Data.Common;
 using MySql.Data.MySqlClient;
 
 using Gateway;
+using AppSettings = Gateway.AppSettings;
 using Gateway.App;
-using Gateway.Data;
 using App_BE;
 using App_DAL;
 using App_BO;
@@ -21,7 +21,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 
-using Gateway.Reports;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
@@ -162,7 +161,7 @@ namespace IxveRex
                         {
                             string strSql = @"SELECT COUNT(*) FROM F_IESIRI WHERE COMID = '" + DTRow.NrComanda.ToString().Replace("'", "''") + "' AND (TIPDOC LIKE 'factura%' OR TIPDOC LIKE 'bon%')";
 
-                            object objValue = Gateway.DAL.ExecuteScalar(Gateway.AppSettings.AppConnection, strSql);
+                            object objValue = DAL.ExecuteScalar(Gateway.AppSettings.AppConnection, strSql);
                             if (objValue != null)
                             {
                                 if (int.Parse(objValue.ToString()) > 0)
@@ -364,7 +363,7 @@ namespace IxveRex
                                     decimal stocVechi = decimal.Parse(srvRow[CampSrvStoc].ToString());
                                     if (stocVechi != stocRow.STOC)
                                     {
-                                        string sqlString = "UPDATE " + TabelSrvStoc + " SET " + CampSrvStoc + "=" + stocRow.STOC.ToString() + " WHERE " + CampSrvSyncStoc + " = '" + MySqlHelper.EscapeString(stocRow[CampMicroSyncStoc].ToString()) + "'";
+                                        string sqlString = "UPDATE " + TabelSrvStoc + " SET " + CampSrvStoc + "=" + stocRow.STOC.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " + CampSrvSyncStoc + " = '" + MySqlHelper.EscapeString(stocRow[CampMicroSyncStoc].ToString()) + "'";
                                         DAL.ExecuteNonQuery(AppSettings.App1Connection, sqlString);
 
                                         if (TipPlatforma == "Magento")
@@ -424,7 +423,7 @@ namespace IxveRex
 
                                         if (System.Math.Round(pretLive, 2) != System.Math.Round(pretArt, 2))
                                         {
-                                            string sqlString = "UPDATE " + TabelSrvPret + " SET " + CampSrvPret + "=" + pretArt.ToString() + " WHERE " + CampSrvSyncPret + " = '" + MySqlHelper.EscapeString(itemArticole.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
+                                            string sqlString = "UPDATE " + TabelSrvPret + " SET " + CampSrvPret + "=" + pretArt.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE " + CampSrvSyncPret + " = '" + MySqlHelper.EscapeString(itemArticole.GetMemberValue(CampMicroSyncPret.ToUpper()).ToString()) + "'";
                                             DAL.ExecuteNonQuery(AppSettings.App1Connection, sqlString);
                                             retQty++;
                                         }

@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public object StyleController { get; set; }
+        public object HtmlImages { get; set; }
 
         public LabelAutoSizeMode AutoSizeMode
         {

@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public string Name { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public bool AutoHeight { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();

@@ -76,6 +76,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event InitNewRowEventHandler InitNewRow;
+        /// <summary>A click on a data row's cell (after the row is focused).</summary>
+        public event RowClickEventHandler RowClick;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
 
@@ -746,6 +748,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (e.X < 40) ToggleShown(e.RowIndex);
                 return;
             }
+            RowClick?.Invoke(this, new RowClickEventArgs(e, shown[e.RowIndex].Handle));
             var column = (GridColumn)grid.Columns[e.ColumnIndex].Tag;
             if (!(column.ColumnEdit is RepositoryItemButtonEdit edit) || edit is RepositoryItemLookUpEdit || edit is RepositoryItemComboBox) return;
             var cell = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);

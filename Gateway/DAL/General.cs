@@ -1,0 +1,9 @@
+namespace App_DAL
+{
+    /// <summary>Helpers for the values of criteria.</summary>
+    public static class General
+    {
+        /// <summary>The LIKE pattern of the values that start with the text.</summary>
+        public static string LeadingString(string value) => value + "%";
+    }
+}
