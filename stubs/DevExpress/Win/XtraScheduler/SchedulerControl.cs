@@ -3,7 +3,7 @@
 // resource's row coloured by its label. A click selects a day cell (SelectedInterval, SelectedResource) or an
 // appointment (SelectedAppointments); a double click edits the appointment or creates one on the cell
 // (InitNewAppointment, then EditAppointmentFormShowing, which the program handles with its own form).
-// DateNavigator is a month calendar that moves the control's Start.
+// DateNavigator is a month grid that moves the control's Start.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -285,19 +285,60 @@ namespace DevExpress.XtraScheduler
         public void EndInit() { }
     }
 
-    public class DateNavigator : MonthCalendar, ISupportInitialize
+    /// <summary>A month drawn as a grid (Mono's MonthCalendar draws no days here): the arrows change the month, a click on
+    /// a day moves the scheduler there.</summary>
+    public class DateNavigator : Control, ISupportInitialize
     {
+        DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+        const int Header = 24, Row = 18;
+
         public DateNavigator()
         {
-            MaxSelectionCount = 1;
+            DoubleBuffered = true;
+            BackColor = SystemColors.Window;
+            Width = 180;
         }
 
         public SchedulerControl SchedulerControl { get; set; }
 
-        protected override void OnDateSelected(DateRangeEventArgs e)
+        int Cell => Math.Max(16, Width / 7);
+
+        /// <summary>The first day shown: the Monday on or before the month's first day.</summary>
+        DateTime First => month.AddDays(-(((int)month.DayOfWeek + 6) % 7));
+
+        protected override void OnPaint(PaintEventArgs e)
         {
-            base.OnDateSelected(e);
-            SchedulerControl?.GoToDate(e.Start);
+            var g = e.Graphics;
+            g.FillRectangle(SystemBrushes.ActiveCaption, 0, 0, Width, Header);
+            TextRenderer.DrawText(g, "◄", Font, new Rectangle(0, 0, Cell, Header), SystemColors.ActiveCaptionText);
+            TextRenderer.DrawText(g, "►", Font, new Rectangle(Width - Cell, 0, Cell, Header), SystemColors.ActiveCaptionText);
+            TextRenderer.DrawText(g, month.ToString("MMMM yyyy"), Font, new Rectangle(Cell, 0, Width - 2 * Cell, Header), SystemColors.ActiveCaptionText);
+            for (int d = 0; d < 7; d++)
+                TextRenderer.DrawText(g, First.AddDays(d).ToString("ddd").Substring(0, 2), Font, new Rectangle(d * Cell, Header, Cell, Row), SystemColors.GrayText);
+            for (int i = 0; i < 42; i++)
+            {
+                var day = First.AddDays(i);
+                var cell = new Rectangle(i % 7 * Cell, Header + Row * (1 + i / 7), Cell, Row);
+                if (SchedulerControl != null && day == SchedulerControl.SelectedDay) g.FillRectangle(Brushes.LightSteelBlue, cell);
+                if (day == DateTime.Today) g.DrawRectangle(Pens.Red, cell.X, cell.Y, cell.Width - 1, cell.Height - 1);
+                TextRenderer.DrawText(g, day.Day.ToString(), Font, cell, day.Month == month.Month ? ForeColor : SystemColors.GrayText);
+            }
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            if (e.Y < Header)
+            {
+                if (e.X < Cell || e.X >= Width - Cell) month = month.AddMonths(e.X < Cell ? -1 : 1);
+            }
+            else if (e.Y >= Header + Row && e.Y < Header + 7 * Row)
+            {
+                var day = First.AddDays((e.Y - Header - Row) / Row * 7 + Math.Min(6, e.X / Cell));
+                SchedulerControl?.GoToDate(day);
+                if (SchedulerControl != null) SchedulerControl.SelectedDay = day;
+            }
+            Invalidate();
         }
 
         public void BeginInit() { }
