@@ -148,6 +148,9 @@ namespace DevExpress.XtraScheduler
         public object Id { get; set; }
         public string Caption { get; set; }
         internal object Row { get; set; }
+
+        /// <summary>Two resource ids are the same when equal or written the same (an int key against its text).</summary>
+        internal static bool SameId(object a, object b) => Equals(a, b) || (a != null && b != null && a.ToString() == b.ToString());
     }
 
     public class AppointmentBaseCollection : List<Appointment>

@@ -229,7 +229,7 @@ namespace DevExpress.XtraScheduler
         static int LabelIndex(Appointment apt) => apt.LabelKey == null ? 0 : Convert.ToInt32(apt.LabelKey);
 
         static bool SameResource(Appointment apt, Resource resource) =>
-            Equals(apt.ResourceId, resource.Id) || (apt.ResourceId != null && resource.Id != null && apt.ResourceId.ToString() == resource.Id.ToString());
+            Resource.SameId(apt.ResourceId, resource.Id);
 
         // ---- mouse --------------------------------------------------------------------------------------------
 

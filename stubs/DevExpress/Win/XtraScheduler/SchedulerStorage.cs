@@ -310,7 +310,7 @@ namespace DevExpress.XtraScheduler
 
         /// <summary>The resource with the id (Resource.Empty for none).</summary>
         public Resource GetResourceById(object id) =>
-            Items.FirstOrDefault(r => Equals(r.Id, id) || (r.Id != null && id != null && r.Id.ToString() == id.ToString())) ?? Resource.Empty;
+            Items.FirstOrDefault(r => Resource.SameId(r.Id, id)) ?? Resource.Empty;
     }
 
     public interface IAppointmentLabel

@@ -77,7 +77,7 @@ namespace DevExpress.XtraScheduler.UI
         {
             if (control.OptionsCustomization.AllowAppointmentConflicts == AppointmentConflictsMode.Allowed) return true;
             var b = EditedAppointmentCopy;
-            return !control.Storage.Appointments.Items.Any(a => a != SourceAppointment && Equals(a.ResourceId?.ToString(), b.ResourceId?.ToString()) && a.Overlaps(b.Start, b.End));
+            return !control.Storage.Appointments.Items.Any(a => a != SourceAppointment && Resource.SameId(a.ResourceId, b.ResourceId) && a.Overlaps(b.Start, b.End));
         }
     }
 
@@ -155,8 +155,8 @@ namespace DevExpress.XtraScheduler.UI
             set
             {
                 editValue = value;
-                var resource = Storage?.Resources.Items.FirstOrDefault(r => Equals(r.Id, value) || (r.Id != null && value != null && r.Id.ToString() == value.ToString()));
-                SelectedIndex = resource == null ? -1 : Items.IndexOf(resource);
+                var resource = Storage?.Resources.GetResourceById(value);
+                SelectedIndex = resource == null ? -1 : Items.IndexOf(resource);   // -1 for Resource.Empty too
             }
         }
     }
