@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using static App_BE.TypedRows;
 
 namespace App_BE
 {
@@ -25,20 +26,6 @@ namespace App_BE
         public DT_ComenziWebDataTable DT_ComenziWeb => (DT_ComenziWebDataTable)Tables["DT_ComenziWeb"];
 
         public DT_ComenziWebDetaliiDataTable DT_ComenziWebDetalii => (DT_ComenziWebDetaliiDataTable)Tables["DT_ComenziWebDetalii"];
-
-        static void AddColumns(DataTable table, Type type, params string[] names)
-        {
-            foreach (var name in names) table.Columns.Add(name, type);
-        }
-
-        /// <summary>A column's value, throwing StrongTypingException on a null one as a typed DataSet does.</summary>
-        static T Value<T>(DataRow row, string column)
-        {
-            object value = row[column];
-            if (value == DBNull.Value)
-                throw new StrongTypingException("The value for column '" + column + "' in table '" + row.Table.TableName + "' is DBNull.");
-            return (T)value;
-        }
 
         public class DT_ComenziWebDataTable : DataTable
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using static App_BE.TypedRows;
 
 namespace App_BE
 {
@@ -30,15 +31,6 @@ namespace App_BE
         public DT_RezervariDataTable DT_Rezervari => (DT_RezervariDataTable)Tables["DT_Rezervari"];
 
         public DT_Rezervari1DataTable DT_Rezervari1 => (DT_Rezervari1DataTable)Tables["DT_Rezervari1"];
-
-        /// <summary>A column's value, throwing StrongTypingException on a null one as a typed DataSet does.</summary>
-        static T Value<T>(DataRow row, string column)
-        {
-            object value = row[column];
-            if (value == DBNull.Value)
-                throw new StrongTypingException("The value for column '" + column + "' in table '" + row.Table.TableName + "' is DBNull.");
-            return (T)value;
-        }
 
         /// <summary>The POS orders: RGUID, the order's date DATAC and its number NRCOMANDA.</summary>
         public class DT_ComenziDataTable : DataTable

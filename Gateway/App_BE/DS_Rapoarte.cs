@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using static App_BE.TypedRows;
 
 namespace App_BE
 {
@@ -59,11 +60,6 @@ namespace App_BE
 
         public DT_ListaStocuriDataTable DT_ListaStocuri => (DT_ListaStocuriDataTable)Tables["DT_ListaStocuri"];
 
-        static void AddColumns(DataTable table, Type type, params string[] names)
-        {
-            foreach (var name in names) table.Columns.Add(name, type);
-        }
-
         /// <summary>
         /// Exit documents or exit lines: the document (GENID = DOCGENID, DATDOC, TIPDOC, NRDOC, PARTENER, values in lei,
         /// UTILIZATOR, LASTMODIF, ANULAT, DOCINACTIV, RAPORT), the line (RGUID, the article, CANTITATE, prices, COMID,
@@ -109,9 +105,9 @@ namespace App_BE
         {
             internal DT_RepIesiriSecRow(DataRowBuilder builder) : base(builder) { }
 
-            public int GENID { get => Value<int>("GENID"); set => this["GENID"] = value; }
+            public int GENID { get => Value<int>(this, "GENID"); set => this["GENID"] = value; }
 
-            public DateTime DATDOC { get => Value<DateTime>("DATDOC"); set => this["DATDOC"] = value; }
+            public DateTime DATDOC { get => Value<DateTime>(this, "DATDOC"); set => this["DATDOC"] = value; }
 
             public string TIPDOC { get => Text("TIPDOC"); set => this["TIPDOC"] = (object)value ?? DBNull.Value; }
 
@@ -119,26 +115,18 @@ namespace App_BE
 
             public string PARTENER { get => Text("PARTENER"); set => this["PARTENER"] = (object)value ?? DBNull.Value; }
 
-            public decimal VALLEI { get => Value<decimal>("VALLEI"); set => this["VALLEI"] = value; }
+            public decimal VALLEI { get => Value<decimal>(this, "VALLEI"); set => this["VALLEI"] = value; }
 
-            public decimal VALAMANLEI { get => Value<decimal>("VALAMANLEI"); set => this["VALAMANLEI"] = value; }
+            public decimal VALAMANLEI { get => Value<decimal>(this, "VALAMANLEI"); set => this["VALAMANLEI"] = value; }
 
             public string ARTICOL { get => Text("ARTICOL"); set => this["ARTICOL"] = (object)value ?? DBNull.Value; }
 
             public string RGUID { get => Text("RGUID"); set => this["RGUID"] = (object)value ?? DBNull.Value; }
 
             /// <summary>W_DETAILS.CAMPDET1INT; StatusDevize puts the days since DATDOC in it.</summary>
-            public int CAMPDET1INT { get => Value<int>("CAMPDET1INT"); set => this["CAMPDET1INT"] = value; }
+            public int CAMPDET1INT { get => Value<int>(this, "CAMPDET1INT"); set => this["CAMPDET1INT"] = value; }
 
             public bool IsPARTENERNull() => IsNull("PARTENER");
-
-            T Value<T>(string column)
-            {
-                object value = this[column];
-                if (value == DBNull.Value)
-                    throw new StrongTypingException("The value for column '" + column + "' in table 'DT_RepIesiriSec' is DBNull.");
-                return (T)value;
-            }
 
             string Text(string column) => this[column] as string;
         }
@@ -174,23 +162,15 @@ namespace App_BE
         {
             internal DT_ListaStocLotRow(DataRowBuilder builder) : base(builder) { }
 
-            public int ARTID { get => Value<int>("ARTID"); set => this["ARTID"] = value; }
+            public int ARTID { get => Value<int>(this, "ARTID"); set => this["ARTID"] = value; }
 
             public string IDNUMEGES { get => Text("IDNUMEGES"); set => this["IDNUMEGES"] = (object)value ?? DBNull.Value; }
 
-            public int IDLOT { get => Value<int>("IDLOT"); set => this["IDLOT"] = value; }
+            public int IDLOT { get => Value<int>(this, "IDLOT"); set => this["IDLOT"] = value; }
 
-            public decimal STOC { get => Value<decimal>("STOC"); set => this["STOC"] = value; }
+            public decimal STOC { get => Value<decimal>(this, "STOC"); set => this["STOC"] = value; }
 
-            public decimal PA { get => Value<decimal>("PA"); set => this["PA"] = value; }
-
-            T Value<T>(string column)
-            {
-                object value = this[column];
-                if (value == DBNull.Value)
-                    throw new StrongTypingException("The value for column '" + column + "' in table 'DT_ListaStocLot' is DBNull.");
-                return (T)value;
-            }
+            public decimal PA { get => Value<decimal>(this, "PA"); set => this["PA"] = value; }
 
             string Text(string column) => this[column] as string;
         }
@@ -233,21 +213,13 @@ namespace App_BE
         {
             internal DT_ListaStocuriRow(DataRowBuilder builder) : base(builder) { }
 
-            public int ARTID { get => Value<int>("ARTID"); set => this["ARTID"] = value; }
+            public int ARTID { get => Value<int>(this, "ARTID"); set => this["ARTID"] = value; }
 
             public string IDNUMEGES { get => Text("IDNUMEGES"); set => this["IDNUMEGES"] = (object)value ?? DBNull.Value; }
 
-            public decimal STOC { get => Value<decimal>("STOC"); set => this["STOC"] = value; }
+            public decimal STOC { get => Value<decimal>(this, "STOC"); set => this["STOC"] = value; }
 
-            public decimal PA { get => Value<decimal>("PA"); set => this["PA"] = value; }
-
-            T Value<T>(string column)
-            {
-                object value = this[column];
-                if (value == DBNull.Value)
-                    throw new StrongTypingException("The value for column '" + column + "' in table 'DT_ListaStocuri' is DBNull.");
-                return (T)value;
-            }
+            public decimal PA { get => Value<decimal>(this, "PA"); set => this["PA"] = value; }
 
             string Text(string column) => this[column] as string;
         }
