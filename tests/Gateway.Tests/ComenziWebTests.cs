@@ -63,14 +63,12 @@ INSERT INTO order_lines (order_id,cod,produs,cantitate,pret_fara_tva,pret_cu_tva
             form.Dispose();
         });
 
-        static void Click(Form form, string button) => Ui.Field<SimpleButton>(form, button).PerformClick();
-
         /// <summary>Downloads the last three days' orders (invoiced ones too when asked) and clicks the order's row.</summary>
         static DS_Comenzi.DT_ComenziWebRow Order(ComenziWeb form, int nr, bool facturate = false)
         {
             Ui.Field<CheckEdit>(form, "checkEdit_Facturate").Checked = facturate;
             Ui.Field<ComboBoxEdit>(form, "comboBoxEdit_InUrmaCu").EditValue = "3 zile";
-            Click(form, "simpleButton_SyncComenzi");
+            Ui.Click(form, "simpleButton_SyncComenzi");
             var view = Ui.Field<GridView>(form, "gridView_Comenzi");
             view.FocusedRowHandle = Ui.Handle(view, "NrComanda", nr);
             Ui.Call(form, "LoadByLinieComanda", view.FocusedRowHandle);
@@ -100,11 +98,11 @@ INSERT INTO order_lines (order_id,cod,produs,cantitate,pret_fara_tva,pret_cu_tva
                 Assert.True(delegati);                                            // its "+" adds delegates
 
                 Ui.MessageReply = DialogResult.Yes;                               // the partner is added
-                try { Click(form, "simpleButton_EmiteFactura"); }
+                try { Ui.Click(form, "simpleButton_EmiteFactura"); }
                 finally { Ui.MessageReply = DialogResult.None; }
                 delegat.Text = "Curier rapid";
                 using (Ui.Answer<DocIesire>(d => { docGenId = d.docGenID; d.Close(); }))
-                    Click(form, "simpleButton_GetFactura");
+                    Ui.Click(form, "simpleButton_GetFactura");
                 Assert.True(Order(form, comanda, true).Facturata);                   // listed again, marked
                 Order(form, comanda + 1);
                 var view = Ui.Field<GridView>(form, "gridView_Comenzi");
@@ -133,10 +131,10 @@ INSERT INTO order_lines (order_id,cod,produs,cantitate,pret_fara_tva,pret_cu_tva
                 Assert.Equal(new[] { "Tricou alb M", "Breloc - neidentificat" }, linii.Select(l => l.Produs));
                 Assert.Equal(new[] { false, false }, linii.Select(l => l.StocSuficient));     // one in stock of two; none
                 Ui.MessageReply = DialogResult.Yes;
-                try { Click(form, "simpleButton_EmiteFactura"); }
+                try { Ui.Click(form, "simpleButton_EmiteFactura"); }
                 finally { Ui.MessageReply = DialogResult.None; }
                 using (Ui.Answer<GateERP.Aplicatie.Forms.InfoMemoBig>(f => { lipsa = f.retValue; f.Close(); }))
-                    Click(form, "simpleButton_GetFactura");
+                    Ui.Click(form, "simpleButton_GetFactura");
             });
             Assert.Equal("W-NECUNOSCUT", lipsa.Trim());
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM F_IESIRI WHERE COMID = '" + (comanda + 1) + "'")));
@@ -154,12 +152,12 @@ INSERT INTO order_lines (order_id,cod,produs,cantitate,pret_fara_tva,pret_cu_tva
                 Ui.MessageReply = DialogResult.Yes;
                 try
                 {
-                    Click(form, "simpleButton_SyncStocuri");
-                    Click(form, "simpleButton_SyncPreturi");
+                    Ui.Click(form, "simpleButton_SyncStocuri");
+                    Ui.Click(form, "simpleButton_SyncPreturi");
                     using (Ui.Answer<GateERP.Aplicatie.Forms.InfoMemo>(f => { legaturi = f.retValue; f.Close(); }))
-                        Click(form, "simpleButton_VerifLegaturi");
+                        Ui.Click(form, "simpleButton_VerifLegaturi");
                     using (Ui.Answer<GateERP.Aplicatie.Forms.InfoMemo>(f => f.Close()))
-                        Click(form, "simpleButton_ImportaArticole");
+                        Ui.Click(form, "simpleButton_ImportaArticole");
                 }
                 finally { Ui.MessageReply = DialogResult.None; }
             });

@@ -60,14 +60,14 @@ namespace Gateway.Tests
                 {
                     var view = Ui.Field<GridView>(s, "gridView_Clienti");
                     view.FocusedRowHandle = Ui.Handle(view, "CLIENT", "Popescu Ion");
-                    Ui.Field<SimpleButton>(s, "simpleButton_OK").PerformClick();
+                    Ui.Click(s, "simpleButton_OK");
                 }))
-                    Ui.Field<SimpleButton>(f, "simpleButton_Client1P").PerformClick();
+                    Ui.Click(f, "simpleButton_Client1P");
                 Ui.Field<SpinEdit>(f, "spinEdit_NrNopti").Text = nopti.ToString();
                 Ui.Field<BarButtonItem>(f, "barButtonItem_SaveAndClose").PerformClick();
                 if (!f.IsDisposed && f.Visible) f.Close();                             // refused: the form stays open
             }))
-                Ui.Field<SimpleButton>(plan, "simpleButton_RezAdd").PerformClick();
+                Ui.Click(plan, "simpleButton_RezAdd");
         }
 
         /// <summary>Opens the room's reservation and clicks a button of its ribbon (then closes it, where the button did not).</summary>
@@ -85,7 +85,7 @@ namespace Gateway.Tests
         static void Tab(RezervariCamere plan, string page) =>
             Ui.Field<DevExpress.XtraTab.XtraTabControl>(plan, "xtraTabControl").SelectedTabPage = Ui.Field<DevExpress.XtraTab.XtraTabPage>(plan, page);
 
-        static void Reload(RezervariCamere plan) => Ui.Field<SimpleButton>(plan, "simpleButton_ReincarcaRezervari").PerformClick();
+        static void Reload(RezervariCamere plan) => Ui.Click(plan, "simpleButton_ReincarcaRezervari");
 
         [Fact]
         public void RoomsAreAddedWithANewTypeModifiedAndDeletedFromTheRoomList()
@@ -108,22 +108,22 @@ namespace Gateway.Tests
                         Ui.Call(f, "TIPCAMERALookUpEdit_Properties_ButtonClick", f, new ButtonPressedEventArgs(new EditorButton(ButtonPredefines.Ellipsis)));
                     Ui.Field<LookUpEdit>(f, "TIPCAMERALookUpEdit").EditValue = tip;
                     Ui.Field<LookUpEdit>(f, "lookUpEdit_ArticolBonat").EditValue = 61;
-                    Ui.Field<SimpleButton>(f, "simpleButton_Save").PerformClick();
+                    Ui.Click(f, "simpleButton_Save");
                 }))
-                    Ui.Field<SimpleButton>(list, "simpleButton_Add").PerformClick();
+                    Ui.Click(list, "simpleButton_Add");
                 var grid = Ui.Field<GridView>(list, "gridView1");
                 grid.FocusedRowHandle = Ui.Handle(grid, "NRCAMERA", nr);
                 Assert.Equal(tip, grid.GetFocusedRowCellValue("TIPCAMERA"));
                 using (Ui.Answer<CameraEdit>(f =>
                 {
                     Ui.Field<TextEdit>(f, "CAMERATextEdit").EditValue = "Apartament " + nr;
-                    Ui.Field<SimpleButton>(f, "simpleButton_Save").PerformClick();
+                    Ui.Click(f, "simpleButton_Save");
                 }))
-                    Ui.Field<SimpleButton>(list, "simpleButton_Edit").PerformClick();
+                    Ui.Click(list, "simpleButton_Edit");
                 Assert.Equal("Apartament " + nr, grid.GetFocusedRowCellValue("CAMERA"));
                 Assert.Equal(61, Convert.ToInt32(Scalar("SELECT ARTID FROM RH_CAMERE WHERE NRCAMERA = " + nr)));
                 using (Ui.Answer<GateERP.Aplicatie.GetForms.GetSterge>(d => d.DialogResult = DialogResult.OK))
-                    Ui.Field<SimpleButton>(list, "simpleButton_Del").PerformClick();
+                    Ui.Click(list, "simpleButton_Del");
                 Assert.DoesNotContain(rooms.Cast<App_BO.RH_CAMERE>(), c => c.NRCAMERA == nr);
                 list.Close();
             }));
@@ -219,12 +219,12 @@ namespace Gateway.Tests
                 Reload(plan);
                 scheduler.SelectedAppointments.Add(Appointment(plan, nr));
                 Ui.MessageReply = DialogResult.Yes;
-                try { Ui.Field<SimpleButton>(plan, "simpleButton_AnulareRezervare").PerformClick(); }
+                try { Ui.Click(plan, "simpleButton_AnulareRezervare"); }
                 finally { Ui.MessageReply = DialogResult.None; }
                 Assert.DoesNotContain(scheduler.Storage.Appointments.Items, a => Equals(a.CustomFields["CAMERA_RGUID"], "cam-" + nr));
                 Tab(plan, "xtraTabPage_RezervariAnulate");
                 Ui.Field<DateEdit>(plan, "dateEdit_RezAPanaLa").DateTime = zi.AddDays(5);
-                Ui.Field<SimpleButton>(plan, "simpleButton_ReincarcaRezAnulata").PerformClick();
+                Ui.Click(plan, "simpleButton_ReincarcaRezAnulata");
                 Assert.Contains(Ui.Field<DevExpress.Xpo.XPCollection>(plan, "xpCollection_RezervariAnulate").Cast<App_BO.RH_REZERVARI>(), r => r.CAMERA == "Camera " + nr);
             });
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT ANULATA FROM RH_REZERVARI WHERE CAMERA_RGUID = 'cam-" + nr + "'")));

@@ -63,8 +63,6 @@ namespace Gateway.Tests
 
         static XPCollection Lines(Form doc, string collection) => Ui.Field<XPCollection>(doc, collection);
 
-        static void Click(Form doc, string button) => Ui.Field<SimpleButton>(doc, button).PerformClick();
-
         static void Pick<T>(Form doc, string button, string grid, string field, object value) where T : Form
         {
             using (Ui.Answer<T>(f =>
@@ -73,7 +71,7 @@ namespace Gateway.Tests
                 view.FocusedRowHandle = Ui.Handle(view, field, value);
                 Ui.Call(f, "Alege");
             }))
-                Click(doc, button);
+                Ui.Click(doc, button);
         }
 
         [Fact]
@@ -107,14 +105,14 @@ namespace Gateway.Tests
                     f.varPanaLaData = zi.AddDays(1).AddSeconds(-1);
                     f.DialogResult = DialogResult.OK;
                 }))
-                    Click(doc, "simpleButton_PreiaComenzi");
+                    Ui.Click(doc, "simpleButton_PreiaComenzi");
                 var intrare = Lines(doc, "xpCollection_Intrari").Cast<F_INTRARI>().Single();
                 Assert.Equal(2m, intrare.CANTPR);                       // the two orders' pizzas on one line
                 var consum = Lines(doc, "xpCollection_Iesiri").Cast<F_IESIRI>().ToDictionary(l => l.ARTID.IDART, l => l.CANTITATE);
                 Assert.Equal(new[] { branza, faina }.OrderBy(a => a), consum.Keys.OrderBy(a => a));
                 Assert.Equal(0.5m, consum[faina]);                      // through the base's recipe, once
                 Assert.Equal(0.2m, consum[branza]);
-                printed = Ui.Preview(() => Click(doc, "simpleButton_SaveAndClose"));
+                printed = Ui.Preview(() => Ui.Click(doc, "simpleButton_SaveAndClose"));
             });
             var id = Convert.ToInt32(Scalar("SELECT MAX(DOCGENID) FROM F_INTRARI WHERE ARTID = " + pizza));
             Assert.Equal("BPP " + (nrDoc + 1), Scalar("SELECT NRDOC FROM F_INTRARI WHERE DOCGENID = " + id));
@@ -133,7 +131,7 @@ namespace Gateway.Tests
             {
                 Pick<SelArticolXpo>(doc, "simpleButton_AddArticol", "gridView_Articole", "ARTICOL", "Articol " + produs);
                 Ui.Field<GridView>(doc, "gridView_Intrari").SetFocusedRowCellValue("CANTLV", 2m);
-                Click(doc, "simpleButton_GenereazaConsumuri");
+                Ui.Click(doc, "simpleButton_GenereazaConsumuri");
             }
             steps(doc);
         });
@@ -153,7 +151,7 @@ namespace Gateway.Tests
                 Assert.Equal(1m, Lines(doc, "xpCollection_Iesiri").Cast<F_IESIRI>().Single().CANTITATE);
                 Assert.Equal(6m, intrare.COSTMANOPERA);                 // 0.1 × 40 + 0.05 × 40 per unit
                 Assert.Equal(11m, intrare.PA);                           // (1 × 10 + 2 × 6) / 2
-                printed = Ui.Preview(() => Click(doc, "simpleButton_SaveAndClose"));
+                printed = Ui.Preview(() => Ui.Click(doc, "simpleButton_SaveAndClose"));
             });
             var id = Convert.ToInt32(Scalar("SELECT MAX(DOCGENID) FROM F_INTRARI WHERE ARTID = " + produs));
             Assert.Equal("BPR " + (nrDoc + 1), Scalar("SELECT NRDOC FROM F_INTRARI WHERE DOCGENID = " + id));
@@ -172,7 +170,7 @@ namespace Gateway.Tests
             Stock(componenta, "Materii prime", 0.4m, 10, Random.Next(100000, 900000));
             Assembly(produs, doc =>
             {
-                Click(doc, "simpleButton_SaveAndClose");
+                Ui.Click(doc, "simpleButton_SaveAndClose");
                 var lipsa = Application.OpenForms.OfType<GateERP.Aplicatie.Forms.InfoMemoBig>().Last();
                 Assert.Contains("ARTID: " + componenta + ", DENUMIRE: Articol " + componenta + ", STOCNECESAR: 1", lipsa.retValue);
                 foreach (var f in Application.OpenForms.OfType<GateERP.Aplicatie.Forms.InfoMemoBig>().ToList()) f.Close();
@@ -218,15 +216,15 @@ namespace Gateway.Tests
                 Pick<SelArticolLot>(doc, "simpleButton_AddArticolBC", "gridView_Loturi", "IDLOT", lot);
                 var iesire = Lines(doc, "xpCollection_Iesiri").Cast<F_IESIRI>().Single();
                 iesire.CANTITATE = 10;
-                Click(doc, "simpleButton_GenereazaConsumuri");
+                Ui.Click(doc, "simpleButton_GenereazaConsumuri");
                 var intrari = Lines(doc, "xpCollection_Intrari").Cast<F_INTRARI>().ToDictionary(l => l.ARTID.IDART);
                 Assert.Equal(2, intrari.Count);                         // the recipe's two lines of muschi on one input
                 Assert.Equal(4m, intrari[muschi].CANTPR);
                 Assert.Equal(4m, intrari[cotlet].CANTPR);
-                Click(doc, "simpleButton_PonderarePreturi");
+                Ui.Click(doc, "simpleButton_PonderarePreturi");
                 Assert.Equal(18m, intrari[muschi].PA);                  // 120 lei spread as 4 × 30 : 4 × 20
                 Assert.Equal(12m, intrari[cotlet].PA);
-                printed = Ui.Preview(() => Click(doc, "simpleButton_SaveAndClose"));
+                printed = Ui.Preview(() => Ui.Click(doc, "simpleButton_SaveAndClose"));
             });
             Assert.Equal(18m, Number("SELECT PA FROM F_INTRARI WHERE TIPDOC = 'bon receptie dezasamblare' AND ARTID = " + muschi));
             Assert.Equal(40m, Number("SELECT STOC FROM SW_STOCLOT WHERE ARTID = " + carcasa + " AND IDLOT = " + lot));

@@ -25,6 +25,9 @@ namespace Gateway.Tests
             return null;
         }
 
+        /// <summary>Clicks a form's button (a SimpleButton field).</summary>
+        public static void Click(object form, string button) => Field<DevExpress.XtraEditors.SimpleButton>(form, button).PerformClick();
+
         /// <summary>Calls a (private) handler or method of a form.</summary>
         public static object Call(object owner, string method, params object[] args)
         {
