@@ -20,6 +20,8 @@ namespace F_Facturare
         readonly GridView gridView_Bonuri = new GridView();
         readonly GridControl gridControl_Bonuri;
         readonly TextEdit textEdit_Partener = new TextEdit { Location = new Point(80, 16), Width = 300, ReadOnly = true };
+        readonly SimpleButton simpleButton_Partener = new SimpleButton { Text = "...", Location = new Point(386, 14), Size = new Size(30, 24) };
+        readonly SimpleButton simpleButton_EmiteFactura = new SimpleButton { Text = "Emite factura", Location = new Point(430, 8), Size = new Size(100, 40) };
 
         public EmitereFactura()
         {
@@ -32,12 +34,10 @@ namespace F_Facturare
             gridView_Bonuri.OptionsBehavior.Editable = false;
             gridControl_Bonuri = new GridControl { Dock = DockStyle.Fill, MainView = gridView_Bonuri };
             var panelControl_Bottom = new PanelControl { Dock = DockStyle.Bottom, Height = 56 };
-            var partener = new SimpleButton { Name = "simpleButton_Partener", Text = "...", Location = new Point(386, 14), Size = new Size(30, 24) };
-            var emite = new SimpleButton { Name = "simpleButton_EmiteFactura", Text = "Emite factura", Location = new Point(430, 8), Size = new Size(100, 40) };
             var inchide = new SimpleButton { Text = "Închide", Location = new Point(535, 8), Size = new Size(100, 40), DialogResult = DialogResult.Cancel };
-            partener.Click += (s, e) => AlegePartener();
-            emite.Click += (s, e) => Emite();
-            panelControl_Bottom.Controls.AddRange(new Control[] { new LabelControl { Text = "Partener", Location = new Point(12, 19) }, textEdit_Partener, partener, emite, inchide });
+            simpleButton_Partener.Click += (s, e) => AlegePartener();
+            simpleButton_EmiteFactura.Click += (s, e) => Emite();
+            panelControl_Bottom.Controls.AddRange(new Control[] { new LabelControl { Text = "Partener", Location = new Point(12, 19) }, textEdit_Partener, simpleButton_Partener, simpleButton_EmiteFactura, inchide });
             Controls.Add(gridControl_Bonuri);
             Controls.Add(panelControl_Bottom);
             CancelButton = inchide;

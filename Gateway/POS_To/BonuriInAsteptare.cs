@@ -19,6 +19,8 @@ namespace POS_To
     {
         readonly GridView gridView_Bonuri = new GridView();
         readonly GridControl gridControl_Bonuri;
+        readonly SimpleButton simpleButton_Tipareste = new SimpleButton { Text = "Tipărește bon", Location = new Point(250, 8), Size = new Size(120, 40) };
+        readonly SimpleButton simpleButton_Sterge = new SimpleButton { Text = "Şterge", Location = new Point(380, 8), Size = new Size(120, 40) };
 
         public BonuriInAsteptare()
         {
@@ -31,12 +33,10 @@ namespace POS_To
             gridView_Bonuri.OptionsBehavior.Editable = false;
             gridControl_Bonuri = new GridControl { Dock = DockStyle.Fill, MainView = gridView_Bonuri };
             var panelControl_Bottom = new PanelControl { Dock = DockStyle.Bottom, Height = 56 };
-            var tipareste = new SimpleButton { Name = "simpleButton_Tipareste", Text = "Tipărește bon", Location = new Point(250, 8), Size = new Size(120, 40) };
-            var sterge = new SimpleButton { Name = "simpleButton_Sterge", Text = "Şterge", Location = new Point(380, 8), Size = new Size(120, 40) };
             var inchide = new SimpleButton { Text = "Închide", Location = new Point(510, 8), Size = new Size(120, 40), DialogResult = DialogResult.Cancel };
-            tipareste.Click += (s, e) => Scoate(true);
-            sterge.Click += (s, e) => Scoate(false);
-            panelControl_Bottom.Controls.AddRange(new Control[] { tipareste, sterge, inchide });
+            simpleButton_Tipareste.Click += (s, e) => Scoate(true);
+            simpleButton_Sterge.Click += (s, e) => Scoate(false);
+            panelControl_Bottom.Controls.AddRange(new Control[] { simpleButton_Tipareste, simpleButton_Sterge, inchide });
             Controls.Add(gridControl_Bonuri);
             Controls.Add(panelControl_Bottom);
             CancelButton = inchide;

@@ -20,6 +20,7 @@ namespace FRC_App.EditForms
 
         readonly SpinEdit spinEdit_Suma = new SpinEdit { Location = new Point(110, 14), Width = 160 };
         readonly MemoEdit memoEdit_Explicatie = new MemoEdit { Location = new Point(110, 48), Size = new Size(290, 80) };
+        readonly SimpleButton simpleButton_Save = new SimpleButton { Text = "Salvează", Location = new Point(150, 144), Size = new Size(120, 44) };
 
         public SertarIOEdit()
         {
@@ -27,12 +28,11 @@ namespace FRC_App.EditForms
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MinimizeBox = MaximizeBox = ShowInTaskbar = false;
             ClientSize = new Size(420, 200);
-            var salveaza = new SimpleButton { Name = "simpleButton_Save", Text = "Salvează", Location = new Point(150, 144), Size = new Size(120, 44) };
             var renunta = new SimpleButton { Text = "Renunţă", Location = new Point(280, 144), Size = new Size(120, 44) };
-            salveaza.Click += (s, e) => Salveaza();
+            simpleButton_Save.Click += (s, e) => Salveaza();
             renunta.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { new LabelControl { Text = "Suma", Location = new Point(16, 17) }, spinEdit_Suma,
-                new LabelControl { Text = "Explicaţie", Location = new Point(16, 51) }, memoEdit_Explicatie, salveaza, renunta });
+                new LabelControl { Text = "Explicaţie", Location = new Point(16, 51) }, memoEdit_Explicatie, simpleButton_Save, renunta });
             Load += (s, e) => Text = varTip == "scoatere" ? "Scoatere bani din sertar" : "Introducere bani în sertar";
         }
 

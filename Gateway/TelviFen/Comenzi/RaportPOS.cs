@@ -20,6 +20,7 @@ namespace TelviFen.Comenzi
     {
         protected readonly DataTable raport = new DataTable("Raport");
         protected readonly LabelControl labelControl_Titlu = new LabelControl { Dock = DockStyle.Top, Height = 34, Font = new Font("Tahoma", 11, FontStyle.Bold) };
+        readonly SimpleButton simpleButton_Print = new SimpleButton { Text = "Tipărește", Location = new Point(250, 8), Size = new Size(120, 40) };
 
         protected RaportPOS()
         {
@@ -32,11 +33,10 @@ namespace TelviFen.Comenzi
             gridView.Columns.Add(new GridColumn { FieldName = "Valoare", Caption = "Valoare", Width = 140, Visible = true, VisibleIndex = 1 });
             gridView.OptionsBehavior.Editable = false;
             var panelControl_Bottom = new PanelControl { Dock = DockStyle.Bottom, Height = 56 };
-            var tipareste = new SimpleButton { Name = "simpleButton_Print", Text = "Tipărește", Location = new Point(250, 8), Size = new Size(120, 40) };
             var inchide = new SimpleButton { Text = "Închide", Location = new Point(385, 8), Size = new Size(120, 40), DialogResult = DialogResult.Cancel };
-            tipareste.Click += (s, e) => Document().Print();
+            simpleButton_Print.Click += (s, e) => Document().Print();
             inchide.Click += (s, e) => Close();
-            panelControl_Bottom.Controls.AddRange(new Control[] { tipareste, inchide });
+            panelControl_Bottom.Controls.AddRange(new Control[] { simpleButton_Print, inchide });
             Controls.Add(new GridControl { Dock = DockStyle.Fill, MainView = gridView, DataSource = raport });
             Controls.Add(labelControl_Titlu);
             Controls.Add(panelControl_Bottom);

@@ -17,6 +17,7 @@ namespace TelviFen.Tools
     {
         readonly CheckedListBox checkedListBox_Zile = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, Font = new Font("Tahoma", 12) };
         readonly List<string> zile = new List<string>();
+        readonly SimpleButton simpleButton_Inchide = new SimpleButton { Text = "Închide zilele bifate", Location = new Point(120, 8), Size = new Size(160, 40) };
 
         public InchidereZile()
         {
@@ -24,10 +25,9 @@ namespace TelviFen.Tools
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new Size(420, 380);
             var panelControl_Bottom = new PanelControl { Dock = DockStyle.Bottom, Height = 56 };
-            var inchide = new SimpleButton { Name = "simpleButton_Inchide", Text = "Închide zilele bifate", Location = new Point(120, 8), Size = new Size(160, 40) };
             var renunta = new SimpleButton { Text = "Renunţă", Location = new Point(290, 8), Size = new Size(120, 40), DialogResult = DialogResult.Cancel };
-            inchide.Click += (s, e) => Inchide();
-            panelControl_Bottom.Controls.AddRange(new Control[] { inchide, renunta });
+            simpleButton_Inchide.Click += (s, e) => Inchide();
+            panelControl_Bottom.Controls.AddRange(new Control[] { simpleButton_Inchide, renunta });
             Controls.Add(checkedListBox_Zile);
             Controls.Add(panelControl_Bottom);
             CancelButton = renunta;
