@@ -63,6 +63,9 @@ namespace Gateway
         public static string SelTipTvaOut = "19";
         public static decimal SelCotaTvaImplicita = 19;
 
+        /// <summary>The seller (key and name) a POS operation is made by, set by the sale form before it opens one (an account top-up).</summary>
+        public static string SelVanzator = "", SelNumeVanzator = "";
+
         /// <summary>No licence exists for this copy: it runs as a trial, and nothing sets it otherwise.</summary>
         public static bool IsTrial { get; } = true;
     }
