@@ -24,6 +24,8 @@ namespace GateERP.Comun.SelForms
         F_CLIENTI client;
         readonly TextEdit textEdit_Card = new TextEdit { Location = new Point(100, 12), Width = 160 };
         readonly TextEdit textEdit_Suma = new TextEdit { Location = new Point(100, 112), Width = 160 };
+        readonly SimpleButton simpleButton_Cauta = new SimpleButton { Text = "Caută", Location = new Point(268, 8), Size = new Size(90, 30) };
+        readonly SimpleButton simpleButton_Incarca = new SimpleButton { Text = "Încarcă", Location = new Point(366, 150), Size = new Size(90, 60) };
         readonly LabelControl labelControl_Client = new LabelControl { Text = "Client: -", Location = new Point(12, 82), AutoSize = true };
 
         public SelIncarcareCont()
@@ -33,11 +35,9 @@ namespace GateERP.Comun.SelForms
             StartPosition = FormStartPosition.CenterParent;
             MinimizeBox = MaximizeBox = ShowInTaskbar = false;
             ClientSize = new Size(470, 330);
-            var cauta = new SimpleButton { Text = "Caută", Location = new Point(268, 8), Size = new Size(90, 30) };
             var lista = new SimpleButton { Text = "Listă clienţi", Location = new Point(366, 8), Size = new Size(90, 30) };
-            var incarca = new SimpleButton { Text = "Încarcă", Location = new Point(366, 150), Size = new Size(90, 60) };
             var cancel = new SimpleButton { Text = "Renunţă", DialogResult = DialogResult.Cancel, Location = new Point(366, 220), Size = new Size(90, 60) };
-            cauta.Click += (s, e) => Alege("CARD = ?", textEdit_Card.Text.Trim());
+            simpleButton_Cauta.Click += (s, e) => Alege("CARD = ?", textEdit_Card.Text.Trim());
             textEdit_Card.KeyDown += (s, e) =>
             {
                 if (e.KeyCode != Keys.Enter) return;
@@ -49,9 +49,9 @@ namespace GateERP.Comun.SelForms
                 var sel = new SelClientCatering();
                 if (sel.ShowDialog() == DialogResult.OK) Alege("RGUID = ?", sel.RetRguidClient);
             };
-            incarca.Click += (s, e) => Incarca();
-            Controls.AddRange(new Control[] { new LabelControl { Text = "Card client", Location = new Point(12, 15) }, textEdit_Card, cauta, lista, labelControl_Client,
-                new LabelControl { Text = "Suma", Location = new Point(12, 115) }, textEdit_Suma, new TastaNumericaSmallVanz { Location = new Point(100, 144) }, incarca, cancel });
+            simpleButton_Incarca.Click += (s, e) => Incarca();
+            Controls.AddRange(new Control[] { new LabelControl { Text = "Card client", Location = new Point(12, 15) }, textEdit_Card, simpleButton_Cauta, lista, labelControl_Client,
+                new LabelControl { Text = "Suma", Location = new Point(12, 115) }, textEdit_Suma, new TastaNumericaSmallVanz { Location = new Point(100, 144) }, simpleButton_Incarca, cancel });
             CancelButton = cancel;
         }
 

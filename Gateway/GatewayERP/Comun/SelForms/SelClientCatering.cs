@@ -32,6 +32,8 @@ namespace GatewayERP.Comun.SelForms
         readonly SimpleButton simpleButton_Nou = new SimpleButton { Text = "Client nou", Location = new System.Drawing.Point(12, 8), Size = new System.Drawing.Size(100, 40) };
         readonly SimpleButton simpleButton_Modifica = new SimpleButton { Text = "Modifică", Location = new System.Drawing.Point(120, 8), Size = new System.Drawing.Size(100, 40) };
 
+        readonly SimpleButton simpleButton_OK = new SimpleButton { Text = "Alege", Location = new System.Drawing.Point(540, 8), Size = new System.Drawing.Size(95, 40) };
+
         public SelClientCatering()
         {
             Text = "Alegeţi clientul";
@@ -51,14 +53,13 @@ namespace GatewayERP.Comun.SelForms
             var panelControl_Top = new PanelControl { Dock = DockStyle.Top, Height = 38 };
             panelControl_Top.Controls.AddRange(new Control[] { new LabelControl { Text = "Caută", Location = new System.Drawing.Point(12, 12) }, textEdit_Cauta });
             var panelControl_Bottom = new PanelControl { Dock = DockStyle.Bottom, Height = 56 };
-            var ok = new SimpleButton { Text = "Alege", Location = new System.Drawing.Point(540, 8), Size = new System.Drawing.Size(95, 40) };
             var cancel = new SimpleButton { Text = "Renunţă", Location = new System.Drawing.Point(642, 8), Size = new System.Drawing.Size(95, 40), DialogResult = DialogResult.Cancel };
-            ok.Click += (s, e) => Alege(Focusat());
-            panelControl_Bottom.Controls.AddRange(new Control[] { simpleButton_Nou, simpleButton_Modifica, ok, cancel });
+            simpleButton_OK.Click += (s, e) => Alege(Focusat());
+            panelControl_Bottom.Controls.AddRange(new Control[] { simpleButton_Nou, simpleButton_Modifica, simpleButton_OK, cancel });
             Controls.Add(new GridControl { Dock = DockStyle.Fill, MainView = gridView_Clienti, DataSource = xpCollection_Clienti });
             Controls.Add(panelControl_Top);
             Controls.Add(panelControl_Bottom);
-            AcceptButton = ok;
+            AcceptButton = simpleButton_OK;
             CancelButton = cancel;
             Load += (s, e) =>
             {
