@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Interop.Plantronics;
 
-[ComImport]
+[ComImport, Guid("0F4A6C62-6B8E-4B7A-9C3D-EB2825B90001")]
 [ComEventInterface(typeof(ICOMDeviceEvents), typeof(ICOMDeviceEvents))]
 [TypeIdentifier("69ED1B66-6D98-4C42-858E-7D8CB2728AB7", "Interop.Plantronics.ICOMDeviceEvents_Event")]
 public interface ICOMDeviceEvents_Event
