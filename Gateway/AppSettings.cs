@@ -18,6 +18,8 @@ namespace Gateway
         /// <summary>The name of the connection logged in to (it names exported files).</summary>
         public static string ServiciuName = "";
         public static Form MainForm;
+        /// <summary>The headset's call manager (an IUCComponent form), opened once by the first sale form that needs it.</summary>
+        public static Form CallManagerForm;
         /// <summary>The "please wait" window the forms show over long loads.</summary>
         public static SplashScreenManager SplashScreen = new SplashScreenManager();
         /// <summary>The document (DOCGENID) and partner the next document report is about.</summary>
