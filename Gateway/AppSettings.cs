@@ -68,6 +68,16 @@ namespace Gateway
         /// <summary>The seller (key and name) a POS operation is made by, set by the sale form before it opens one (an account top-up).</summary>
         public static string SelVanzator = "", SelNumeVanzator = "";
 
+        /// <summary>The POS session: the waiter serving (RS_OSPATARI), their shift (RS_OSPINOUT) and the working day (RS_ZILES).</summary>
+        public static string SelOspatar = "", SelTuraOspatar = "", SelZiLucru = "";
+        /// <summary>The cash and bank accounts that POS payments are cashed into (not in this copy's settings: none).</summary>
+        public static string SelContCasa = "", SelContBanca = "";
+        /// <summary>Hours a waiter must stay out between two shifts (not in this copy's settings: none).</summary>
+        public static decimal NrMinOreIntrareTura;
+        /// <summary>Scale labels (EAN-13 with the weight or price) are read as articles (not in this copy's settings: off).</summary>
+        public static bool ActivLucruCuCantarEtichete;
+        /// <summary>Shop sales may be paid on the client's account (not in this copy's settings: off).</summary>
+        public static bool ActivIncasInContClientMagazin;
         /// <summary>No licence exists for this copy: it runs as a trial, and nothing sets it otherwise.</summary>
         public static bool IsTrial { get; } = true;
     }

@@ -47,7 +47,7 @@ namespace Gateway.Tests
         }
 
         /// <summary>A line sent to the headset stand-in, then the UI pumped until done.</summary>
-        static void Headset(string line, Func<bool> done)
+        internal static void Headset(string line, Func<bool> done)
         {
             using (var udp = new UdpClient()) udp.Send(Encoding.UTF8.GetBytes(line), Encoding.UTF8.GetByteCount(line), "127.0.0.1", PlantronicsSpokes.SessionManager.Port);
             for (var end = DateTime.Now.AddSeconds(10); !done(); Thread.Sleep(10))

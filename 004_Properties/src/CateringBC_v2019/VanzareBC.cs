@@ -6,11 +6,8 @@ using System.Windows.Forms;
 
 using DevExpress.Xpo;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.Xpo.Logger;
 using DevExpress.Data.Filtering;
 using DevExpress.Data;
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.Data.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
@@ -20,6 +17,7 @@ using FRC_App;
 
 using Gateway;
 using App_BO;
+using AppSettings = Gateway.AppSettings;
 using App_DAL;
 using GateERP;
 using GateERP.Aplicatie.GetForms;

@@ -7,13 +7,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler.UI;
-using DevExpress.XtraScheduler.Services.Implementation;
 using App_BO;
+using AppSettings = Gateway.AppSettings;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.LookAndFeel;
@@ -530,6 +528,11 @@ namespace BC_BeautyCenter
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && ucComponent != null)
+            {
+                ucComponent.PhoneCallDetected -= plantronicsUC_PhoneCallDetected;
+                ucComponent.EventDetected -= plantronicsUC_EventDetected;
+            }
             if (disposing && components != null)
             {
                 components.Dispose();

@@ -12,29 +12,25 @@ using GatewayERP.Aplicatie.Componente;
 using GatewayERP.Aplicatie.Componente.KeyBoard;
 using GatewayERP.Comun.SelForms;
 using GatewayERP.Stocuri.SelForms;
-using PixMapLib = Gateway.PixmapsLib;
 using System.Net.Sockets;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using App_BO;
-using GatewayERP.Rapoarte;
+using AppSettings = Gateway.AppSettings;
 using DevExpress.LookAndFeel;
 using System.Drawing.Printing;
-using GatewayERP.Publisajulvanzari;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid;
 using App_DAL;
-using Gateway.xQ_Core.EntityHelper;
 using POS_To;
 using F_Facturare;
 using DevExpress.XtraScheduler;
 using FRC_App;
-using FRC_App.Restaurant;
-using FRC_App.Comenzi;
+using TelviFen.Restaurant;
+using TelviFen.Comenzi;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using System.IO.Ports;
-using DevExpress.XtraTab.ViewInfo;
 
 namespace BC_BeautyCenter
 {
@@ -304,7 +300,7 @@ namespace BC_BeautyCenter
 
         private void simpleButton_Partener_Click_1(object sender, EventArgs e)
         {
-            GatewayERP.Comun.SelForms.SelPartener frm = new SelPartener();
+            F_Parteneri.SelPartener frm = new F_Parteneri.SelPartener();
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 xpCollection_Parteneri.Criteria = CriteriaOperator.Parse("RGUID=? ", frm.RetRguidPartener);
@@ -348,7 +344,7 @@ namespace BC_BeautyCenter
                         simpleButton_X4.Enabled = true;
                         simpleButton_UpCant.Enabled = true;
                         simpleButton_CantDown.Enabled = true;
-                        simpleButton_Retur.Enabled = true;
+                        simpleButton_Retur.Enabled = _rowOspatar != null && _rowOspatar.A_STORNARE;
 
                         simpleButton_DelPozitie.Enabled = true;
                     }

@@ -1,14 +1,11 @@
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
-using DevExpress.Xpo.Helpers;
 using FRC_App.EditForms;
 using Gateway;
 using Gateway.App;
@@ -308,7 +305,7 @@ namespace BC_BeautyCenter
                     {
                         if (xpCollection_ZileS.Count > 1)
                         {
-                            FRC_App.Tools.InchidereZile frm2 = new FRC_App.Tools.InchidereZile();
+                            TelviFen.Tools.InchidereZile frm2 = new TelviFen.Tools.InchidereZile();
                             frm2.ShowDialog();
                             xpCollection_ZileS.Reload();
                         }
@@ -350,7 +347,7 @@ namespace BC_BeautyCenter
         }
         private void simpleButton_Partener_Click(object sender, EventArgs e)
         {
-            GatewayERP.Comun.SelForms.SelPartener frm = new GatewayERP.Comun.SelForms.SelPartener();
+            F_Parteneri.SelPartener frm = new F_Parteneri.SelPartener();
             if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 this.xpCollection_Parteneri.Criteria = CriteriaOperator.Parse("RGUID=? ", frm.RetRguidPartener);
@@ -437,7 +434,7 @@ namespace BC_BeautyCenter
         }
         private void simpleButton_IntrodBaniSertar_Click(object sender, EventArgs e)
         {
-            FRC_App.Restaurant.GetOspatar frm = new FRC_App.Restaurant.GetOspatar();
+            TelviFen.Restaurant.GetOspatar frm = new TelviFen.Restaurant.GetOspatar();
             frm._selCriteriu = "in tura";
             if (frm.ShowDialog() == DialogResult.OK)
             {
@@ -449,7 +446,7 @@ namespace BC_BeautyCenter
         }
         private void simpleButton_ScoatereBaniDinSertar_Click(object sender, EventArgs e)
         {
-            FRC_App.Restaurant.GetOspatar frm = new FRC_App.Restaurant.GetOspatar();
+            TelviFen.Restaurant.GetOspatar frm = new TelviFen.Restaurant.GetOspatar();
             frm._selCriteriu = "in tura";
             if (frm.ShowDialog() == DialogResult.OK)
             {

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XPO's XPLiteObject and the persistence attributes the project uses.
+// Stand-in for DevExpress XPO's XPLiteObject (and its base XPBaseObject) and the persistence attributes the project uses.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -23,7 +23,19 @@ namespace DevExpress.Xpo
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Class)]
     public sealed class NonPersistentAttribute : Attribute { }
 
-    public abstract class XPLiteObject : INotifyPropertyChanged
+    /// <summary>XPO's base of the persistent classes: a member read by its name.</summary>
+    public abstract class XPBaseObject
+    {
+        /// <summary>A member's value; an unset date (NULL in the database, DateTime.MinValue in the object) reads as null, as the
+        /// project's checks of dates ("GetMemberValue(...) == null") expect.</summary>
+        public object GetMemberValue(string propertyName)
+        {
+            var value = GetType().GetProperty(propertyName).GetValue(this, null);
+            return value is DateTime d && d == DateTime.MinValue ? null : value;
+        }
+    }
+
+    public abstract class XPLiteObject : XPBaseObject, INotifyPropertyChanged
     {
         protected XPLiteObject(Session session)
         {
@@ -59,14 +71,6 @@ namespace DevExpress.Xpo
 
         /// <summary>Tells the bindings that every property may have changed (the object was read again).</summary>
         internal void OnReloaded() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(""));
-
-        /// <summary>A member's value; an unset date (NULL in the database, DateTime.MinValue in the object) reads as null, as the
-        /// project's checks of dates ("GetMemberValue(...) == null") expect.</summary>
-        public object GetMemberValue(string propertyName)
-        {
-            var value = GetType().GetProperty(propertyName).GetValue(this, null);
-            return value is DateTime d && d == DateTime.MinValue ? null : value;
-        }
 
         public void SetMemberValue(string propertyName, object newValue)
         {

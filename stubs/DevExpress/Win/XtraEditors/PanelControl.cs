@@ -9,6 +9,7 @@ namespace DevExpress.XtraEditors
     {
         public new BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public System.Drawing.Image ContentImage { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -15,6 +15,7 @@ namespace DevExpress.XtraEditors
         public new int ImageIndex { get; set; } = -1;
         public Controls.BorderStyles ButtonStyle { get; set; }
         public object StyleController { get; set; }
+        public bool AllowFocus { get; set; } = true;
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
 
         public SimpleButton()

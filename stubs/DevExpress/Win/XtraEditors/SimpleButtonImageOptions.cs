@@ -6,6 +6,7 @@ namespace DevExpress.XtraEditors
     public class SimpleButtonImageOptions
     {
         public Image Image { get; set; }
+        public ImageLocation Location { get; set; }
         public int ImageIndex { get; set; } = -1;
         public object ImageList { get; set; }
     }

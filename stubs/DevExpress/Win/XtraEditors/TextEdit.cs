@@ -58,8 +58,8 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged()
         {
+            EditValueBinding.WriteBack(this, editValue);   // first: a handler that changes the bound object reads the editors again
             EditValueChanged?.Invoke(this, EventArgs.Empty);
-            EditValueBinding.WriteBack(this, editValue);
         }
 
         protected override void OnTextChanged(EventArgs e)

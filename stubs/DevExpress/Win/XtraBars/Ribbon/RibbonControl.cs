@@ -54,6 +54,7 @@ namespace DevExpress.XtraBars.Ribbon
         public DefaultBoolean ShowPageHeadersInFormCaption { get; set; }
         public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
         public bool ShowQatLocationSelector { get; set; }
+        public bool ShowCategoryInCaption { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
 

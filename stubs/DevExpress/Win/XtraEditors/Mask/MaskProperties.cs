@@ -6,5 +6,6 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; } = "";
         public MaskType MaskType { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
+        public bool BeepOnError { get; set; }
     }
 }

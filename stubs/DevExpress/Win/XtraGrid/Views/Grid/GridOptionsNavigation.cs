@@ -4,5 +4,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsNavigation
     {
         public bool AutoFocusNewRow { get; set; }
+        public bool AutoMoveRowFocus { get; set; } = true;
     }
 }

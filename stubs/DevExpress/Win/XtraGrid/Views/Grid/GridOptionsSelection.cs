@@ -4,5 +4,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
+        public bool UseIndicatorForSelection { get; set; } = true;
     }
 }

@@ -10,6 +10,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowFooter { get; set; }
         public bool ShowGroupedColumns { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowBands { get; set; } = true;
+        public bool ShowIndicator { get; set; } = true;
+        public Utils.DefaultBoolean ShowVerticalLines { get; set; }
         public bool ShowAutoFilterRow { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }

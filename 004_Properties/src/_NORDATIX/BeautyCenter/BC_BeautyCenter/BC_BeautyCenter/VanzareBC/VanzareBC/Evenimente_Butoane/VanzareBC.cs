@@ -2,18 +2,17 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
 using Gateway.App;
 using GateERP.Aplicatie.GetForms;
 using GateERP.Gestiune;
 using GateERP.POS;
 using GatewayERP.Comun;
-using GatewayERP.DataGrid.AdvBand;
 using System;
 using System.Collections;
 using System.Windows.Forms;
 using App_BO;
-using App_BO.ModulPromo;
+using AppSettings = Gateway.AppSettings;
+using Lib = GatewayERP.Comun.Lib;
 using Gateway;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
@@ -349,7 +348,7 @@ namespace BC_BeautyCenter
 
                     foreach (F_CASEMARCAT rowCM in xpCollection_CaseDeMarcat)
                     {
-                        if (!rowCM.LISTBF) CaseMarcat.GetBonComanda(_rowComanda.RGUID, rowCM.RGUID, _rowComanda.OSPATAR_ID.RGUID, _rowComanda.MASA_ID.RGUID, false,
+                        if (!rowCM.LISTBF) CaseMarcat.GetBonComanda(_rowComanda.RGUID, rowCM.RGUID, _rowComanda.OSPATAR_ID.RGUID, _rowComanda.MASA_ID?.RGUID, false,
                             rowCM.ISDISSEP, rowCM.MODREZIDENT);
                     }
                     xtraTabControl_Vanzare.BringToFront();
@@ -673,6 +672,7 @@ namespace BC_BeautyCenter
                         }
                     }
                 }
+                if (rowC.ARTID == null) { rowC.Delete(); return; }
                 xpCollection_Reteta.Criteria = CriteriaOperator.Parse("ARTID.IDART=?", rowC.ARTID.IDART);
                 xpCollection_Reteta.LoadingEnabled = true;
                 foreach (POS_ASMFISAT rowR in xpCollection_Reteta)
