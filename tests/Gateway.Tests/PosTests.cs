@@ -174,9 +174,9 @@ namespace Gateway.Tests
                 apeluri.FocusedRowHandle = Ui.Handle(apeluri, "TELEFON", numar);
                 Ui.Click(pos, "simpleButton_PreiaComanda");
                 Articol(pos, 102);
+                Ui.Field<XtraTabControl>(pos, "xtraTabControl_Vanzare").SelectedTabPage = Ui.Field<XtraTabPage>(pos, "xtraTabPage_ComenziTelefonice");
                 apeluri.FocusedRowHandle = Ui.Handle(apeluri, "TELEFON", numar);
                 Ui.Click(pos, "simpleButton_LivreazaComanda");
-                Console.WriteLine("MSG: " + string.Join(" | ", Ui.Messages));
             });
             Assert.Equal(Comanda(ana, "RGUID"), apel("INFO1"));
             Assert.Equal(ana, apel("OPERATOR"));

@@ -620,6 +620,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             building = true;
             try
             {
+                grid.CurrentCell = null;   // Mono's DataGridView fails moving a current cell out of rows it removes
                 grid.RowCount = 0;
                 if (grid.ColumnCount > 0) grid.RowCount = shown.Count + (HasNewItemRow ? 1 : 0);
                 grid.Invalidate();
