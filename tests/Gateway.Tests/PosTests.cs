@@ -40,7 +40,6 @@ namespace Gateway.Tests
             using (Ui.Answer<GetOspatar>(f => { f.retOspatar = operatorId; f.DialogResult = DialogResult.OK; }))
                 Ui.Click(pos, "simpleButton_IntrareInTura");
             steps(pos);
-            foreach (var dialog in pos.OwnedForms) dialog.Dispose();   // not left to the finalizer, which under Mono lays out the gone owner
             pos.Dispose();
             AppSettings.CallManagerForm?.Close();   // the headset's call window, which the first sale form opened
         });
