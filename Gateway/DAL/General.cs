@@ -5,5 +5,8 @@ namespace App_DAL
     {
         /// <summary>The LIKE pattern of the values that start with the text.</summary>
         public static string LeadingString(string value) => value + "%";
+
+        /// <summary>The text as an SQL string literal, its quotes doubled (null as an empty one).</summary>
+        public static string SqlText(string value) => "'" + (value ?? "").Replace("'", "''") + "'";
     }
 }

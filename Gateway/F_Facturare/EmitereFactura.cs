@@ -81,7 +81,7 @@ namespace F_Facturare
                     "INSERT INTO F_IESIRI (RGUID, DOCGENID, DOCLEGID, NRORDINE, GESTOUTID, GESTOUT, TIPGEST, DESCGEST, TRIMIS, DATDOC, TIPDOC, NRDOC, ARTID, LOTID, PARTENER,"
                     + " CTVA, MONEDA, CURS, CANTITATE, PRETINIT, PRET, DISCOUNT, ISDISCV, DISCOUNTV, TIPTVA, ISDSTOC, COMID, CLIENT, CLIENT_ID, VANZATOR_ID, VANZATOR,"
                     + " PLUCRU, USERNAME, LASTUPDATE) SELECT UUID_TO_CHAR(GEN_UUID()), " + docGenId + ", DOCGENID, NRORDINE, GESTOUTID, GESTOUT, TIPGEST, DESCGEST, 0,"
-                    + " CURRENT_DATE, 'factura', '<automat>', ARTID, LOTID, '" + textEdit_Partener.Text.Replace("'", "''") + "', CTVA, MONEDA, CURS, CANTITATE, PRETINIT,"
+                    + " CURRENT_DATE, 'factura', '<automat>', ARTID, LOTID, " + App_DAL.General.SqlText(textEdit_Partener.Text) + ", CTVA, MONEDA, CURS, CANTITATE, PRETINIT,"
                     + " PRET, DISCOUNT, ISDISCV, DISCOUNTV, TIPTVA, 0, COMID, CLIENT, CLIENT_ID, VANZATOR_ID, VANZATOR, PLUCRU, '"
                     + AppSettings.UserName.Replace("'", "''") + "', CURRENT_TIMESTAMP" + bonuri);
                 App_DAL.DAL.ExecuteNonQuery(AppSettings.AppConnection, "UPDATE F_IESIRI SET FACTURAT = 1" + bonuri.Substring(" FROM F_IESIRI".Length));

@@ -49,7 +49,7 @@ namespace POS_To
             {
                 gridControl_Bonuri.DataSource = App_DAL.DAL.ExecuteDataTableBySQL(AppSettings.AppConnection,
                     "SELECT q.RGUID, q.COMANDA_RGUID, q.DATAINS, c.NRCOMANDA, c.DATAC, c.VALCOMANDA FROM POS_COMENZICOADA q LEFT JOIN POS_COMENZI c ON c.RGUID = q.COMANDA_RGUID"
-                    + (AppSettings.UsrPdV == "" ? "" : " WHERE q.PDV_ID = '" + AppSettings.UsrPdV.Replace("'", "''") + "'") + " ORDER BY q.DATAINS");
+                    + (AppSettings.UsrPdV == "" ? "" : " WHERE q.PDV_ID = " + App_DAL.General.SqlText(AppSettings.UsrPdV)) + " ORDER BY q.DATAINS");
             }
             catch (Exception ex)
             {
@@ -67,7 +67,7 @@ namespace POS_To
                 if (tipareste)
                 {
                     var casa = App_DAL.DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT FIRST 1 RGUID FROM F_CASEMARCAT WHERE LISTBF = 1"
-                        + (AppSettings.UsrPdV == "" ? "" : " AND PDV = '" + AppSettings.UsrPdV.Replace("'", "''") + "'"));
+                        + (AppSettings.UsrPdV == "" ? "" : " AND PDV = " + App_DAL.General.SqlText(AppSettings.UsrPdV)));
                     if (casa == null)
                     {
                         MessageBox.Show("Nu există o casă de marcat fiscală pentru punctul de vânzare!", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -75,7 +75,7 @@ namespace POS_To
                     }
                     CaseMarcat.GetBonFiscal(bon["COMANDA_RGUID"].ToString(), casa.ToString());
                 }
-                App_DAL.DAL.ExecuteNonQuery(AppSettings.AppConnection, "DELETE FROM POS_COMENZICOADA WHERE RGUID = '" + bon["RGUID"].ToString().Replace("'", "''") + "'");
+                App_DAL.DAL.ExecuteNonQuery(AppSettings.AppConnection, "DELETE FROM POS_COMENZICOADA WHERE RGUID = " + App_DAL.General.SqlText(bon["RGUID"].ToString()));
                 Incarca();
             }
             catch (Exception ex)

@@ -40,7 +40,7 @@ namespace FRC_App.EditForms
         {
             try
             {
-                int nr = Convert.ToInt32(App_DAL.DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT COUNT(*) FROM F_SERTARIO WHERE TIP = '" + varTip.Replace("'", "''") + "'")) + 1;
+                int nr = Convert.ToInt32(App_DAL.DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT COUNT(*) FROM F_SERTARIO WHERE TIP = " + App_DAL.General.SqlText(varTip))) + 1;
                 using (var uow = new UnitOfWork())
                 {
                     uow.Save(new F_SERTARIO(uow)

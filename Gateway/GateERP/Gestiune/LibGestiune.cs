@@ -23,9 +23,9 @@ namespace GateERP.Gestiune
         /// <summary>The next number of a document type: its F_DOCUMENTE series followed by the counter NR, which is advanced.</summary>
         public string GetNrDoc(string tipDoc)
         {
-            string tip = tipDoc.Replace("'", "''");
-            App_DAL.DAL.ExecuteNonQuery(Gateway.AppSettings.AppConnection, "UPDATE F_DOCUMENTE SET NR = COALESCE(NR, NRSTART, 0) + 1 WHERE TIPDOC = '" + tip + "'");
-            var dt = App_DAL.DAL.ExecuteDataTableBySQL(Gateway.AppSettings.AppConnection, "SELECT SERIA, NR FROM F_DOCUMENTE WHERE TIPDOC = '" + tip + "'");
+            string tip = App_DAL.General.SqlText(tipDoc);
+            App_DAL.DAL.ExecuteNonQuery(Gateway.AppSettings.AppConnection, "UPDATE F_DOCUMENTE SET NR = COALESCE(NR, NRSTART, 0) + 1 WHERE TIPDOC = " + tip);
+            var dt = App_DAL.DAL.ExecuteDataTableBySQL(Gateway.AppSettings.AppConnection, "SELECT SERIA, NR FROM F_DOCUMENTE WHERE TIPDOC = " + tip);
             if (dt.Rows.Count == 0) throw new InvalidOperationException("Tipul de document " + tipDoc + " nu are serie (F_DOCUMENTE).");
             return dt.Rows[0]["SERIA"] + dt.Rows[0]["NR"].ToString();
         }

@@ -31,7 +31,7 @@ namespace GateERP.POS
             var casa = Casa(casaRguid);
             if (casa == null || !Da(casa["LISTCB"])) return null;
             string filtru = casa["FILTRUGR"] as string;
-            var linii = Linii(comandaRguid, (onlyArtNew ? " AND COALESCE(d.TRIMISC, 0) = 0" : "") + (string.IsNullOrEmpty(filtru) ? "" : " AND a.GRUPA = " + Sql(filtru)));
+            var linii = Linii(comandaRguid, (onlyArtNew ? " AND COALESCE(d.TRIMISC, 0) = 0" : "") + (string.IsNullOrEmpty(filtru) ? "" : " AND a.GRUPA = " + General.SqlText(filtru)));
             if (linii.Rows.Count == 0) return null;
             var text = new List<string> { casa["MODELCASA"] + ";COMANDA;" + Comanda(comandaRguid)["NRCOMANDA"] + ";" + masa + ";" + Ospatar(ospatarRguid) + ";" + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") };
             text.AddRange(linii.Rows.Cast<DataRow>().Select(l => "ARTICOL;" + l["ARTICOL"] + ";" + Nr(l["CANTC"], "0.###") + ";" + l["INDICATII"]));
@@ -88,16 +88,16 @@ namespace GateERP.POS
         }
 
         static DataRow Casa(string rguid) => DAL.ExecuteDataTableBySQL(AppSettings.AppConnection,
-            "SELECT MODELCASA, DIRBONURI, LISTCB, FILTRUGR FROM F_CASEMARCAT WHERE RGUID = " + Sql(rguid)).Rows.Cast<DataRow>().FirstOrDefault();
+            "SELECT MODELCASA, DIRBONURI, LISTCB, FILTRUGR FROM F_CASEMARCAT WHERE RGUID = " + General.SqlText(rguid)).Rows.Cast<DataRow>().FirstOrDefault();
 
         static DataRow Comanda(string rguid) => DAL.ExecuteDataTableBySQL(AppSettings.AppConnection,
-            "SELECT * FROM POS_COMENZI WHERE RGUID = " + Sql(rguid)).Rows[0];
+            "SELECT * FROM POS_COMENZI WHERE RGUID = " + General.SqlText(rguid)).Rows[0];
 
-        static string Ospatar(string rguid) => Convert.ToString(DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT OSPATAR FROM RS_OSPATARI WHERE RGUID = " + Sql(rguid)));
+        static string Ospatar(string rguid) => Convert.ToString(DAL.ExecuteScalar(AppSettings.AppConnection, "SELECT OSPATAR FROM RS_OSPATARI WHERE RGUID = " + General.SqlText(rguid)));
 
         static DataTable Linii(string comandaRguid, string conditie) => DAL.ExecuteDataTableBySQL(AppSettings.AppConnection,
             "SELECT a.ARTICOL, d.CANTC, d.PRETC, d.PRETDEFC, d.RABATC, d.CTVAC, d.INDICATII FROM POS_COMENZIDET d JOIN F_ARTICOLE a ON a.IDART = d.ARTID"
-            + " WHERE d.COMANDA_ID = " + Sql(comandaRguid) + conditie + " ORDER BY d.NRORDINE");
+            + " WHERE d.COMANDA_ID = " + General.SqlText(comandaRguid) + conditie + " ORDER BY d.NRORDINE");
 
         static IEnumerable<string> Plati(DataRow comanda) =>
             new[] { ("NUMERAR", "VACHCASH"), ("CARD", "VACHCARD"), ("TICHETE", "VACHTICHM"), ("CONT", "VACHITATCONT"), ("PUNCTE", "VACHITATPUNCTE") }
@@ -123,6 +123,5 @@ namespace GateERP.POS
 
         static string Nr(object v, string format) => Val(v).ToString(format, CultureInfo.InvariantCulture);
 
-        static string Sql(string v) => "'" + (v ?? "").Replace("'", "''") + "'";
     }
 }

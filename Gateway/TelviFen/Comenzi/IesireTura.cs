@@ -26,10 +26,10 @@ namespace TelviFen.Comenzi
         protected override void Incarca()
         {
             labelControl_Titlu.Text = "Tură " + varOspatar + " " + varDataInTura.ToString("dd.MM.yyyy HH:mm") + " - " + varDataOutTura.ToString("dd.MM.yyyy HH:mm");
-            decimal cash = Incasari("TURA_ID = " + Sql(varTuraRguid) + " AND OSPATAR_ID = " + Sql(varOspatarID));
+            decimal cash = Incasari("TURA_ID = " + App_DAL.General.SqlText(varTuraRguid) + " AND OSPATAR_ID = " + App_DAL.General.SqlText(varOspatarID));
             var sertar = App_DAL.DAL.ExecuteDataTableBySQL(AppSettings.AppConnection,
                 "SELECT SUM(CASE WHEN TIP = 'introducere' THEN SUMA ELSE 0 END) AS INTRODUS, SUM(CASE WHEN TIP = 'scoatere' THEN SUMA ELSE 0 END) AS SCOS"
-                + " FROM F_SERTARIO WHERE VANZATOR = " + Sql(varOspatarID) + " AND DATAIO BETWEEN '" + AppMethods.GetFBStrDateTime(varDataInTura)
+                + " FROM F_SERTARIO WHERE VANZATOR = " + App_DAL.General.SqlText(varOspatarID) + " AND DATAIO BETWEEN '" + AppMethods.GetFBStrDateTime(varDataInTura)
                 + "' AND '" + AppMethods.GetFBStrDateTime(varDataOutTura) + "'").Rows[0];
             decimal introdus = Valoare(sertar["INTRODUS"]), scos = Valoare(sertar["SCOS"]);
             Linie("Bani introduşi în sertar", introdus);

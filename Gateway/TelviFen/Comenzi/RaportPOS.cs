@@ -76,7 +76,5 @@ namespace TelviFen.Comenzi
             Linie("Încasat cu puncte de fidelitate", Valoare(sume["VACHITATPUNCTE"]));
             return Valoare(sume["VACHCASH"]);
         }
-
-        protected static string Sql(string valoare) => "'" + (valoare ?? "").Replace("'", "''") + "'";
     }
 }

@@ -39,7 +39,7 @@ namespace TelviFen.Restaurant
             {
                 string sql = "SELECT RGUID, OSPATAR FROM RS_OSPATARI WHERE " + (_selCriteriu == "in tura"
                     ? "INTURA = 1" : "ACTIV = 1 AND COALESCE(INTURA, 0) = 0")
-                    + (AppSettings.UsrPdV == "" ? "" : " AND PDV_ID = '" + AppSettings.UsrPdV.Replace("'", "''") + "'") + " ORDER BY OSPATAR";
+                    + (AppSettings.UsrPdV == "" ? "" : " AND PDV_ID = " + App_DAL.General.SqlText(AppSettings.UsrPdV)) + " ORDER BY OSPATAR";
                 foreach (DataRow row in App_DAL.DAL.ExecuteDataTableBySQL(AppSettings.AppConnection, sql).Rows)
                 {
                     var buton = new SimpleButton { Text = row["OSPATAR"].ToString(), Tag = row["RGUID"].ToString(), Size = new Size(160, 90), Font = new Font(Font.FontFamily, 12, FontStyle.Bold) };

@@ -38,8 +38,8 @@ namespace TelviFen.Tools
         {
             try
             {
-                foreach (DataRow r in App_DAL.DAL.ExecuteDataTableBySQL(AppSettings.AppConnection, "SELECT RGUID, DATAIN FROM RS_ZILES WHERE DATAOUT IS NULL AND PDV_ID = '"
-                    + AppSettings.UsrPdV.Replace("'", "''") + "' ORDER BY DATAIN").Rows)
+                foreach (DataRow r in App_DAL.DAL.ExecuteDataTableBySQL(AppSettings.AppConnection, "SELECT RGUID, DATAIN FROM RS_ZILES WHERE DATAOUT IS NULL AND PDV_ID = "
+                    + App_DAL.General.SqlText(AppSettings.UsrPdV) + " ORDER BY DATAIN").Rows)
                 {
                     zile.Add(r["RGUID"].ToString());
                     checkedListBox_Zile.Items.Add("Ziua deschisă la " + Convert.ToDateTime(r["DATAIN"]).ToString("dd.MM.yyyy HH:mm"));
@@ -55,7 +55,7 @@ namespace TelviFen.Tools
         {
             try
             {
-                var bifate = checkedListBox_Zile.CheckedIndices.Cast<int>().Select(i => "'" + zile[i].Replace("'", "''") + "'").ToList();
+                var bifate = checkedListBox_Zile.CheckedIndices.Cast<int>().Select(i => App_DAL.General.SqlText(zile[i])).ToList();
                 if (bifate.Count > 0)
                     App_DAL.DAL.ExecuteNonQuery(AppSettings.AppConnection, "UPDATE RS_ZILES SET DATAOUT = CURRENT_TIMESTAMP WHERE RGUID IN (" + string.Join(", ", bifate) + ")");
                 DialogResult = DialogResult.OK;

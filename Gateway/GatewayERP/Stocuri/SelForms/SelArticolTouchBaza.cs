@@ -60,16 +60,16 @@ namespace GatewayERP.Stocuri.SelForms
 
         void AlegeGrupa(string grupa)
         {
-            Butoane(flowLayoutPanel_SubGrupe, "SELECT DISTINCT SUBGRUPA FROM F_ARTICOLE WHERE GRUPA = " + Sql(grupa) + " AND SUBGRUPA IS NOT NULL" + Activ + " ORDER BY 1",
+            Butoane(flowLayoutPanel_SubGrupe, "SELECT DISTINCT SUBGRUPA FROM F_ARTICOLE WHERE GRUPA = " + General.SqlText(grupa) + " AND SUBGRUPA IS NOT NULL" + Activ + " ORDER BY 1",
                 r => r["SUBGRUPA"].ToString(), r => AlegeSubGrupa(grupa, r["SUBGRUPA"].ToString()));
-            Articole("GRUPA = " + Sql(grupa) + " AND SUBGRUPA IS NULL");
+            Articole("GRUPA = " + General.SqlText(grupa) + " AND SUBGRUPA IS NULL");
             ArataNivel(1);
             SelGrupaTouchSelected?.Invoke(this, new SelGrupaTouchEventArgs());
         }
 
         void AlegeSubGrupa(string grupa, string subgrupa)
         {
-            Articole("GRUPA = " + Sql(grupa) + " AND SUBGRUPA = " + Sql(subgrupa));
+            Articole("GRUPA = " + General.SqlText(grupa) + " AND SUBGRUPA = " + General.SqlText(subgrupa));
             ArataNivel(2);
             SelSubGrupaTouchSelected?.Invoke(this, new SelSubGrupaTouchEventArgs());
         }
@@ -84,8 +84,6 @@ namespace GatewayERP.Stocuri.SelForms
             textEdit_Cant.Text = "";
             SelArticolTouchSelected?.Invoke(this, new SelArticolTouchEventArgs { SelIdArticol = idArt, SelCant = cant });
         }
-
-        static string Sql(string text) => "'" + text.Replace("'", "''") + "'";
 
         static void Butoane(FlowLayoutPanel panou, string sql, Func<DataRow, string> text, Action<DataRow> alege)
         {
