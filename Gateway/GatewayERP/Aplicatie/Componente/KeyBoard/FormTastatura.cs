@@ -12,6 +12,9 @@ namespace GatewayERP.Aplicatie.Componente.KeyBoard
     {
         protected readonly LabelControl labelControl_Prompt = new LabelControl { Location = new Point(12, 12), AutoSize = true };
         protected readonly TextEdit textEdit_Valoare = new TextEdit { Location = new Point(12, 34), Width = 175 };
+        /// <summary>One font for every keypad dialog's editor: a font of its own, finalized before its dialog, broke the
+        /// finalizer's layout of an undisposed dialog under Mono (GDI+ InvalidParameter, which ends the process).</summary>
+        static readonly Font FontValoare = new Font(Control.DefaultFont.FontFamily, 14);
         readonly SimpleButton simpleButton_OK = new SimpleButton { Text = "OK", Location = new Point(196, 34), Size = new Size(90, 60) };
 
         protected FormTastatura(string title, string prompt)
@@ -22,7 +25,7 @@ namespace GatewayERP.Aplicatie.Componente.KeyBoard
             StartPosition = FormStartPosition.CenterParent;
             MinimizeBox = MaximizeBox = ShowInTaskbar = false;
             ClientSize = new Size(298, 250);
-            textEdit_Valoare.Font = new Font(textEdit_Valoare.Font.FontFamily, 14);
+            textEdit_Valoare.Font = FontValoare;
             var cancel = new SimpleButton { Text = "Renunţă", DialogResult = DialogResult.Cancel, Location = new Point(196, 100), Size = new Size(90, 60) };
             simpleButton_OK.Click += (s, e) =>
             {
