@@ -79,6 +79,8 @@ namespace Gateway.Tests
             Assert.Equal(170m, Convert.ToDecimal(Comanda(ana, "VACHCASH")));
             Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM F_IESIRI WHERE TIPDOC = 'bcs' AND ISDSTOC = 1 AND COMID = '" + comanda + "'")));
             Assert.Equal(2m, Convert.ToDecimal(Sql("SELECT CANTITATE FROM F_IESIRI WHERE ARTID = 104 AND COMID = '" + comanda + "'")));
+            Assert.Equal("Salon", Sql("SELECT LIST(DISTINCT GESTOUT) FROM F_IESIRI WHERE COMID = '" + comanda + "'"));   // POS_TMGESTOUT's warehouse
+            Assert.Equal("Salon", Sql("SELECT LIST(DISTINCT GESTOUT_ID) FROM POS_COMENZIDET WHERE COMANDA_ID = '" + comanda + "'"));
             Assert.Equal(170m, Convert.ToDecimal(Sql("SELECT ACHITAT FROM F_DOCINCAS WHERE NRD = '" + Comanda(ana, "NRCOMANDA") + "ic'")));
             string bon = File.ReadAllText(Directory.GetFiles("/tmp/gateway-bonuri/fiscal", "bonfiscal_" + comanda + "_*").Single());
             Assert.Contains("Tuns dama", bon);
@@ -87,7 +89,7 @@ namespace Gateway.Tests
         }
 
         [Fact]
-        public void APaymentShortOfTheTotalIsRefusedAndAPartialBillGoesToTheBillPrinter()
+        public void APaymentShortOfTheTotalIsRefusedAndAPartialBillGoesToTheBillPrinterOnly()
         {
             string ana = Operator(true);
             Pos(ana, pos =>
@@ -100,7 +102,8 @@ namespace Gateway.Tests
                 Ui.Click(pos, "simpleButton_Incaseaza");
                 Assert.Contains("Restul acordat nu poate fi negativ! Verificati sumele!", Ui.Messages);
                 Ui.Field<TextEdit>(pos, "textEdit_PlatitCard").EditValue = 60m;
-                Ui.Click(pos, "simpleButton_NpPartiala");
+                Ui.Click(pos, "simpleButton_NpPartiala");                // the headset (no folder) gets no bill
+                Assert.Equal("Restul acordat nu poate fi negativ! Verificati sumele!", Ui.Messages.Last());   // no error after it
             });
             string comanda = Comanda(ana, "RGUID");
             Assert.Equal("deschisa", Comanda(ana, "STATUSC"));

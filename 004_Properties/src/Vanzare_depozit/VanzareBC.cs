@@ -602,6 +602,7 @@ namespace BC_BeautyCenter
                 if (AppSettings.UsrPdV != "")
                     xpCollection_CaseDeMarcat.Criteria = CriteriaOperator.Parse("(PDV IS NULL OR PDV=?) AND (LISTBF = 1 OR LISTNP = 1 OR LISTCB = 1)", AppSettings.UsrPdV);
                 xpCollection_CaseDeMarcat.LoadingEnabled = true;
+                xpCollection_TMGestOut.LoadingEnabled = true;
 
 
                 if (AppSettings.UsrPdV != "")

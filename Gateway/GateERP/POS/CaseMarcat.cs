@@ -41,11 +41,12 @@ namespace GateERP.POS
         /// <summary>
         /// The bill (notă de plată, not fiscal) of the order on a device: "ARTICOL;name;quantity;price with VAT;value" lines
         /// (isDisSep: at the list price, each discount on a "DISCOUNT;name;-value" line of its own), "TOTAL;value" and a
-        /// "PLATA;kind;amount" line per amount paid. x is not used.
+        /// "PLATA;kind;amount" line per amount paid. x is not used. Nothing is written (null) on a device that prints no bills (LISTNP).
         /// </summary>
         public static string GetBonComanda(string comandaRguid, string casaRguid, string ospatarRguid, string masa, bool x, bool isDisSep, bool modRezIdent)
         {
             var casa = Casa(casaRguid);
+            if (casa == null || !Da(casa["LISTNP"])) return null;
             var comanda = Comanda(comandaRguid);
             var text = new List<string> { casa["MODELCASA"] + ";NOTA DE PLATA;" + comanda["NRCOMANDA"] + ";" + masa + ";" + Ospatar(ospatarRguid) + ";"
                 + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss") + ";" + (modRezIdent ? "rezident" : "") };
@@ -88,7 +89,7 @@ namespace GateERP.POS
         }
 
         static DataRow Casa(string rguid) => DAL.ExecuteDataTableBySQL(AppSettings.AppConnection,
-            "SELECT MODELCASA, DIRBONURI, LISTCB, FILTRUGR FROM F_CASEMARCAT WHERE RGUID = " + General.SqlText(rguid)).Rows.Cast<DataRow>().FirstOrDefault();
+            "SELECT MODELCASA, DIRBONURI, LISTCB, LISTNP, FILTRUGR FROM F_CASEMARCAT WHERE RGUID = " + General.SqlText(rguid)).Rows.Cast<DataRow>().FirstOrDefault();
 
         static DataRow Comanda(string rguid) => DAL.ExecuteDataTableBySQL(AppSettings.AppConnection,
             "SELECT * FROM POS_COMENZI WHERE RGUID = " + General.SqlText(rguid)).Rows[0];
