@@ -79,7 +79,17 @@ namespace Gateway.Tests
                 Add(doc, piesa);                                        // the same article again: one line, quantity 2
                 Assert.Equal(100m, Line(doc, piesa).PRET);               // priced before a partner is chosen
                 Partner(doc);
-                Ui.Field<ComboBoxEdit>(doc, "comboBoxEdit_NRAUTO").Text = auto;
+                var nrAuto = Ui.Field<ComboBoxEdit>(doc, "comboBoxEdit_NRAUTO");
+                using (Ui.Answer<SA_ServiceAuto.ConfigAuto>(f =>                     // the car added in the editor of the "..." button
+                {
+                    var cars = Ui.Field<GridView>(f, "gridView_Auto");
+                    cars.AddNewRow();
+                    cars.SetFocusedRowCellValue("NRINMATRICULARE", auto);
+                    f.Controls.OfType<PanelControl>().Single().Controls.OfType<SimpleButton>().Single(b => b.Text == "Salvează").PerformClick();
+                }))
+                    nrAuto.Parent.Controls.OfType<Button>().Single(b => b.Tag == nrAuto.Properties.Buttons[1]).PerformClick();
+                Assert.Contains(auto, nrAuto.Properties.Items.Cast<object>());          // offered on the document
+                nrAuto.Text = auto;
                 Ui.Field<ComboBoxEdit>(doc, "MARCAComboBoxEdit").Text = "Dacia";
                 printed = Ui.Preview(() => Ui.Field<SimpleButton>(doc, "simpleButton_Finalizare").PerformClick());
             });

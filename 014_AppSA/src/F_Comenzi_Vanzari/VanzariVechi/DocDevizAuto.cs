@@ -302,7 +302,7 @@ namespace SA_ServiceAuto.Iesiri
 
         private void comboBoxEdit_SERIESASIU_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
                 ConfigAuto cfgAuto = new ConfigAuto();
                 cfgAuto.ShowDialog();
@@ -509,7 +509,7 @@ namespace SA_ServiceAuto.Iesiri
 
         private void buttonEdit_Partener_Properties_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) GetPartener();
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis) GetPartener();
         }
 
         private void barButtonItem_AddArt_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
