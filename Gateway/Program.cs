@@ -10,6 +10,7 @@ namespace Gateway
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += (sender, e) => AppMethods.ShowErrorMsg(e.Exception);
             using (var login = new FormLogin())
                 if (login.ShowDialog() != DialogResult.OK) return;
             Application.Run(new FormMain());

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using App_BO;
 using DevExpress.Xpo;
@@ -52,6 +54,54 @@ namespace Gateway.Tests
                 timer.Stop();
                 Assert.IsType<F_Firma.ConfigFirma>(opened);
             }
+        }
+
+        /// <summary>A mouse click on a tool strip item as the window system delivers it, so that the form's own message loop
+        /// runs the handler (an item that does not fit is clicked in the strip's overflow menu).</summary>
+        static void MouseClick(ToolStripItem item)
+        {
+            if (item.IsOnOverflow) MouseClick(((ToolStrip)item.Owner).OverflowButton);
+            var post = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethods(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+                .Single(m => m.Name == "PostMessage" && m.GetParameters().Length == 4 && m.GetParameters()[0].ParameterType == typeof(IntPtr));
+            var msg = post.GetParameters()[1].ParameterType;
+            var at = (IntPtr)(((item.Bounds.Y + 5) << 16) | (item.Bounds.X + 5));
+            foreach (int m in new[] { 0x200, 0x201, 0x202 })   // mouse move, left button down, up
+                post.Invoke(null, new object[] { item.GetCurrentParent().Handle, Enum.ToObject(msg, m), (IntPtr)(m == 0x201 ? 1 : 0), at });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void TheProgramStartsWithTheLoginAndAnErrorInAClickIsShownWithoutEndingIt()
+        {
+            Ui.LogInAsAdmin();   // Conexiuni.xml beside the program
+            string raport = "Raport gol " + new Random().Next(100000, 999999);
+            Database.Scalar("INSERT INTO APP_RAPOARTE (IDRAPORT, NUMERAPORT, ACTIV) VALUES ('" + raport + "', '" + raport + "', 1)");
+            bool continua = false;
+            Ui.OnUiThread(() =>
+            {
+                using (Ui.Answer<FormLogin>(f =>
+                {
+                    f.Controls.OfType<TextBox>().First().Text = "admin";
+                    f.Controls.OfType<TextBox>().Last().Text = "admin";
+                    ((Button)f.AcceptButton).PerformClick();
+                }))
+                using (Ui.Answer<FormMain>(main =>
+                {
+                    Find(main.menuStrip_Meniu.Items, "Administrare aplicatie").PerformClick();
+                    var admin = Application.OpenForms.OfType<AppAdmin.FormAppAdmin>().Single();
+                    var link = Ui.Field<DevExpress.XtraNavBar.NavBarControl>(admin, "meniuOtlook").Items.Single(i => i.Caption == "Rapoarte aplicatie");
+                    Ui.Call(admin, "navBarItem_LinkClicked", link, new DevExpress.XtraNavBar.NavBarLinkEventArgs(new DevExpress.XtraNavBar.NavBarItemLink(link)));
+                    var rapoarte = (Form)Ui.Field<DevExpress.XtraEditors.PanelControl>(admin, "clientPanel").Controls[0];
+                    var view = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(rapoarte, "gridView_Rapoarte");
+                    view.FocusedRowHandle = Ui.Handle(view, "NUMERAPORT", raport);
+                    MouseClick(Ui.Field<List<ToolStripItem>>(Ui.Field<DevExpress.XtraBars.BarItem>(rapoarte, "barButtonItem_DesignRaport"), "shown")[0]);
+                    continua = main.Visible && !main.IsDisposed;
+                    main.Close();
+                }))
+                    typeof(FormMain).Assembly.GetType("Gateway.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            });
+            Assert.Contains(Ui.Messages, m => m.StartsWith("Value cannot be null"));   // no INTRAREDLL (as "Raport nou" leaves it): shown by the start's handler
+            Assert.True(continua);
         }
 
         [Fact]
