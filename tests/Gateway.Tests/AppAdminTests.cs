@@ -49,7 +49,10 @@ namespace Gateway.Tests
                 {
                     var form = (ConexiuniApp)Open("Conexiuni");
                     var view = Ui.Field<GridView>(form, "gridView_Conexiuni");
-                    view.AddNewRow();
+                    int conexiuni = view.DataRowCount;
+                    Ui.Field<DropDownButton>(form, "dropDownButton_ConexiuneNoua").PerformClick();   // a new row
+                    Assert.Equal(conexiuni + 1, view.DataRowCount);
+                    view.FocusedRowHandle = conexiuni;
                     view.SetRowCellValue(view.FocusedRowHandle, "DBMS_Type", "FireBird");
                     using (Ui.Answer<AppAdmin.Conexiuni.FbConexiune>(d =>
                     {
@@ -91,6 +94,12 @@ namespace Gateway.Tests
                     Ui.Field<TextEdit>(d, "PASSWTextEdit").Text = "p1";
                     Ui.Field<TextEdit>(d, "NUMETextEdit").Text = "Ion Test";
                     Ui.Field<LookUpEdit>(d, "USERGRIDLookUpEdit").EditValue = "Admins";
+                    var retastare = Ui.Field<TextEdit>(d, "RETASTAREtextEdit");
+                    retastare.Text = "p0";                                              // mistyped: refused, not saved
+                    Ui.Call(d, "simpleButton_Save_Click", null, EventArgs.Empty);
+                    Assert.Equal("Parolele tastata si cea retastata nu corespund!", Ui.Field<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>(d, "dxErr").GetError(retastare));
+                    Assert.Equal(0, Convert.ToInt32(Database.Scalar("SELECT COUNT(*) FROM APP_USERS WHERE USERNAME = '" + user + "'")));
+                    retastare.Text = "p1";
                     Ui.Call(d, "simpleButton_Save_Click", null, EventArgs.Empty);
                 }))
                     Ui.Field<SimpleButton>(form, "simpleButton_AddUser").PerformClick();

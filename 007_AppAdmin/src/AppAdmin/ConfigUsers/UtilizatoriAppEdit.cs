@@ -174,7 +174,7 @@ namespace AppAdmin.ConfigUsers
             try
             {
                 this.BindingContext[xpCollection].EndCurrentEdit();
-                if (dxValidationProvider.Validate())
+                if (dxValidationProvider.Validate() && VerificaDate())
                 {
 
                     if (inregNoua)

@@ -303,6 +303,7 @@ namespace AppAdmin
             this.dropDownButton_ConexiuneNoua.Size = new System.Drawing.Size(146, 35);
             this.dropDownButton_ConexiuneNoua.TabIndex = 1;
             this.dropDownButton_ConexiuneNoua.Text = "Conexiune noua";
+            this.dropDownButton_ConexiuneNoua.Click += new System.EventHandler(this.addNew_SimpleButton_Click);
             // 
             // simpleButton_Save
             // 
