@@ -137,12 +137,13 @@ namespace Gateway.Tests
             int nr = Room();
             AppSettings.HotelOraCheckIn = AppSettings.HotelOraCheckOut = default;        // read by the plan as it opens
             var card = "";
+            var azi = DateTime.Today;                                                     // one day, should the test cross midnight
             Plan(plan =>
             {
-                Reserve(plan, nr, DateTime.Today, 2);
+                Reserve(plan, nr, azi, 2);
                 Assert.Equal("Camera " + nr, Rezervare(nr, "r.CAMERA"));
-                Assert.Equal(DateTime.Today.AddHours(14), Rezervare(nr, "r.STARTTIME"));
-                Assert.Equal(DateTime.Today.AddDays(2).AddHours(12), Rezervare(nr, "r.ENDTIME"));
+                Assert.Equal(azi.AddHours(14), Rezervare(nr, "r.STARTTIME"));
+                Assert.Equal(azi.AddDays(2).AddHours(12), Rezervare(nr, "r.ENDTIME"));
                 Assert.Equal(62, Convert.ToInt32(Rezervare(nr, "i.TARIF_ARTID")));         // the room's tariff
                 Assert.Equal(300m, Convert.ToDecimal(Rezervare(nr, "i.TARIF_VALOARE")));
                 Assert.Equal("Popescu Ion", Rezervare(nr, "i.PERS1_NUME"));
@@ -207,6 +208,11 @@ namespace Gateway.Tests
                 Reserve(plan, nr, zi, 1);
                 Edit(plan, nr, "barButtonItem_BlocareRezervare");
                 Reload(plan);
+                Edit(plan, nr, f =>                                                      // a blocked reservation's fields stay as they are
+                {
+                    Assert.False(Ui.Field<SpinEdit>(f, "spinEdit_NrNopti").Enabled);
+                    f.Close();
+                });
                 scheduler.DeleteAppointment(Appointment(plan, nr));
                 Assert.Contains(Ui.Messages, m => m.Contains("nu pot fi șterse"));
                 Edit(plan, nr, "barButtonItem_DeblocareRezervare");

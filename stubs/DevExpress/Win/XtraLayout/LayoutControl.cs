@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraLayout.LayoutControl: a panel whose controls already stand where the designer's
 // layout put them. It shows each visible item's caption beside (or above) its control, hides the controls of
-// hidden items and of the tab pages not selected, and shows a row of page headers over each tab set.
+// hidden items and of the tab pages not selected, disables the controls of a page that is not enabled, and shows a
+// row of page headers over each tab set.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -14,6 +15,7 @@ namespace DevExpress.XtraLayout
     {
         readonly Dictionary<LayoutControlItem, Label> captions = new Dictionary<LayoutControlItem, Label>();
         readonly Dictionary<TabbedControlGroup, ToolStrip> headers = new Dictionary<TabbedControlGroup, ToolStrip>();
+        readonly HashSet<Control> disabled = new HashSet<Control>();
         bool initializing, arranging;
 
         public LayoutControlGroup Root { get; set; }
@@ -59,30 +61,32 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        void Show(BaseLayoutItem item, bool visible)
+        void Show(BaseLayoutItem item, bool visible, bool enabled = true)
         {
             item.Owner = this;
             visible &= item.Visibility != Utils.LayoutVisibility.Never && !HiddenItems.Contains(item);
             switch (item)
             {
                 case LayoutControlItem controlItem:
-                    ShowControl(controlItem, visible);
+                    ShowControl(controlItem, visible, enabled);
                     break;
                 case LayoutControlGroup group:
-                    foreach (var child in group.Items) Show(child, visible);
+                    foreach (var child in group.Items) Show(child, visible, enabled && group.PageEnabled);
                     break;
                 case TabbedControlGroup tabs:
-                    foreach (var page in tabs.TabPages) Show(page, visible && page == tabs.SelectedTabPage);
+                    foreach (var page in tabs.TabPages) Show(page, visible && page == tabs.SelectedTabPage, enabled);
                     ShowHeaders(tabs, visible);
                     break;
             }
         }
 
-        void ShowControl(LayoutControlItem item, bool visible)
+        void ShowControl(LayoutControlItem item, bool visible, bool enabled)
         {
             var control = item.Control;
             if (control == null) return;
             control.Visible = visible;
+            if (!enabled && control.Enabled) { control.Enabled = false; disabled.Add(control); }
+            else if (enabled && disabled.Remove(control)) control.Enabled = true;
             bool hasCaption = visible && item.TextVisible && item.Text.Length > 0 && (item.TextSize.Width > 0 || item.TextLocation == Locations.Top);
             captions.TryGetValue(item, out var label);
             if (!hasCaption)
