@@ -166,7 +166,7 @@ namespace Gateway.Tests
         [Fact]
         public void ADevizGeneralKeepsTheEquipmentDataAndIsPrintedWhenSaved()
         {
-            string raport = null;
+            string raport = null, defect = string.Concat(Enumerable.Repeat("Placa de baza arsa, ", 10));   // 200 characters
             FromMenu("Deviz general", "FD_Devize.Iesiri.Documente.DevizGeneral", () =>
             {
                 var doc = Opened<DocPvDevizGeneral>();
@@ -174,6 +174,7 @@ namespace Gateway.Tests
                 Ui.Field<ComboBoxEdit>(doc, "comboBoxEdit_StatusDeviz").EditValue = "In lucru";
                 Ui.Field<ComboBoxEdit>(doc, "comboBoxEdit_TipEchipament").EditValue = "Laptop";
                 Ui.Field<MemoEdit>(doc, "memoEdit_DefectiuneClient").EditValue = "Nu porneste";
+                Ui.Field<MemoEdit>(doc, "memoEdit_DefectiuneConstatata").EditValue = defect;
                 Ui.Field<ComboBoxEdit>(doc, "comboBoxEdit_TipAccesoriu").EditValue = "Incarcator";
                 var info = Ui.Field<TextEdit>(doc, "textEdit_InfoAccesoriu");
                 info.EditValue = "original";
@@ -187,6 +188,7 @@ namespace Gateway.Tests
             Assert.Equal("Laptop", Scalar("SELECT CAMPDET7VC50 FROM W_DETAILS WHERE GENID = " + id));
             Assert.Contains("Incarcator >> original", (string)Scalar("SELECT CAMPDET1VC1024 FROM W_DETAILS WHERE GENID = " + id));
             Assert.Equal("Nu porneste", Scalar("SELECT OBSERVATII FROM F_DOCINFO WHERE GENID = " + id));
+            Assert.Equal(defect, Scalar("SELECT CAMPDET2VC255 FROM SP_REPIESIRISECALL(CURRENT_DATE, CURRENT_DATE) WHERE GENID = " + id));   // as the status list reads it
             Assert.Equal(250m, Convert.ToDecimal(Scalar("SELECT PRET FROM F_IESIRI WHERE DOCGENID = " + id)));
             Assert.Contains("Hard disk SSD 512GB", raport);
         }
