@@ -135,6 +135,7 @@ namespace DevExpress.XtraLayout
                 strip.Items.Add(header);
             }
             var shown = ControlsOf(tabs).ToList();
+            strip.Size = strip.PreferredSize;   // its parent's layout, which would size it, is suspended here
             strip.Visible = visible && tabs.TabPages.Count > 0;
             if (shown.Count > 0) strip.Location = new Point(shown.Min(c => c.Left) - 8, System.Math.Max(0, shown.Min(c => c.Top) - strip.Height - 4));
             strip.BringToFront();
