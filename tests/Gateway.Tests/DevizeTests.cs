@@ -286,11 +286,13 @@ namespace Gateway.Tests
             Database.Open();
             int id = Document("deviz general");
             string printed = null;
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(StatusDevize).Assembly.GetType("FD_Devize.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings.Reload();
+            FromMenu("Deviz general", "FD_Devize.Iesiri.Documente.DevizGeneral", () => Opened<DocPvDevizGeneral>().Close());   // saves the settings
+            settings.Reload();   // as after a restart: the list takes its period from the settings file
             FromMenu("Status devize", "FD_Devize.StatusDevize", () =>
             {
                 var form = Opened<StatusDevize>();
-                Ui.Field<DateEdit>(form, "dateEdit_DeLaData").EditValue = DateTime.Today;
-                Ui.Field<DateEdit>(form, "dateEdit_PanaLaData").EditValue = DateTime.Today;
                 Ui.Field<SimpleButton>(form, "simpleButton_Refresh").PerformClick();
                 var view = Ui.Field<GridView>(form, "gridView_SituatiiDevize");
                 view.FocusedRowHandle = Ui.Handle(view, "GENID", id);

@@ -10,6 +10,13 @@ namespace FD_Devize.Properties
     {
         public static Settings Default { get; } = (Settings)Synchronized(new Settings());
 
+        // Mono writes a setting not assigned in this run as an empty value, so each is assigned its own value first.
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties) this[property.Name] = this[property.Name];
+            base.Save();
+        }
+
         [UserScopedSetting, DefaultSettingValue("lei")]
         public string LastMoneda { get => (string)this["LastMoneda"]; set => this["LastMoneda"] = value; }
 

@@ -8,6 +8,13 @@ namespace SA_ServiceAuto.Properties
     {
         public static Settings Default { get; } = (Settings)Synchronized(new Settings());
 
+        // Mono writes a setting not assigned in this run as an empty value, so each is assigned its own value first.
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties) this[property.Name] = this[property.Name];
+            base.Save();
+        }
+
         [UserScopedSetting, DefaultSettingValue("")]
         public string LastGest { get => (string)this["LastGest"]; set => this["LastGest"] = value; }
 
