@@ -189,6 +189,7 @@ namespace Gateway.Tests
             Assert.Contains("Incarcator >> original", (string)Scalar("SELECT CAMPDET1VC1024 FROM W_DETAILS WHERE GENID = " + id));
             Assert.Equal("Nu porneste", Scalar("SELECT OBSERVATII FROM F_DOCINFO WHERE GENID = " + id));
             Assert.Equal(defect, Scalar("SELECT CAMPDET2VC255 FROM SP_REPIESIRISECALL(CURRENT_DATE, CURRENT_DATE) WHERE GENID = " + id));   // as the status list reads it
+            Assert.Equal("Nu porneste", Scalar("SELECT CAMPDET1VC255 FROM SP_REPIESIRISECALL(CURRENT_DATE, CURRENT_DATE) WHERE GENID = " + id));
             Assert.Equal(250m, Convert.ToDecimal(Scalar("SELECT PRET FROM F_IESIRI WHERE DOCGENID = " + id)));
             Assert.Contains("Hard disk SSD 512GB", raport);
         }

@@ -556,6 +556,7 @@ namespace FD_Devize.Iesiri
                     {
                         wdetailsDevize.GENID = docGenID;
                         wdetailsDevize.CAMPDET1VC1024 = memoEdit_Accesorii.Text;                        
+                        wdetailsDevize.CAMPDET1VC255 = memoEdit_DefectiuneClient.Text;
                     }
 
                     unitOfWork1.Save(xpCollection_Iesiri);
