@@ -722,7 +722,7 @@ namespace PrintDriverNet
             return PDSDK_LoadLogoFromBitmap(hLogoImage);
         }
 
-        [DllImport("PrintDriver.dll", EntryPoint = "PDSDK_LoadLogoFromBitmap")]
+        [DllImport("PrintDriver.dll", EntryPoint = "PDSDK_LoadLogoFromBits")]
         internal static extern int PDSDK_LoadLogoFromBits(byte[] buffer, int nDataBitsLength);
 
         public int LoadLogoFromBits(byte[] buffer, int nBufferLength)

@@ -178,7 +178,7 @@ EXPORT void *PDSDK_GetPrinterSettingsReference(void) { return 0; }
 OK(PDSDK_ForceStop) OK(PDSDK_FindFirstBthDevice) OK(PDSDK_FindNextBthDevice) OK(PDSDK_FindClose) OK(PDSDK_Flush)
 OK(PDSDK_ReadPortDirect) OK(PDSDK_GetGraphicsPageSize) OK(PDSDK_StartDoc) OK(PDSDK_EndDoc) OK(PDSDK_StartPage)
 OK(PDSDK_EndPage) OK(PDSDK_ReadVoltageAndTemperature) OK(PDSDK_ReadBarcodeSettings) OK(PDSDK_WriteBarcodeSettings)
-OK(PDSDK_TurnOff) OK(PDSDK_LoadLogoFromBitmap) OK(PDSDK_SetLineFeedRate) OK(PDSDK_BMMCalibration)
+OK(PDSDK_TurnOff) OK(PDSDK_LoadLogoFromBitmap) OK(PDSDK_LoadLogoFromBits) OK(PDSDK_SetLineFeedRate) OK(PDSDK_BMMCalibration)
 OK(PDSDK_SelectCodetable) OK(PDSDK_OpenChannel) OK(PDSDK_CloseChannel) OK(PDSDK_SendToChannel)
 OK(PDSDK_RecvFromChannel) OK(PDSDK_SetChannel) OK(PDSDK_UniversalReader_GetStatus)
 OK(PDSDK_UniversalReader_ReadIdentification) OK(PDSDK_SCR_PowerOff) OK(PDSDK_SCR_PowerOn)
