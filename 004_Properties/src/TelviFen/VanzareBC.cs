@@ -130,7 +130,7 @@ namespace BC_BeautyCenter
                             decimal.TryParse(_strCostul, out _costTotal);
                             _costTotal = _costTotal / 100;
                         }
-                        int _idArticol = int.Parse(_strCod);
+                        int _idArticol; int.TryParse(_strCod, out _idArticol);
 
                         xpCollection_Articole.Filter = DevExpress.Data.Filtering.CriteriaOperator.Parse("IDART=?", (int)_idArticol);
                         if (xpCollection_Articole.Count == 0)
