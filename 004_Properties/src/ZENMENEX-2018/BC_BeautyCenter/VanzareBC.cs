@@ -370,19 +370,19 @@ namespace BC_BeautyCenter
         private void simpleButton_X4_Click(object sender, System.EventArgs e)
         {
             App_BO.POS_COMENZIDET rowC = advBandedGridView1.GetRow(advBandedGridView1.FocusedRowHandle) as App_BO.POS_COMENZIDET;
-            if (!rowC.TRIMISC)
+            if (rowC != null && !rowC.TRIMISC)
                 rowC.CANTC = rowC.CANTC * 4;
         }
         private void simpleButton_X3_Click(object sender, System.EventArgs e)
         {
             App_BO.POS_COMENZIDET rowC = advBandedGridView1.GetRow(advBandedGridView1.FocusedRowHandle) as App_BO.POS_COMENZIDET;
-            if (!rowC.TRIMISC)
+            if (rowC != null && !rowC.TRIMISC)
                 rowC.CANTC = rowC.CANTC * 3;
         }
         private void simpleButton_X2_Click(object sender, System.EventArgs e)
         {
             App_BO.POS_COMENZIDET rowC = advBandedGridView1.GetRow(advBandedGridView1.FocusedRowHandle) as App_BO.POS_COMENZIDET;
-            if (!rowC.TRIMISC)
+            if (rowC != null && !rowC.TRIMISC)
                 rowC.CANTC = rowC.CANTC * 2;
         }
         private void simpleButton_Discount_Click(object sender, EventArgs e)
@@ -395,7 +395,9 @@ namespace BC_BeautyCenter
             if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 App_BO.POS_COMENZIDET comDetRow = advBandedGridView1.GetRow(advBandedGridView1.FocusedRowHandle) as App_BO.POS_COMENZIDET;
-                comDetRow.PRETCAMAN = decimal.Parse(frm.retValue);
+                decimal pretNou;
+                if (comDetRow != null && decimal.TryParse(frm.retValue, out pretNou))
+                    comDetRow.PRETCAMAN = pretNou;
             }
         }
         private void simpleButton_FacturaBon_Click(object sender, System.EventArgs e)
