@@ -125,6 +125,7 @@ namespace BC_BeautyCenter
             if (VerificaDateLaTrimitereComanda() == 1)
             {
                 SaveDate();
+                if (!_retComandaSaved) return;
                 SendComandaBC(true);
             }
 

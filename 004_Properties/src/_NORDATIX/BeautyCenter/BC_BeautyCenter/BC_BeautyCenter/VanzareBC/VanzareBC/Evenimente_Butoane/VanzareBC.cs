@@ -175,6 +175,7 @@ namespace BC_BeautyCenter
             }
             catch (Exception ex)
             {
+                _retComandaSaved = false;
                 AppMethods.ShowErrorMsg(ex);
             }
         }
@@ -208,6 +209,7 @@ namespace BC_BeautyCenter
                         }
                     }
                     SaveDate();
+                    if (!_retComandaSaved) return;
                     SendComandaBC(true);
                     if (validata && _genIncasRestLaFinalizNotaBon) GenerareIncasare();
                     Utile u = new Utile();
@@ -296,6 +298,7 @@ namespace BC_BeautyCenter
 
                     }
                     SaveDate();
+                    if (!_retComandaSaved) return;
                     SendComandaBC(true);
 
                     Utile u = new Utile();
@@ -345,6 +348,7 @@ namespace BC_BeautyCenter
                     }
                     SendComandaBC(true);
                     SaveDate();
+                    if (!_retComandaSaved) return;
 
                     foreach (F_CASEMARCAT rowCM in xpCollection_CaseDeMarcat)
                     {
