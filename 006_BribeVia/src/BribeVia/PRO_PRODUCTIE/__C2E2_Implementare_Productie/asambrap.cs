@@ -96,30 +96,7 @@ namespace PRO_Productie
 				if (MessageBox.Show("Renuntati la editarea documentului?", Application.ProductName, 
 					MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{	
-					if(this.docGenID == -1)
-						this.Close();
-					else 
-					{
-						if(VerificaDate()==true)
-						{
-						SetParamsByDoc();
-						foreach(App_BO.F_INTRARI obj in xpCollection_Intrari)
-							{
-								obj.DATDOC = datDoc;
-								obj.TIPDOC = this.tipDocIntrare;
-								obj.NRDOC = nrDoc;
-								obj.PARTENER = partener;
-								obj.MONEDA = moneda;
-								obj.CURS = curs;
-								obj.DOCGENID = docGenID;
-							}
-								
-
-							this.gridView_Intrari.UpdateCurrentRow();
-							this.unitOfWork1.CommitChanges();
-							this.Close();
-						}
-					}	
+					this.Close();
 				}				
 		}
 		private void simpleButton_AddArticol_Click(object sender, System.EventArgs e)
