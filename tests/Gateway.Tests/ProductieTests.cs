@@ -147,8 +147,11 @@ namespace Gateway.Tests
             string printed = null;
             Assembly(produs, doc =>
             {
+                Ui.Call(doc, "labelControl_GestIesire_Click", null, null);      // no exit warehouse: each component's own (POS_TMGESTOUT)
+                Ui.Click(doc, "simpleButton_GenereazaConsumuri");
                 var intrare = Lines(doc, "xpCollection_Intrari").Cast<F_INTRARI>().Single();
                 Assert.Equal(1m, Lines(doc, "xpCollection_Iesiri").Cast<F_IESIRI>().Single().CANTITATE);
+                Assert.Equal("Materii prime", Lines(doc, "xpCollection_Iesiri").Cast<F_IESIRI>().Single().GESTOUT);
                 Assert.Equal(6m, intrare.COSTMANOPERA);                 // 0.1 × 40 + 0.05 × 40 per unit
                 Assert.Equal(11m, intrare.PA);                           // (1 × 10 + 2 × 6) / 2
                 printed = Ui.Preview(() => Ui.Click(doc, "simpleButton_SaveAndClose"));

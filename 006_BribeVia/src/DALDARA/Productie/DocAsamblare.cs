@@ -237,28 +237,7 @@ namespace PRO_Productie
             if (MessageBox.Show("Renuntati la editarea documentului?", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // Renunta pe modificari
-                if (docGenID == -1)
-                    Close();
-                else
-                {
-                    if (VerificaDate())
-                    {
-                        SetParamsByDoc();
-                        foreach (F_INTRARI inRow in xpCollection_Intrari)
-                        {
-                            inRow.DATDOC = datDoc;
-                            inRow.TIPDOC = tipDocIntrare;
-                            inRow.NRDOC = nrDoc;
-                            inRow.PARTENER = partener;
-                            inRow.MONEDA = moneda;
-                            inRow.CURS = curs;
-                            inRow.DOCGENID = docGenID;
-                        }
-                        gridView_Intrari.UpdateCurrentRow();
-                        unitOfWork1.CommitChanges();
-                        Close();
-                    }
-                }
+                Close();
             }
         }
 
@@ -1086,7 +1065,7 @@ namespace PRO_Productie
                                     iesrow.CTVA = frw.ARTID.CTVA;
                                     iesrow.CANTITATE = intr.CANTLV * frw.CANTINC;
 
-                                    iesrow.GESTOUT = lookUpEdit_GestIesire.EditValue.ToString();
+                                    iesrow.GESTOUT = GetGestIesire(frw.ARTID.TIPARTICOL);
 
                                     // ptr TIPUL GESTIUNII
                                     foreach (F_GESTIUNI fg in xpCollection_Gestiuni)
