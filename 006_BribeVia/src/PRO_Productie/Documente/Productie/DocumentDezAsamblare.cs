@@ -248,31 +248,7 @@ namespace PRO_Productie
         {
             if (MessageBox.Show("Renuntati la editarea documentului?", System.Windows.Forms.Application.ProductName,
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
-            {
-                if (docGenID == -1)
-                    Close();
-                else
-                {
-                    if (VerificaDate())
-                    {
-                        SetParamsByDoc();
-
-                        foreach (F_INTRARI fd in xpCollection_Intrari)
-                        {
-                            fd.DATDOC = datDoc;
-                            fd.TIPDOC = tipDocIntrare;
-                            fd.NRDOC = nrDoc;
-                            fd.PARTENER = partener;
-                            fd.MONEDA = moneda;
-                            fd.CURS = curs;
-                            fd.DOCGENID = docGenID;
-                        }
-                        gridView_Intrari.UpdateCurrentRow();
-                        unitOfWork1.CommitChanges();
-                        Close();
-                    }
-                }
-            }
+                Close();
         }
 
         private void simpleButton_GenereazaConsumuri_Click(object sender, EventArgs e)
