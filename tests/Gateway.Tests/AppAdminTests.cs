@@ -301,16 +301,17 @@ namespace Gateway.Tests
             Database.Scalar("INSERT INTO APP_USERS (RGUID, USERNAME, USERGRID) VALUES ('acces-" + Id + "', 'C" + Id + "', '" + group + "')");
             IEnumerable<int> Granted() => new XPCollection<APP_USERGRMENIU>(new UnitOfWork(), DevExpress.Data.Filtering.CriteriaOperator.Parse("USERGRID = ?", group))
                 .Select(r => r.MENID.IDMEN).OrderBy(i => i);
-            void WithForm(Action<AccesOperatii, TreeList> act) => Ui.OnUiThread(() =>
+            void WithForm(bool userRow, Action<AccesOperatii, TreeList> act) => Ui.OnUiThread(() =>
             {
                 var form = (AccesOperatii)Open("Acces operatii");
                 var users = Ui.Field<GridView>(form, "useriGr_GridView");
-                users.FocusedRowHandle = Enumerable.Range(1, 50).Select(i => -i).First(h => (string)users.GetGroupRowValue(h) == group);
+                users.FocusedRowHandle = userRow ? Enumerable.Range(0, users.RowCount).First(h => (string)users.GetRowCellValue(h, "USERNAME") == "C" + Id)   // a user of the group
+                    : Enumerable.Range(1, 50).Select(i => -i).First(h => (string)users.GetGroupRowValue(h) == group);
                 act(form, Ui.Field<TreeList>(form, "accesMeniu_treeList"));
                 CloseAll();
             });
 
-            WithForm((form, granted) =>
+            WithForm(true, (form, granted) =>
             {
                 var menu = Ui.Field<TreeList>(form, "meniu_TreeList");
                 menu.FocusedNode = menu.Nodes.SelectMany(n => n.Nodes).Single(n => (int)n.GetValue("IDMEN") == 2);   // Configurare date firma
@@ -325,7 +326,7 @@ namespace Gateway.Tests
                     Assert.Equal(new[] { "Configurări" }, main.menuStrip_Meniu.Items.Cast<ToolStripItem>().Select(i => i.Text));
             });
 
-            WithForm((form, granted) =>
+            WithForm(false, (form, granted) =>
             {
                 granted.FocusedNode = granted.Nodes[0];
                 Ui.Call(form, "rigthL_SimpleButton_Click", null, EventArgs.Empty);

@@ -77,7 +77,11 @@ namespace AppAdmin.ConfigMeniu
         {
             try
             {
-                string Grup = useriGr_GridView.GetGroupRowValue(e.FocusedRowHandle).ToString();
+                int grupRowHandle = useriGr_GridView.IsGroupRow(e.FocusedRowHandle) ? e.FocusedRowHandle : useriGr_GridView.GetParentRowHandle(e.FocusedRowHandle);
+                object grupValue = useriGr_GridView.GetGroupRowValue(grupRowHandle);
+                if (grupValue == null)
+                    return;
+                string Grup = grupValue.ToString();
                 if (selGrupa != Grup)
                 {
                     selGrupa = Grup;

@@ -106,6 +106,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public object GetGroupRowValue(int rowHandle) => IsGroupRow(rowHandle) ? groups[-rowHandle - 1].GroupValue : null;
 
+        /// <summary>The innermost group row that holds the row, or InvalidRowHandle.</summary>
+        public int GetParentRowHandle(int rowHandle)
+        {
+            var parent = groups.Where(g => g.Children.Contains(rowHandle)).OrderBy(g => g.Level).LastOrDefault();
+            return parent == null ? InvalidRowHandle : parent.Handle;
+        }
+
         public object GetGroupRowValue(int rowHandle, GridColumn column) =>
             IsGroupRow(rowHandle) && groups[-rowHandle - 1].GroupColumn == column ? groups[-rowHandle - 1].GroupValue : null;
 
