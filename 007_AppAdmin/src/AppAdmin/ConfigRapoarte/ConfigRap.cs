@@ -221,10 +221,17 @@ namespace AppAdmin.ConfigRapoarte
 				}
 				else
 				{
-					XtraReport rap = AppMethods.CreateObjInstance(obj.INTRAREDLL) as XtraReport;
-					rap.SaveLayoutToXml(Application.StartupPath + @"\Rapoarte\" + obj.NUMERAPORT.Replace(" ", "") + ".xml");
-					obj.NUMERAPORT = obj.NUMERAPORT + ".xml";
-					unitOfWork1.CommitChanges();
+					try
+					{
+						XtraReport rap = AppMethods.CreateObjInstance(obj.INTRAREDLL) as XtraReport;
+						rap.SaveLayoutToXml(Application.StartupPath + @"\Rapoarte\" + obj.NUMERAPORT.Replace(" ", "") + ".xml");
+						obj.NUMERAPORT = obj.NUMERAPORT + ".xml";
+						unitOfWork1.CommitChanges();
+					}
+					catch(Exception exc)
+					{
+						AppMethods.ShowErrorMsg(exc);
+					}
 				}
 			}
 		}
