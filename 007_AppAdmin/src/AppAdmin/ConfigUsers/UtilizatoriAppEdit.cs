@@ -147,7 +147,6 @@ namespace AppAdmin.ConfigUsers
 					{
 						objUsr.SetMemberValue("FRMSTART", -1);
 					}
-					unitOfWork1.CommitChanges();
 				}
 			}
 		}
