@@ -179,6 +179,8 @@ namespace AppAdmin
         {
             try
             {
+                gridView_ConexiuniSec.CloseEditor();
+                relation1BindingSource1.EndEdit();
                 bindingSource.EndEdit();
                 string fileName = Application.StartupPath + @"\Conexiuni.xml";
                 ds_Conexiuni.WriteXml(fileName, XmlWriteMode.IgnoreSchema);
