@@ -536,7 +536,11 @@ namespace FD_Devize.Iesiri
 						if(fArt.GetMemberValue("OBSERVATII") != null)
 							_fIes.OBSERVATII = fArt.OBSERVATII;
 					}
-					if(_fIes.ARTID == null) return;
+					if(_fIes.ARTID == null)
+					{
+						unitOfWork1.Delete(_fIes);
+						return;
+					}
 					xpCollection_Iesiri.Add(_fIes);
 					this.gridView1.MoveLast();
 					gridView1.Focus();
