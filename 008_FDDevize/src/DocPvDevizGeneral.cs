@@ -129,7 +129,7 @@ namespace FD_Devize.Iesiri
                     }
                     if (locIsDiscArt == true)
                     {
-                        if (locIsDiscArtOk == true) locUpdatePromo = true; else locUpdatePromo = false;
+                        if (locIsDiscArtOk == true && (gIsGroup == false || gIsGroupOk == true) && (gIsSubGroup == false || gIsSubGroupOk == true) && (locIsArt == false || locIsArtOk == true)) locUpdatePromo = true; else locUpdatePromo = false;
                     }
                     if (gIsCont == true && locIsDiscArt == true)
                     {
@@ -153,7 +153,7 @@ namespace FD_Devize.Iesiri
                     }
                     if (gIsPart == true)
                     {
-                        if (gIsPartOk == true) locUpdatePromo = true; else locUpdatePromo = false;
+                        if (gIsPartOk == true && (gIsGroup == false || gIsGroupOk == true) && (gIsSubGroup == false || gIsSubGroupOk == true) && (locIsArt == false || locIsArtOk == true) && (locIsCli == false || locIsCliOk == true)) locUpdatePromo = true; else locUpdatePromo = false;
                     }
 
                     if (locUpdatePromo == true)

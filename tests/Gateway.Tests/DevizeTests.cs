@@ -99,6 +99,21 @@ namespace Gateway.Tests
 
         [Fact]
         public void TheDraftOfTheSameTypeOpensAgainAndStaysADraftWhenClosed()
+        [Fact]
+        public void AnAntecalculWithoutAnExplanationIsSavedWithTheNextNumber()
+        {
+            var nr = Convert.ToInt32(Scalar("SELECT NR FROM F_DOCUMENTE WHERE TIPDOC = 'antecalcul'"));
+            FromMenu("Antecalcul", "FD_Devize.Iesiri.Documente.BonAntecalcul", () =>
+            {
+                var doc = Opened<DocBonDeviz>();
+                Ui.Field<LookUpEdit>(doc, "lookUpEdit_GestIesire").EditValue = "Service";
+                PickArticle("Diagnosticare", () => Ui.Field<SimpleButton>(doc, "simpleButton_AddArticol").PerformClick());
+                PickPartner(() => Ui.Call(doc, "buttonEdit_Partener_Properties_ButtonClick", null, null));
+                Ui.Preview(() => Ui.Field<SimpleButton>(doc, "simpleButton_Finalizare").PerformClick());
+            });
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM F_IESIRI WHERE TIPDOC = 'antecalcul' AND TRIMIS = 1 AND NRDOC = 'AC " + (nr + 1) + "'")));
+        }
+
         {
             int deviz = Document("deviz"), antecalcul = Document("antecalcul");
             Scalar("UPDATE F_IESIRI SET TRIMIS = 0, DOCGENID = DOCGENID + 1000000 WHERE DOCGENID = " + antecalcul);   // the newest draft, of another type
@@ -201,9 +216,9 @@ namespace Gateway.Tests
             Database.Open();
             Scalar("INSERT INTO F_ARTICOLE (RGUID, IDART, GRUPA, ARTICOL, CODBARE, UM, DEFTIPTVA, CTVA, PRETLISTA, PRETLISTACUTVA) VALUES ('" + grupa + "', "
                 + Random.Next(100000, 999999) + ", '" + grupa + "', 'Articol " + grupa + "', '" + grupa + "', 'buc', '19', 19, 100, 119)");
-            foreach (var (valoare, partener) in new[] { (10, "NULL"), (8, "NULL"), (30, "'alt-partener'") })
+            foreach (var (valoare, partener, grupaPromo) in new[] { (10, "NULL", grupa), (8, "NULL", grupa), (30, "'alt-partener'", grupa), (40, "'part-1'", "Alta" + grupa) })
                 Scalar("INSERT INTO F_PROMO (RGUID, STARTPROMO, STOPPROMO, INACTIVA, TIPPROMO, FORMAPLICARE, VALOARE, IDENTIF_GRUPA, IDENTIF_PARTENER) VALUES ('"
-                    + Guid.NewGuid() + "', CURRENT_DATE - 1, CURRENT_DATE + 1, 0, 'Grupa', 'procent', " + valoare + ", '" + grupa + "', " + partener + ")");
+                    + Guid.NewGuid() + "', CURRENT_DATE - 1, CURRENT_DATE + 1, 0, 'Grupa', 'procent', " + valoare + ", '" + grupaPromo + "', " + partener + ")");
             FromMenu("Deviz general", "FD_Devize.Iesiri.Documente.DevizGeneral", () =>
             {
                 var doc = Opened<DocPvDevizGeneral>();
@@ -211,7 +226,7 @@ namespace Gateway.Tests
                 DateDeviz(doc);
                 PickArticle("Articol " + grupa, () => Ui.Field<SimpleButton>(doc, "simpleButton_AddArticol").PerformClick());
                 var linie = (App_BO.F_IESIRI)Ui.Field<DevExpress.Xpo.XPCollection>(doc, "xpCollection_Iesiri")[0];
-                Assert.Equal(10m, linie.DISCOUNT);     // not the other partner's 30%, the larger of 10% and 8%
+                Assert.Equal(10m, linie.DISCOUNT);     // not the other partner's 30% nor this partner's 40% of another group, the larger of 10% and 8%
                 Assert.Equal("Grupa", linie.PROMOTIE);
                 Assert.Equal(90m, linie.PRET);
                 doc.Dispose();
