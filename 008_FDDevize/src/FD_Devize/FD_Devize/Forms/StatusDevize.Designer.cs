@@ -166,6 +166,13 @@ namespace FD_Devize
 			}
 			catch (Exception ex)
 			{
+				try
+				{
+					Gateway.AppSettings.SplashScreen.CloseWaitForm();
+				}
+				catch (Exception)
+				{
+				}
 				Gateway.AppMethods.ShowErrorMsg(ex);
 			}
 		}
