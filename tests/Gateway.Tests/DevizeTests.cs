@@ -343,6 +343,9 @@ namespace Gateway.Tests
                 Assert.Equal(DateTime.Today.AddMonths(12), garantii.GetRowCellValue(0, "LASTSYNC"));
                 Assert.Equal(false, garantii.GetRowCellValue(0, "ANULAT"));
                 Assert.Equal("NIR 1", Ui.Field<GridView>(form, "gridView_Intrari").GetRowCellValue(0, "NRDOC"));
+                Ui.Field<TextEdit>(form, "textEdit_NumarGarantie").EditValue = code + "X";          // no serial: no receipts
+                Ui.Call(form, "simpleButton_CautaGarantie_Click", null, EventArgs.Empty);
+                Assert.Equal(0, Ui.Field<GridView>(form, "gridView_Intrari").RowCount);
             });
         }
 

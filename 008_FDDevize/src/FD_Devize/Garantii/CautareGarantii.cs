@@ -102,20 +102,22 @@ namespace FD_Devize.Garantii
             {
                 xpCollection_IntrariSn.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("INSN=?", varNrGarantie);
                 xpCollection_IntrariSn.LoadingEnabled = true;
+                System.Collections.Generic.List<object> guids = new System.Collections.Generic.List<object>();
                 foreach (F_INTRARISN intSn in xpCollection_IntrariSn)
                 {
-                    xpCollection_Intrari.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("RGUID=?", intSn.INRGUID);
-                    xpCollection_Intrari.LoadingEnabled = true;
-                    foreach (F_INTRARI intr in xpCollection_Intrari)
-                    {
-                        if (intr.GetMemberValue("DATAEXPIRARE") != null)
-                        {
-                            if (intr.DATAEXPIRARE < DateTime.Today) intr.ANULAT = true; else intr.ANULAT = false;
-                        }
-                    }
-
-                    gridView_Intrari.BestFitColumns();
+                    guids.Add(intSn.INRGUID);
                 }
+                xpCollection_Intrari.Criteria = guids.Count > 0 ? new DevExpress.Data.Filtering.InOperator("RGUID", guids) : DevExpress.Data.Filtering.CriteriaOperator.Parse("False");
+                xpCollection_Intrari.LoadingEnabled = true;
+                foreach (F_INTRARI intr in xpCollection_Intrari)
+                {
+                    if (intr.GetMemberValue("DATAEXPIRARE") != null)
+                    {
+                        if (intr.DATAEXPIRARE < DateTime.Today) intr.ANULAT = true; else intr.ANULAT = false;
+                    }
+                }
+
+                gridView_Intrari.BestFitColumns();
             }
             catch (Exception ex)
             {

@@ -177,6 +177,8 @@ namespace DevExpress.Data.Filtering
         public CriteriaOperator LeftOperand { get; }
         public List<CriteriaOperator> Operands { get; }
         public InOperator(CriteriaOperator left, IEnumerable<CriteriaOperator> operands) { LeftOperand = left; Operands = operands.ToList(); }
+        public InOperator(string propertyName, System.Collections.IEnumerable values)
+            : this(new OperandProperty(propertyName), values.Cast<object>().Select(v => (CriteriaOperator)new OperandValue(v))) { }
 
         internal override void ToSql(SqlContext ctx, StringBuilder sb)
         {
