@@ -74,6 +74,7 @@ namespace Gateway.Tests
         public void ADevizIsBuiltFromPickedAndScannedArticlesSavedWithTheNextNumberAndPrinted()
         {
             var nr = Convert.ToInt32(Scalar("SELECT NR FROM F_DOCUMENTE WHERE TIPDOC = 'deviz'"));
+            var goale = Scalar("SELECT COUNT(*) FROM F_IESIRI WHERE ARTID IS NULL");
             string printed = null;
             FromMenu("Deviz", "FD_Devize.Iesiri.Documente.BonDeviz", () =>
             {
@@ -93,12 +94,11 @@ namespace Gateway.Tests
             Assert.Equal(2m, Convert.ToDecimal(Scalar("SELECT CANTITATE FROM F_IESIRI WHERE DOCGENID = " + id + " AND ARTID = 3")));
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM F_IESIRI WHERE DOCGENID = " + id)));
             Assert.Equal("19", Scalar("SELECT TIPTVA FROM F_IESIRI WHERE DOCGENID = " + id + " AND ARTID = 1"));
+            Assert.Equal(goale, Scalar("SELECT COUNT(*) FROM F_IESIRI WHERE ARTID IS NULL"));     // the unknown code left no empty line
             Assert.Contains("Tastatura laptop", printed);
             Assert.Contains("Client Service SRL", printed);
         }
 
-        [Fact]
-        public void TheDraftOfTheSameTypeOpensAgainAndStaysADraftWhenClosed()
         [Fact]
         public void AnAntecalculWithoutAnExplanationIsSavedWithTheNextNumber()
         {
@@ -114,6 +114,8 @@ namespace Gateway.Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM F_IESIRI WHERE TIPDOC = 'antecalcul' AND TRIMIS = 1 AND NRDOC = 'AC " + (nr + 1) + "'")));
         }
 
+        [Fact]
+        public void TheDraftOfTheSameTypeOpensAgainAndStaysADraftWhenClosed()
         {
             int deviz = Document("deviz"), antecalcul = Document("antecalcul");
             Scalar("UPDATE F_IESIRI SET TRIMIS = 0, DOCGENID = DOCGENID + 1000000 WHERE DOCGENID = " + antecalcul);   // the newest draft, of another type

@@ -451,7 +451,11 @@ namespace FD_Devize.Iesiri
                         }
                     }
 
-                    if (articolInfo.ARTID == null) return;
+                    if (articolInfo.ARTID == null)
+                    {
+                        unitOfWork1.Delete(articolInfo);
+                        return;
+                    }
                     xpCollection_Iesiri.Add(articolInfo);
                     gridView1.MoveLast();
                     gridView1.Focus();
@@ -877,7 +881,7 @@ namespace FD_Devize.Iesiri
                     foreach (App_BO.F_DOCINFO docinf in this.xpCollection_DocInfo)
                     {
                         docinf.GENID = docGenID;
-                        docinf.OBSERVATII = textEdit_Explicatie.EditValue.ToString();
+                        docinf.OBSERVATII = textEdit_Explicatie.EditValue?.ToString() ?? string.Empty;
                     }
 
                     unitOfWork1.Save(xpCollection_Iesiri);
