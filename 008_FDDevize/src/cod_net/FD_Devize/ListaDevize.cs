@@ -204,7 +204,7 @@ namespace FD_Devize
 									}
 
 									if(nrdoc == seriaNrDoc)
-										DAL.ExecuteNonQuery(Gateway.AppSettings.AppConnection,"UPDATE F_DOCUMENTE SET NR = NR - 1 WHERE TIPDOC = '"+ tipdoc.Replace("'", "''") + "'");
+										DAL.ExecuteNonQuery(Gateway.AppSettings.AppConnection,"UPDATE F_DOCUMENTE SET NR = NR - 1 WHERE TIPDOC = '"+ tipdoc.Replace("'", "''") + "'" + (row.IsNull("SERIA") ? " AND SERIA IS NULL" : " AND SERIA = '" + row["SERIA"].ToString().Replace("'", "''") + "'"));
 								}
 
 								MessageBox.Show("Documentul a fost sters!", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);				
