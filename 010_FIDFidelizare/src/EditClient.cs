@@ -135,8 +135,21 @@ namespace FID_Fidelizare
             if (_needSave)
             {
                 GetSave form = new GetSave("Salvare modificări", "Salvaţi modificările?", "");
-                if (form.ShowDialog() == DialogResult.Yes)
+                DialogResult res = form.ShowDialog();
+                if (res == DialogResult.Yes)
+                {
                     SaveAndClose();
+                    if (_needSave)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
+                }
+                else if (res == DialogResult.Cancel)
+                {
+                    e.Cancel = true;
+                    return;
+                }
             }
 
             try
@@ -334,9 +347,10 @@ namespace FID_Fidelizare
                     {
                         foreach (F_CLIENTI row in xpCollection)
                         {
-                            row.Reload();
                             GenerareCodBareByClient(row.RGUID);
+                            row.Reload();
                         }
+                        _needSave = false;
                     }
 
                     foreach (F_CLIENTI row in xpCollection)
@@ -367,9 +381,10 @@ namespace FID_Fidelizare
                     {
                         foreach (F_CLIENTI row in xpCollection)
                         {
-                            row.Reload();
                             GenerareCodBareByClient(row.RGUID);
+                            row.Reload();
                         }
+                        _needSave = false;
                     }
 
                     if (GenAutomatPartenerLaAddClient)
@@ -416,6 +431,16 @@ namespace FID_Fidelizare
                 {
                     BindingContext[xpCollection].EndCurrentEdit();
                     unitOfWork1.CommitChanges();
+
+                    if (AppSettings.GenAutomataCodBareCard)
+                    {
+                        foreach (F_CLIENTI row in xpCollection)
+                        {
+                            GenerareCodBareByClient(row.RGUID);
+                            row.Reload();
+                        }
+                        _needSave = false;
+                    }
 
                     AddNew();
                 }
