@@ -212,9 +212,14 @@ namespace Gateway.Tests
         {
             var file = Workbook(new[] { "CLIENT", "CNP", "LOCALITATE", "SOLD" },
                 new[] { "Import A " + Tag, "2" + Tag, "Turda", "30" }, new[] { "Import B " + Tag, "3" + Tag, "Iasi", "-5" });
-            FromMenu("Lista clienti", "FID_Fidelizare.ListaClienti", () => Import(file));
+            FromMenu("Lista clienti", "FID_Fidelizare.ListaClienti", () =>
+            {
+                Import(file);
+                Import(Workbook(new[] { "CLIENT", "SOLD" }, new[] { "Import C " + Tag, "10" }));           // a sheet without CNP
+            });
             Assert.Equal(30m, Convert.ToDecimal(Column("SELECT SOLD FROM F_CLIENTI WHERE CLIENT = 'Import A " + Tag + "'")));
             Assert.Equal(-5m, Convert.ToDecimal(Column("SELECT SOLD FROM F_CLIENTI WHERE CLIENT = 'Import B " + Tag + "'")));
+            Assert.Equal(10m, Convert.ToDecimal(Column("SELECT SOLD FROM F_CLIENTI WHERE CLIENT = 'Import C " + Tag + "'")));
             Assert.Equal(5m, Convert.ToDecimal(Column("SELECT b.SUMCREDIT FROM F_CLSOLDBAL b JOIN F_CLIENTI c ON c.RGUID = b.CLIENT_RGUID WHERE c.CLIENT = 'Import B " + Tag + "'")));
         }
 

@@ -33,7 +33,7 @@ namespace FID_Fidelizare.ImpExp
                 foreach (DataRow dr in dt.Rows)
                 {
                     
-						if (!dr.IsNull("CNP"))
+						if (dt.Columns.Contains("CNP") && !dr.IsNull("CNP"))
 						{
 							if (cotab.Contains(dr["CNP"].ToString())) 
 							{
