@@ -281,6 +281,14 @@ namespace Gateway.Tests
             });
             Assert.Equal(12m, Convert.ToDecimal(Column("SELECT PROCENT FROM F_CLTIPURICARD WHERE TIPCARD = '" + tip + "'")));
             Assert.Equal(0, Convert.ToInt32(Column("SELECT COUNT(*) FROM F_CLTIPURICARD WHERE RGUID = 'sterge-" + Tag + "'")));
+            FromMenuDialog<TipuriCarduri>("Tipuri carduri", "FID_Fidelizare.TipuriCarduri", f =>
+            {
+                var view = Ui.Field<GridView>(f, "gridView1");
+                view.FocusedRowHandle = Handle(view, "TIPCARD", tip);
+                Ui.Field<SimpleButton>(f, "simpleButton_Sterge").PerformClick();
+                using (Ui.Answer<GetSave>(d => d.DialogResult = DialogResult.Yes)) f.Close();           // closed after a delete: asked, saved
+            });
+            Assert.Equal(0, Convert.ToInt32(Column("SELECT COUNT(*) FROM F_CLTIPURICARD WHERE TIPCARD = '" + tip + "'")));
         }
 
         [Fact]

@@ -75,6 +75,10 @@ namespace FID_Fidelizare
                 if (Result == DialogResult.Yes)
                 {
                     SaveAndClose();
+                    if (_needSave)
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
 
@@ -549,7 +553,7 @@ namespace FID_Fidelizare
 
         private void xpCollection_ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.ItemChanged || e.ListChangedType == ListChangedType.ItemAdded)
+            if (e.ListChangedType == ListChangedType.ItemChanged || e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted)
             {
                 _needSave=true;
             }
