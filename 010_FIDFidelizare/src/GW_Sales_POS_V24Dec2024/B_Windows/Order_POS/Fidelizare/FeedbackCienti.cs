@@ -208,7 +208,7 @@ namespace FID_Fidelizare
                     // interval top vanzatori
 
                     string SQLStrTopArticole = "SELECT FIRST 5 SUM(PUNCTAJ) as VALTOTLEI, UTILIZATOR as ARTICOL FROM POS_FEEDBACK WHERE DATA BETWEEN '" + Data1Str.ToString() + "' AND '" +
-                          Data2Str.ToString() + "' GROUP BY UTILIZATOR";
+                          Data2Str.ToString() + "' GROUP BY UTILIZATOR ORDER BY 1 DESC";
 
                     DataTable dtSQLStrTopArticole = DAL.ExecuteDataTableBySQL(AppSettings.AppConnection, SQLStrTopArticole);
 
@@ -226,7 +226,7 @@ namespace FID_Fidelizare
                         SQLStrSP_POS_COMENZIBYDATE_DET = "SELECT FIRST 5 SUM(VALTOTLEI) as VALTOTLEI, SUM(VALADAOS) as VALADAOS, VANZATOR FROM SP_ANALIZAVANZDT('" +
                        Data1Str.ToString() + "','" + Data2Str.ToString() + "') ";
 
-                        SQLStrSP_POS_COMENZIBYDATE_DET = SQLStrSP_POS_COMENZIBYDATE_DET + " GROUP BY VANZATOR";
+                        SQLStrSP_POS_COMENZIBYDATE_DET = SQLStrSP_POS_COMENZIBYDATE_DET + " GROUP BY VANZATOR ORDER BY 1 DESC";
                     }
 
                     DataTable dtSQLStrSP_POS_COMENZIBYDATE_DET = DAL.ExecuteDataTableBySQL(AppSettings.AppConnection, SQLStrSP_POS_COMENZIBYDATE_DET);
