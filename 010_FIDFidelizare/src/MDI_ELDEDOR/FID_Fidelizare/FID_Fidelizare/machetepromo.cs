@@ -72,7 +72,10 @@ namespace FID_Fidelizare
             {
                 GateERP.Aplicatie.GetForms.GetSave gs = new GateERP.Aplicatie.GetForms.GetSave("Salvare modificări", "Salvaţi modificările?", "");
                 if (gs.ShowDialog() == DialogResult.Yes)
+                {
                     SaveAndClose();
+                    e.Cancel = _needSave;
+                }
             }
         }
 
@@ -179,7 +182,7 @@ namespace FID_Fidelizare
         {
             try
             {
-                if (dxValidationProvider.Validate())
+                if (dxValidationProvider.Validate() && VerifCampuri())
                 {
                     this.BindingContext[xpCollection].EndCurrentEdit();
                     unitOfWork1.CommitChanges();
