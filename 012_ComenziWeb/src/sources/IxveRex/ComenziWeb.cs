@@ -66,6 +66,7 @@ namespace IxveRex
             caption = "";
 
             DS_Comenzi.DT_ComenziWebRow dr = gridView_Comenzi.GetDataRow(gridView_Comenzi.FocusedRowHandle) as DS_Comenzi.DT_ComenziWebRow;
+            if (dr == null) return;
 
             caption = "Comanda web nr. " + dr.NrComanda;
             caption += Environment.NewLine;
