@@ -160,7 +160,7 @@ namespace SA_ServiceAuto.Iesiri
                         for (int i = 0; i < xpCollection_Iesiri.Count; i++)
                         {
                             App_BO.F_IESIRI docIesiri = xpCollection_Iesiri[i] as App_BO.F_IESIRI;
-                            if (docIesiri.ARTID.IDART == idArt)
+                            if ((docIesiri.ARTID.IDART == idArt) && (docIesiri.LOTID == idLot))
                             {
                                 docIesiri.CANTITATE = docIesiri.CANTITATE + cantitate;
                                 ex = true;
