@@ -321,7 +321,7 @@ namespace SA_ServiceAuto.Iesiri
             }
             for (int i = 0; i < gridView1.RowCount; i++)
             {
-                if (gridView1.GetRowCellValue(i, colPRET).ToString() == "0")
+                if (Convert.ToDecimal(gridView1.GetRowCellValue(i, colPRET)) == decimal.Zero)
                 {
                     if (MessageBox.Show("Aveți prețuri 0 pe acest document! Salvați documentul cu prețuri 0?", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.No)
                         return false;
