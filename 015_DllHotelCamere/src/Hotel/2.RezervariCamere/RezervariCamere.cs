@@ -419,8 +419,8 @@ namespace TorriRa
                             foreach (App_BO.RH_REZERVINFO crtRezInfo in xpCollection_RezervariInfo)
                             {
                                 crtRezInfo.Reload();
-                                if (crtRezInfo.GetMemberValue("CHECKOUT") != null)
-                                    bVerifCheckOut = true;
+                                if (crtRezInfo.GetMemberValue("CHECKIN") != null && crtRezInfo.GetMemberValue("CHECKOUT") == null)
+                                    bVerifCheckOut = false;
                             }
                         }
                     }
