@@ -152,6 +152,8 @@ namespace TorriRa.EditForms
                         if (this.splitContainerControl1.Panel2.Controls[index].Tag.ToString() == str)
                         {
                             this.splitContainerControl1.Panel2.Controls[index].BringToFront();
+                            this._panelCurent = (UserControl)this.splitContainerControl1.Panel2.Controls[index];
+                            this._panelCurentStr = str;
                             bAddNew = true;
                             break;
                         }
@@ -204,7 +206,8 @@ namespace TorriRa.EditForms
                     int num1 = (int)MessageBox.Show("Rezervarea se suprapune cu o altă rezervare deja facută!", "Atenţie", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return AppSettings.HotelPermiteSupraRezervari;
                 default:
-                    return false;
+                    int num2 = (int)MessageBox.Show("Rezervarea se suprapune cu o altă rezervare deja facută!", "Atenţie", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return AppSettings.HotelPermiteSupraRezervari;
             }
         }
 
