@@ -88,7 +88,11 @@ namespace App_BO
         public decimal DURATAMIN
         {
             get { return fDURATAMIN; }
-            set { SetPropertyValue<decimal>("DURATAMIN", ref fDURATAMIN, value); }
+            set
+            {
+                SetPropertyValue<decimal>("DURATAMIN", ref fDURATAMIN, value);
+                fDURATAMINANI = Math.Round(fDURATAMIN/12, 0);
+            }
         }
         decimal fDURATAMINANI;
         [NonPersistent]
@@ -105,7 +109,11 @@ namespace App_BO
         public decimal DURATAMAX
         {
             get { return fDURATAMAX; }
-            set { SetPropertyValue<decimal>("DURATAMAX", ref fDURATAMAX, value); }
+            set
+            {
+                SetPropertyValue<decimal>("DURATAMAX", ref fDURATAMAX, value);
+                fDURATAMAXANI = Math.Round(fDURATAMAX/12, 0);
+            }
         }
         decimal fDURATAMAXANI;
         [NonPersistent]
