@@ -434,6 +434,12 @@ namespace App_BO
                     fPRETCAMAN = Math.Round(fPRETC * ((100 + fCTVAC) / 100), 2);
                     fVALAMAN = Math.Round(fCANTC * fPRETCAMAN, 2);
                 }
+                else if (fPRETDEFC != 0)
+                {
+                    fPRETC = fPRETDEFC;
+                    fPRETCAMAN = Math.Round(fPRETC * ((100 + fCTVAC) / 100), 2);
+                    fVALAMAN = Math.Round(fCANTC * fPRETCAMAN, 2);
+                }
             }
         }
         string fPROMOTIE;
