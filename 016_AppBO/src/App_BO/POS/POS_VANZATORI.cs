@@ -109,7 +109,7 @@ namespace App_BO
             set
             {
                 SetPropertyValue<string>(nameof(CULOARE), ref fCULOARE, value);
-                if (fCULOARE != null) CULOARETEMP = StyleLayout.ColorFromString(fCULOARE);
+                if (fCULOARE != null) fCULOARETEMP = StyleLayout.ColorFromString(fCULOARE);
             }
         }
 
