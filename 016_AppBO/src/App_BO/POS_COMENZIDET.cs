@@ -205,7 +205,8 @@ namespace App_BO
                     if (fPRETDEFCCUTVA != 0)
                     {
                         fPRETC = Math.Round(fPRETDEFC - valdisc, 4);
-                        fRABATC = Math.Round(100 - (valredus * 100 / valtot), 2);
+                        if (valtot != 0)
+                            fRABATC = Math.Round(100 - (valredus * 100 / valtot), 2);
                     }
                     else
                         fPRETC = 0;
