@@ -304,8 +304,9 @@ namespace App_BO
             get { return fINRABAT; }
             set
             {
-                SetPropertyValue<decimal>(nameof(INRABAT), ref fINRABAT, value);
-                fPA = Math.Round(fPA - (fPA * fINRABAT / 100), 4);
+                decimal oldRabat = fINRABAT;
+                if (SetPropertyValue<decimal>(nameof(INRABAT), ref fINRABAT, value) && !IsLoading && oldRabat != 100)
+                    fPA = Math.Round(fPA * (100 - fINRABAT) / (100 - oldRabat), 4);
                 ModifByPA();
             }
         }
