@@ -134,7 +134,7 @@ namespace App_BO
             set
             {
                 SetPropertyValue<string>("CULOARE", ref fCULOARE, value);
-                if (fCULOARE != null) CULOARETEMP = StyleLayout.ColorFromString(fCULOARE);
+                if (fCULOARE != null) fCULOARETEMP = StyleLayout.ColorFromString(fCULOARE);
             }
         }
 
