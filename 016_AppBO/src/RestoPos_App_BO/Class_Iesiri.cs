@@ -151,7 +151,11 @@ namespace App_BO
             get { return fCURS; }
             set { 
                 SetPropertyValue<decimal>("CURS", ref fCURS, value);
-                if (fDOCGENID == 0 && fDISCOUNT == 0) fPRETINIT = Math.Round(fPRETMON * fCURS,6);
+                if (fDOCGENID == 0 && fDISCOUNT == 0)
+                {
+                    fPRETINIT = Math.Round(fPRETMON * fCURS,6);
+                    fPRETINITCUTVA = Math.Round(fPRETINIT * ((100 + fCTVA) / 100), 4);
+                }
                 CalculLinie();
             }
         }
@@ -303,7 +307,7 @@ namespace App_BO
                     if (fPRETINITCUTVA != 0)
                     {
                         fPRET = Math.Round(fPRETINIT - x2, 6);
-                        fDISCOUNT = Math.Round(100 - x3 * 100 / x1, 2);
+                        if (x1 != 0) fDISCOUNT = Math.Round(100 - x3 * 100 / x1, 2);
                     }
                     else fPRET = 0;
                 }
