@@ -103,42 +103,42 @@ namespace App_BO
       set { SetPropertyValue(nameof(CAMPDET10VC50), ref fCAMPDET10VC50, value); }
     }
     string fCAMPDET1VC255;
-    [Size(50)]
+    [Size(255)]
     public string CAMPDET1VC255
     {
       get { return fCAMPDET1VC255; }
       set { SetPropertyValue(nameof(CAMPDET1VC255), ref fCAMPDET1VC255, value); }
     }
     string fCAMPDET2VC255;
-    [Size(50)]
+    [Size(255)]
     public string CAMPDET2VC255
     {
       get { return fCAMPDET2VC255; }
       set { SetPropertyValue(nameof(CAMPDET2VC255), ref fCAMPDET2VC255, value); }
     }
     string fCAMPDET3VC255;
-    [Size(50)]
+    [Size(255)]
     public string CAMPDET3VC255
     {
       get { return fCAMPDET3VC255; }
       set { SetPropertyValue(nameof(CAMPDET3VC255), ref fCAMPDET3VC255, value); }
     }
     string fCAMPDET4VC255;
-    [Size(50)]
+    [Size(255)]
     public string CAMPDET4VC255
     {
       get { return fCAMPDET4VC255; }
       set { SetPropertyValue(nameof(CAMPDET4VC255), ref fCAMPDET4VC255, value); }
     }
     string fCAMPDET5VC255;
-    [Size(50)]
+    [Size(255)]
     public string CAMPDET5VC255
     {
       get { return fCAMPDET5VC255; }
       set { SetPropertyValue(nameof(CAMPDET5VC255), ref fCAMPDET5VC255, value); }
     }
     string fCAMPDET1VC1024;
-    [Size(50)]
+    [Size(1024)]
     public string CAMPDET1VC1024
     {
       get { return fCAMPDET1VC1024; }
@@ -148,21 +148,21 @@ namespace App_BO
       }
     }
     string fCAMPDET2VC1024;
-    [Size(50)]
+    [Size(1024)]
     public string CAMPDET2VC1024
     {
       get { return fCAMPDET2VC1024; }
       set { SetPropertyValue(nameof(CAMPDET2VC1024), ref fCAMPDET2VC1024, value); }
     }
     string fCAMPDET3VC1024;
-    [Size(50)]
+    [Size(1024)]
     public string CAMPDET3VC1024
     {
       get { return fCAMPDET3VC1024; }
       set { SetPropertyValue(nameof(CAMPDET3VC1024), ref fCAMPDET3VC1024, value); }
     }
     string fCAMPDET1VC5096;
-    [Size(50)]
+    [Size(5096)]
     public string CAMPDET1VC5096
     {
       get { return fCAMPDET1VC5096; }
