@@ -80,6 +80,10 @@ namespace Gateway.Tests
                 Assert.Equal("ING Bank", accounts.GetRowCellValue(0, "BANCA"));
                 Assert.Equal("9", Field<LookUpEdit>(form, "COTATVAlookUpEdit").Text);
                 Assert.False(Field<bool>(form, "_needSave"));                    // so closing asks nothing
+                Field<TextEdit>(form, "textEdit_NumeSocietate").EditValue = "";
+                using (Ui.Answer<GateERP.Aplicatie.GetForms.GetSave>(d => d.DialogResult = DialogResult.Yes)) form.Close();
+                Assert.True(form.Visible);                                       // no name: not saved, and the form stays with the edit
+                typeof(ConfigFirma).GetField("_needSave", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, false);
                 form.Close();
                 form.Dispose();
             });

@@ -131,7 +131,10 @@ namespace F_Firma
                     "Salvare modificări",
                     "Salvaţi modificările?", "");
                 if (f.ShowDialog() == DialogResult.Yes)
+                {
                     SaveAndClose();
+                    e.Cancel = _needSave;
+                }
             }
         }
 
