@@ -33,7 +33,12 @@ namespace GateERP.Aplicatie.ImportExport
                 int firstRow = sheet.Dimension.Start.Row, firstCol = sheet.Dimension.Start.Column;
                 int lastRow = sheet.Dimension.End.Row, lastCol = sheet.Dimension.End.Column;
                 for (int c = firstCol; c <= lastCol; c++)
-                    dt.Columns.Add(sheet.Cells[firstRow, c].Text.Trim() is string name && name.Length > 0 ? name : "Coloana" + c);
+                {
+                    string name = sheet.Cells[firstRow, c].Text.Trim() is string header && header.Length > 0 ? header : "Coloana" + c;
+                    string unique = name;
+                    for (int k = 2; dt.Columns.Contains(unique); k++) unique = name + "_" + k;
+                    dt.Columns.Add(unique);
+                }
                 for (int r = firstRow + 1; r <= lastRow; r++)
                 {
                     var values = Enumerable.Range(firstCol, lastCol - firstCol + 1)
