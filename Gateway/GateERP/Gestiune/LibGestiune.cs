@@ -24,9 +24,8 @@ namespace GateERP.Gestiune
         public string GetNrDoc(string tipDoc)
         {
             string tip = App_DAL.General.SqlText(tipDoc);
-            App_DAL.DAL.ExecuteNonQuery(Gateway.AppSettings.AppConnection, "UPDATE F_DOCUMENTE SET NR = COALESCE(NR, NRSTART, 0) + 1 WHERE TIPDOC = " + tip);
-            var dt = App_DAL.DAL.ExecuteDataTableBySQL(Gateway.AppSettings.AppConnection, "SELECT SERIA, NR FROM F_DOCUMENTE WHERE TIPDOC = " + tip);
-            if (dt.Rows.Count == 0) throw new InvalidOperationException("Tipul de document " + tipDoc + " nu are serie (F_DOCUMENTE).");
+            var dt = App_DAL.DAL.ExecuteDataTableBySQL(Gateway.AppSettings.AppConnection, "UPDATE F_DOCUMENTE SET NR = COALESCE(NR, NRSTART, 0) + 1 WHERE TIPDOC = " + tip + " RETURNING SERIA, NR");
+            if (dt.Rows.Count == 0 || dt.Rows[0].IsNull("NR")) throw new InvalidOperationException("Tipul de document " + tipDoc + " nu are serie (F_DOCUMENTE).");
             return dt.Rows[0]["SERIA"] + dt.Rows[0]["NR"].ToString();
         }
     }
