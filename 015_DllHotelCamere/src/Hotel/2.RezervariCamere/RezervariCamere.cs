@@ -168,7 +168,8 @@ namespace TorriRa
             }
             else
             {
-                return false;
+                MessageBox.Show("Rezervarea se suprapune cu o altă rezervare deja facută!", "Atenție", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return AppSettings.HotelPermiteSupraRezervari;
             }
         }
 
