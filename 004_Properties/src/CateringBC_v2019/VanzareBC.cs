@@ -230,7 +230,7 @@ namespace BC_BeautyCenter
                     }
                     if (checkPartener)
                     {
-                        if (artPartener)
+                        if (artPartener && (!checkGrupa || artGrupa) && (!checkSubGrupa || artSubGrupa) && (!checkArticolId || artArticolId) && (!checkTipClient || artTipClient))
                             applyPromo = true;
                         else
                             applyPromo = false;

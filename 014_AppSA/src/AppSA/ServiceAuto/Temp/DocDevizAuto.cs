@@ -682,7 +682,7 @@ namespace SA_ServiceAuto.Iesiri
                     }
                     if (partener)
                     {
-                        if (partenerBun)
+                        if ((partenerBun) && (!grupa || grupaBuna) && (!subgrupa || subGrupaBuna) && (!articol || articolBun) && (!tipClient || tipClientBun))
                             promoBuna = true;
                         else
                             promoBuna = false;
