@@ -1,4 +1,4 @@
--- Rows ConfigFirma (F_Firma, job J30) needs to offer choices: banks for the accounts grid (CO_DATEGEN, TIP 'Banca...')
+-- Rows ConfigFirma (F_Firma) needs to offer choices: banks for the accounts grid (CO_DATEGEN, TIP 'Banca...')
 -- and the VAT rates for the default VAT combo (F_COTETVA).
 INSERT INTO CO_DATEGEN (RGUID, TIP, VALOARE) VALUES ('SEED-BANCA-1', 'Banca', 'Banca Transilvania');
 INSERT INTO CO_DATEGEN (RGUID, TIP, VALOARE) VALUES ('SEED-BANCA-2', 'Banca', 'BRD - Groupe Societe Generale');

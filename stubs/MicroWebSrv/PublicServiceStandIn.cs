@@ -1,5 +1,5 @@
 // Stands in for the vendor's licence/remote-support service (contract IMelvavelPublicService in 009_Services).
-// There is no licence here: every licence request is refused (see PLAN.md, "Licence"), and so is remote support.
+// There is no licence here: every licence request is refused, and so is remote support.
 using MicroMagazin.PublicService;
 
 namespace MicroWebSrv.StandIn

@@ -20,7 +20,7 @@ using Xunit;
 
 namespace Gateway.Tests
 {
-    /// <summary>J1–J7: the admin module (FormAppAdmin), opened from the menu, and the forms of its nav bar.</summary>
+    /// <summary>The admin module (FormAppAdmin), opened from the menu, and the forms of its nav bar.</summary>
     public class AppAdminTests
     {
         static readonly string Id = new Random().Next(100000, 999999).ToString();

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Gateway.Tests
 {
-    /// <summary>J21: web orders from a MariaDB shop database the test makes (the menu's settings, seed-comenziweb.sql,
+    /// <summary>Web orders from a MariaDB shop database the test makes (the menu's settings, seed-comenziweb.sql,
     /// pointed at it): orders, invoice, receipt lines, stock and price sync, links and new articles.</summary>
     public class ComenziWebTests
     {

@@ -19,7 +19,7 @@ using Xunit;
 
 namespace Gateway.Tests
 {
-    /// <summary>J30: the company configuration (F_Firma.ConfigFirma) and its fiscal-code lookup.</summary>
+    /// <summary>The company configuration (F_Firma.ConfigFirma) and its fiscal-code lookup.</summary>
     public class ConfigFirmaTests
     {
         [Fact]

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Gateway.Tests
 {
-    /// <summary>J9–J16: devize and warranties (FD_Devize) from their menu rows.</summary>
+    /// <summary>Devize and warranties (FD_Devize) from their menu rows.</summary>
     public class DevizeTests
     {
         static readonly Random Random = new Random();

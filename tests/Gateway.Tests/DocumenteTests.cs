@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Gateway.Tests
 {
-    /// <summary>J8: the default notes of a document type (F_Documente.ObservImplicite), opened from the menu.</summary>
+    /// <summary>The default notes of a document type (F_Documente.ObservImplicite), opened from the menu.</summary>
     public class DocumenteTests
     {
         [Fact]

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Gateway.Tests
 {
-    /// <summary>J17–J20: the loyalty module (FID_Fidelizare) from its menu rows.</summary>
+    /// <summary>The loyalty module (FID_Fidelizare) from its menu rows.</summary>
     public class FidelizareTests
     {
         static readonly string Tag = new Random().Next(100000, 999999).ToString();

@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Gateway.Tests
 {
-    /// <summary>J28–J29: the hotel's rooms and the reservations plan, from their menu rows (seed-hotel.sql: tariffs 61/62,
+    /// <summary>The hotel's rooms and the reservations plan, from their menu rows (seed-hotel.sql: tariffs 61/62,
     /// check-in 14:00, check-out 12:00, no check-out before payment, the guest Popescu Ion).</summary>
     public class HotelTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Gateway.Tests
 {
-    /// <summary>J22–J23: the touch POS (VanzareBC) from its menu row (seed-pos.sql: the services 101–103 at 80/150/60 lei, the
+    /// <summary>The touch POS (VanzareBC) from its menu row (seed-pos.sql: the services 101–103 at 80/150/60 lei, the
     /// product 104, the fiscal printer's and the salon printer's folders, the client with card 12345).</summary>
     public class PosTests
     {

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Gateway.Tests
 {
-    /// <summary>J25–J27: production from the POS orders, assembly and disassembly, from their menu rows.</summary>
+    /// <summary>Production from the POS orders, assembly and disassembly, from their menu rows.</summary>
     public class ProductieTests
     {
         static readonly Random Random = new Random();

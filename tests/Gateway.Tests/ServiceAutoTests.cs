@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Gateway.Tests
 {
-    /// <summary>J24: the car-service estimate (SA_ServiceAuto.DocDevizAuto) from its menu row.</summary>
+    /// <summary>The car-service estimate (SA_ServiceAuto.DocDevizAuto) from its menu row.</summary>
     public class ServiceAutoTests
     {
         static readonly Random Random = new Random();

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Gateway.Tests
 {
-    /// <summary>J0: the login, the main window's menu from APP_MENIU and a menu entry opening its form.</summary>
+    /// <summary>The login, the main window's menu from APP_MENIU and a menu entry opening its form.</summary>
     public class StartTests
     {
         /// <summary>The test database as a Conexiuni.xml connection (no user or password in it, as ConexiuniApp writes it).</summary>

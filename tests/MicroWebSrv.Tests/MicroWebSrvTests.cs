@@ -1,4 +1,4 @@
-// J33: the MicroWebSrv client (009_Services) against the loopback stand-in (stubs/MicroWebSrv) on the
+// The MicroWebSrv client (009_Services) against the loopback stand-in (stubs/MicroWebSrv) on the
 // database named by GATEWAY_TEST_DB (a full FbConnection string).
 using System;
 using System.Net;
