@@ -196,17 +196,17 @@ namespace TorriRa.EditForms
                         if (rhRezervari.ENDTIME == newStartTime || newEndTime == rhRezervari.STARTTIME)
                             return true;
                     }
-                    int num = (int)MessageBox.Show("Rezervarea se suprapune cu o altă rezervare deja facută sau este blocată!", "Atenţie", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("Rezervarea se suprapune cu o altă rezervare deja facută sau este blocată!", "Atenţie", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return AppSettings.HotelPermiteSupraRezervari;
                 case 2:
                     RH_REZERVARI xpCollectionResvVerif1 = this.xpCollection_RezVerif[0] as RH_REZERVARI;
                     RH_REZERVARI xpCollectionResvVerif2 = this.xpCollection_RezVerif[1] as RH_REZERVARI;
                     if (newStartTime == xpCollectionResvVerif1.ENDTIME && newEndTime == xpCollectionResvVerif2.STARTTIME)
                         return true;
-                    int num1 = (int)MessageBox.Show("Rezervarea se suprapune cu o altă rezervare deja facută!", "Atenţie", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("Rezervarea se suprapune cu o altă rezervare deja facută!", "Atenţie", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return AppSettings.HotelPermiteSupraRezervari;
                 default:
-                    int num2 = (int)MessageBox.Show("Rezervarea se suprapune cu o altă rezervare deja facută!", "Atenţie", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("Rezervarea se suprapune cu o altă rezervare deja facută!", "Atenţie", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return AppSettings.HotelPermiteSupraRezervari;
             }
         }
@@ -295,7 +295,7 @@ namespace TorriRa.EditForms
                         }
                         else
                         {
-                            int num = (int)MessageBox.Show("Camera nu are un tarif asociat! Rezervarea nu poate fi efectuata!", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show("Camera nu are un tarif asociat! Rezervarea nu poate fi efectuata!", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             this.Close();
                         }
                     }
