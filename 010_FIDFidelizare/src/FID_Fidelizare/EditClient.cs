@@ -343,15 +343,7 @@ namespace FID_Fidelizare
                     unitOfWork1.CommitChanges();
                     _needSave = false;
 
-                    if (AppSettings.GenAutomataCodBareCard)
-                    {
-                        foreach (F_CLIENTI row in xpCollection)
-                        {
-                            GenerareCodBareByClient(row.RGUID);
-                            row.Reload();
-                        }
-                        _needSave = false;
-                    }
+                    if (AppSettings.GenAutomataCodBareCard) GenerareCoduriBare();
 
                     foreach (F_CLIENTI row in xpCollection)
                     {
@@ -377,15 +369,7 @@ namespace FID_Fidelizare
                     unitOfWork1.CommitChanges();
                     _needSave = false;
 
-                    if (AppSettings.GenAutomataCodBareCard)
-                    {
-                        foreach (F_CLIENTI row in xpCollection)
-                        {
-                            GenerareCodBareByClient(row.RGUID);
-                            row.Reload();
-                        }
-                        _needSave = false;
-                    }
+                    if (AppSettings.GenAutomataCodBareCard) GenerareCoduriBare();
 
                     if (GenAutomatPartenerLaAddClient)
                     {
@@ -432,15 +416,7 @@ namespace FID_Fidelizare
                     BindingContext[xpCollection].EndCurrentEdit();
                     unitOfWork1.CommitChanges();
 
-                    if (AppSettings.GenAutomataCodBareCard)
-                    {
-                        foreach (F_CLIENTI row in xpCollection)
-                        {
-                            GenerareCodBareByClient(row.RGUID);
-                            row.Reload();
-                        }
-                        _needSave = false;
-                    }
+                    if (AppSettings.GenAutomataCodBareCard) GenerareCoduriBare();
 
                     AddNew();
                 }
@@ -491,6 +467,17 @@ namespace FID_Fidelizare
             return ret;
         }
 
+
+        /// <summary>The card barcodes of the saved clients, each client then read again (the reload is no edit).</summary>
+        private void GenerareCoduriBare()
+        {
+            foreach (F_CLIENTI row in xpCollection)
+            {
+                GenerareCodBareByClient(row.RGUID);
+                row.Reload();
+            }
+            _needSave = false;
+        }
 
         private void GenerareCodBareByClient(string rguid)
         {
