@@ -135,8 +135,7 @@ namespace FID_Fidelizare
             if (_needSave)
             {
                 GetSave form = new GetSave("Salvare modificări", "Salvaţi modificările?", "");
-                DialogResult res = form.ShowDialog();
-                if (res == DialogResult.Yes)
+                if (form.ShowDialog() == DialogResult.Yes)
                 {
                     SaveAndClose();
                     if (_needSave)
@@ -144,11 +143,6 @@ namespace FID_Fidelizare
                         e.Cancel = true;
                         return;
                     }
-                }
-                else if (res == DialogResult.Cancel)
-                {
-                    e.Cancel = true;
-                    return;
                 }
             }
 
