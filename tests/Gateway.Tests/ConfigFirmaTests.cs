@@ -56,6 +56,8 @@ namespace Gateway.Tests
 
                 Field<LookUpEdit>(form, "COTATVAlookUpEdit").EditValue = "9";
                 Field<PictureBox>(form, "pictureEdit_Sigla").Image = Image.FromFile(logo);
+                Field<PictureBox>(form, "pictureEdit_Stampila").Image = Image.FromFile(logo);
+                Field<PictureBox>(form, "pictureEdit_Fundal").Image = Image.FromFile(logo);
                 Field<SimpleButton>(form, "simpleButton_Save").PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 form.Dispose();
@@ -64,6 +66,8 @@ namespace Gateway.Tests
             Assert.Equal("Firma Test SRL", Database.Scalar("SELECT NUMESOCIETATE FROM CO_FIRMA"));
             Assert.Equal("0264111222", Database.Scalar("SELECT TEL FROM CO_FIRMA"));
             Assert.True(((byte[])Database.Scalar("SELECT SIGLAANTET FROM CO_FIRMA")).Length > 0);
+            Assert.True(((byte[])Database.Scalar("SELECT SIGLASTAMP FROM CO_FIRMA")).Length > 0);
+            Assert.True(((byte[])Database.Scalar("SELECT SIGLADETAILS FROM CO_FIRMA")).Length > 0);
             Assert.Equal(1, Convert.ToInt32(Database.Scalar("SELECT COUNT(*) FROM CO_FIRMACONTURI")));
             Assert.Equal("ING Bank", Database.Scalar("SELECT BANCA FROM CO_FIRMACONTURI WHERE CONT = 'RO49INGB0000999901234567' AND ACTIV = 1"));
             Assert.Equal("9", Database.Scalar("SELECT DEFTIPOPEROUT FROM CO_SETARIGLOBALE"));

@@ -222,7 +222,7 @@ namespace BC_BeautyCenter
                 if (labelControl_InfoOspatariInTura.Text == "")
                 {
                     string _hasZi = "";
-                    xpCollection_ZileS.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("DATAOUT IS NULL");
+                    xpCollection_ZileS.Criteria = DevExpress.Data.Filtering.CriteriaOperator.Parse("DATAOUT IS NULL AND PDV_ID=?", AppSettings.UsrPdV);
                     xpCollection_ZileS.LoadingEnabled = true;
                     if (xpCollection_ZileS.Count == 1)
                     {

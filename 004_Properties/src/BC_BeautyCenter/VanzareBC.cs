@@ -286,7 +286,7 @@ namespace BC_BeautyCenter
         {
             try
             {
-                xpCollection_ZileS.Criteria = CriteriaOperator.Parse("DATAOUT IS NULL");
+                xpCollection_ZileS.Criteria = CriteriaOperator.Parse("DATAOUT IS NULL AND PDV_ID=?", AppSettings.UsrPdV);
                 xpCollection_ZileS.LoadingEnabled = true;
 
                 if (labelControl_InfoOspatariInTura.Text == "")

@@ -412,6 +412,14 @@ namespace F_Firma
                         {
                             row.SIGLAANTET = ImageToByteArray(pictureEdit_Sigla.Image);
                         }
+                        if (pictureEdit_Stampila.Image != null)
+                        {
+                            row.SIGLASTAMP = ImageToByteArray(pictureEdit_Stampila.Image);
+                        }
+                        if (pictureEdit_Fundal.Image != null)
+                        {
+                            row.SIGLADETAILS = ImageToByteArray(pictureEdit_Fundal.Image);
+                        }
                     }
 
                     unitOfWork1.CommitChanges();
