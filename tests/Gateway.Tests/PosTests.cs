@@ -185,5 +185,30 @@ namespace Gateway.Tests
             Assert.Equal(ana, apel("OPERATOR"));
             Assert.Equal(1, Convert.ToInt32(apel("LIVRAT")));
         }
+
+        [Fact]
+        public void ClosingTheDayClosesAndReportsThisPointOfSalesDayOnly()
+        {
+            string ana = Operator(true), nr = ana.Substring(5), titlu = null;
+            Sql("UPDATE RS_OSPATARI SET INTURA = 0");                              // no one else in a shift
+            Sql("INSERT INTO RS_ZILES (RGUID, PDV_ID, DATAIN) VALUES ('zi-alt-" + nr + "', 'pdv-alt-" + nr + "', CURRENT_TIMESTAMP)");
+            AppSettings.UsrPdV = "pdv-" + nr;
+            try
+            {
+                Pos(ana, pos =>
+                {
+                    using (Ui.Answer<TelviFen.Comenzi.IesireTura>(f => f.Close()))
+                    using (Ui.Answer<GetOspatar>(f => { f.retOspatar = ana; f.DialogResult = DialogResult.OK; }))
+                        Ui.Click(pos, "simpleButton_IesireDinTura");
+                    using (Ui.Answer<TelviFen.Tools.InchidereZile>(f => f.Close()))
+                    using (Ui.Answer<TelviFen.Comenzi.InchidereZi>(f => { titlu = Ui.Field<LabelControl>(f, "labelControl_Titlu").Text; f.Close(); }))
+                        Ui.Click(pos, "simpleButton_InchideZi");        // "Închideţi ziua de lucru?" – Da
+                });
+            }
+            finally { AppSettings.UsrPdV = ""; }
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM RS_ZILES WHERE PDV_ID = 'pdv-" + nr + "' AND DATAOUT IS NOT NULL")));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM RS_ZILES WHERE RGUID = 'zi-alt-" + nr + "' AND DATAOUT IS NULL")));   // the other point of sale's day stays open
+            Assert.StartsWith("Închidere zi " + DateTime.Now.ToString("dd.MM.yyyy"), titlu);
+        }
     }
 }
